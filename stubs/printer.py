@@ -1,0 +1,286 @@
+#!/usr/bin/env python3
+"""Stand-in for the printer (the device the control panel talks to).
+
+    python3 stubs/printer.py <port> <state.xml> [--log <file>]
+
+Listens on 127.0.0.1:<port> only and serves one connection after another. Framing (the wire
+contract with stubs/PrinterComm.c): the client sends a 4-byte big-endian length and the request
+XML, the printer answers "ACK" after the length; the printer sends the reply length as 4 bytes
+big-endian holding length+1, the client answers "ACKK", then the printer sends the reply.
+
+Every child of the request's PCL_DATA is one request, answered with one Response of the same
+Cmd and Name: a GET from the state of that name, a SET stored in the state (so later replies
+show it), an ACTION acknowledged and recorded. The state the screens read (the Get entries of
+the state file) is added to each reply. The state file is XML in the reply format. Each request
+received is logged as one line "Cmd=<cmd> Name=<name> <ValueName>=<Value> ..." to --log.
+"""
+import re
+import socket
+import struct
+import sys
+import xml.etree.ElementTree as ET
+
+# The reply length must fit the 4 decimal digits of the client's size buffer (5 with the NUL).
+MAX_REPLY = 9998
+
+# SETs whose value the model reads back under another name (requested and parsed names differ).
+SET_ALIASES = {
+    ("CONTROL", "ONLINE"): ("PRINTER_STATUS", "STATUS"),
+    ("PRINTSCALE", "BATCHCOUNT"): ("BATCH_COUNT", "BATCH_COUNT"),
+    ("OFFSETS", "TOPOFFSET"): ("TOP_OFFSET", "TOP_OFFSET"),
+    ("OFFSETS", "LEFTOFFSET"): ("LEFT_OFFSET", "LEFT_OFFSET"),
+    ("PRINTOVERLAY", "OVLAYENABLED"): ("OVERLAY_PRINT", "ENABLE"),
+    ("PRINTOVERLAY", "OVLAYORDERFLAG"): ("OVERLAY_PRINT", "PRINT_OLA_FIRST"),
+    ("DATALOG", "LOGENABLE"): ("EVENT_LOGGING", "LOGGING_ENABLE"),
+    ("DATALOGLEVEL", "LOGLEVEL"): ("EVENT_LOG", "LOG_LEVEL"),
+    ("TRANSPORTPERCENTAGE", "PERCENTAGE"): ("TRANSPORT_PCT", "TRANSPORT_PCT"),
+    ("HDPERIODICPURGE", "PURGEENABLED"): ("PURGE_CONTROL", "PERIODIC_PURGE"),
+    ("HDPERIODICPURGE", "SECONDS"): ("PURGE_CONTROL", "PURGE_SECONDS"),
+    ("FEEDGAPDISTANCE", "GAPDISTANCE"): ("FEED_GAP", "FEED_GAP_DISTANCE"),
+    ("FEEDGAPDISTANCE", "GAPTYPE"): ("FEED_GAP", "FEED_GAP_TYPE"),
+    ("PRINTADJUST", "BOTTOMEDGE"): ("BOTTOM_EDGE", "BELOW_TOP_EDGE"),
+    ("LEFTADJUST", "LEFTJUSTIFY"): ("LEFT_JUSTIFY_OFFSET", "OFFSET"),
+}
+
+# GETs whose answer the model parses under other names.
+GET_ALIASES = {
+    "CPERROR": ["ERRORS"],
+    "JOBNAME": ["SELECTED_JOB"],
+    "JOBNAMELIST": ["AVAIL_JOBS"],
+    "ADDRECOVERY": ["ADDRESS", "ERROR_UI"],
+    "REQUESTPAGELIST": ["ERROR_UI"],
+    "ALIGNMENT": ["ALIGN_PRINTHEADS"],
+    "IPADDRESS": ["NETWORK"],
+    "INKLEVEL": ["CARTRIDGE_STAT"],
+    "CONFIGURATION": ["PRINTER_CONFIG", "NUM_OF_HEADS", "CARTRIDGE"],
+}
+
+# State answered only when asked for: added to every reply it would overwrite the user's choice
+# (selected job) or fill the address list outside address recovery.
+ON_REQUEST = {"ADDRESS", "SELECTED_JOB", "JOB", "EVENT_LOG_CONTENT"}
+
+REQUEST_TAGS = ("REQUEST", "YES_RESPONSE_REQUIRED", "PARAMETER")
+
+
+class Entry:
+    def __init__(self, cmd, name, values, polled):
+        self.cmd = cmd            # "Get" or "Action"
+        self.name = name
+        self.values = values      # list of [ValueName, Value]
+        self.polled = polled      # added to every reply (state file entries, SET_ALIASES targets)
+
+    def set(self, value_name, value):
+        for pair in self.values:
+            if pair[0].upper() == value_name.upper():
+                pair[1] = value
+                return
+        self.values.append([value_name, value])
+
+    def get(self, value_name):
+        for vn, v in self.values:
+            if vn.upper() == value_name.upper():
+                return v
+        return None
+
+
+class Printer:
+    def __init__(self, state_file, log_file):
+        root = ET.parse(state_file).getroot()
+        self.entries = []
+        for el in root:
+            cmd = canonical_cmd(el.get("Cmd", "Get"), el.tag)
+            values = [[v.get("ValueName", ""), v.get("Value", "")]
+                      for v in el if v.tag.upper() == "VALUE"]
+            self.entries.append(Entry(cmd, el.get("Name", ""), values, True))
+        self.actions = []
+        self.log = open(log_file, "a") if log_file else None
+
+    def find(self, name, cmd="Get"):
+        return [e for e in self.entries if e.name.upper() == name.upper() and e.cmd == cmd]
+
+    def store(self, name, value_name, value, polled=False):
+        found = self.find(name)
+        if not found:
+            found = [Entry("Get", name, [], polled)]
+            self.entries.append(found[0])
+        found[0].set(value_name, value)
+
+    # -- one exchange ----------------------------------------------------------------------
+    def answer(self, request_xml):
+        responses = []      # (cmd, name, values) for the requests
+        shown = set()       # state entries already in the reply
+        for tag, cmd_text, name, values in parse_requests(request_xml):
+            cmd = canonical_cmd(cmd_text, tag)
+            self.write_log(cmd, name, values)
+            if cmd == "Set":
+                for vn, v in values:
+                    self.store(name, vn, v)
+                    alias = SET_ALIASES.get((name.upper(), vn.upper()))
+                    if alias:
+                        self.store(alias[0], alias[1], v, True)
+                responses.append(("Set", name, []))
+            elif cmd == "Action":
+                self.actions.append((name, values))
+                result = self.find(name, "Action")
+                responses.append(("Action", name, result[0].values if result else []))
+            else:
+                own = self.find(name)
+                responses.append(("Get", name, own[0].values if own else []))
+                shown.update(id(e) for e in own)
+                for alias in GET_ALIASES.get(name.upper(), []):
+                    for e in self.select(alias, values):
+                        if id(e) not in shown:
+                            responses.append(("Get", e.name, e.values))
+                            shown.add(id(e))
+        parts = [response_xml(c, n, v) for c, n, v in responses]
+        base = len("<PCL_DATA></PCL_DATA>") + sum(len(p) for p in parts)
+        for e in self.entries:
+            if (e.polled and e.cmd == "Get" and id(e) not in shown
+                    and e.name.upper() not in ON_REQUEST):
+                part = response_xml("Get", e.name, e.values)
+                if base + len(part) > MAX_REPLY:
+                    sys.stderr.write("printer: reply full, %s left out\n" % e.name)
+                    continue
+                parts.append(part)
+                base += len(part)
+        return ("<PCL_DATA>" + "".join(parts) + "</PCL_DATA>").encode("ascii", "xmlcharrefreplace")
+
+    def select(self, name, values):
+        """State entries of a name; ADDRESS limited to the pages asked for (FIRSTPAGE/LASTPAGE,
+        0-based) when the request gives them."""
+        found = self.find(name)
+        asked = {vn.upper(): v for vn, v in values}
+        if name == "ADDRESS" and "FIRSTPAGE" in asked and "LASTPAGE" in asked:
+            try:
+                first, last = int(asked["FIRSTPAGE"]) + 1, int(asked["LASTPAGE"]) + 1
+                found = [e for e in found
+                         if first <= int(e.get("RECIPIENT_NUMBER") or 0) <= last]
+            except ValueError:
+                pass
+        return found
+
+    def write_log(self, cmd, name, values):
+        if self.log:
+            line = "Cmd=%s Name=%s" % (cmd, name)
+            line += "".join(" %s=%s" % (vn, v) for vn, v in values)
+            self.log.write(line + "\n")
+            self.log.flush()
+
+    # -- transport -------------------------------------------------------------------------
+    def serve(self, port):
+        srv = socket.socket(socket.AF_INET, socket.SOCK_STREAM)
+        srv.setsockopt(socket.SOL_SOCKET, socket.SO_REUSEADDR, 1)
+        srv.bind(("127.0.0.1", port))
+        srv.listen(5)
+        while True:
+            conn, _ = srv.accept()
+            try:
+                self.talk(conn)
+            except (ConnectionError, OSError):
+                pass
+            finally:
+                conn.close()
+
+    def talk(self, conn):
+        while True:
+            head = recv_exact(conn, 4)
+            if head is None:
+                return
+            (length,) = struct.unpack(">I", head)
+            conn.sendall(b"ACK")
+            request = recv_exact(conn, length)
+            if request is None:
+                return
+            reply = self.answer(request.decode("utf-8", "replace"))
+            conn.sendall(struct.pack(">I", len(reply) + 1))
+            ack = recv_exact(conn, 4)
+            if ack is None:
+                return
+            if ack == b"ACKK":
+                conn.sendall(reply)
+
+
+def recv_exact(conn, n):
+    data = b""
+    while len(data) < n:
+        chunk = conn.recv(n - len(data))
+        if not chunk:
+            return None
+        data += chunk
+    return data
+
+
+def canonical_cmd(cmd_text, tag):
+    c = (cmd_text or "").upper()
+    if c.startswith("SET"):
+        return "Set"
+    if c.startswith("ACTION"):
+        return "Action"
+    if c.startswith("GET"):
+        return "Get"
+    return "Set" if tag.upper() == "PARAMETER" and not cmd_text else "Get"
+
+
+_ELEMENT = re.compile(r"<(\w+)((?:\s+\w+=\"[^\"]*\")*)\s*(/?)>")
+_ATTR = re.compile(r"(\w+)=\"([^\"]*)\"")
+# Values go out unescaped (ExcalXMLParser.GetXML writes them raw), so a Value runs to '" />'.
+_VALUE = re.compile(r"<Value\s+ValueName=\"(.*?)\"\s+Value=\"(.*?)\"\s*/>", re.IGNORECASE | re.DOTALL)
+
+
+def parse_requests(text):
+    """(tag, Cmd, Name, [(ValueName, Value)]) for every request element of a PCL_DATA."""
+    out = []
+    pos = 0
+    while True:
+        m = _ELEMENT.search(text, pos)
+        if not m:
+            return out
+        tag = m.group(1)
+        if tag.upper() not in REQUEST_TAGS:
+            pos = m.end()
+            continue
+        attrs = dict(_ATTR.findall(m.group(2)))
+        values = []
+        if m.group(3) == "/":
+            pos = m.end()
+        else:
+            end = re.compile(r"</%s\s*>" % re.escape(tag), re.IGNORECASE).search(text, m.end())
+            body_end = end.start() if end else len(text)
+            values = [(unescape(vn), unescape(v)) for vn, v in _VALUE.findall(text, m.end(), body_end)]
+            pos = end.end() if end else len(text)
+        out.append((tag, attrs.get("Cmd"), unescape(attrs.get("Name", "")), values))
+
+
+def unescape(s):
+    return (s.replace("&lt;", "<").replace("&gt;", ">").replace("&quot;", "\"")
+            .replace("&apos;", "'").replace("&amp;", "&"))
+
+
+def escape(s):
+    return (s.replace("&", "&amp;").replace("<", "&lt;").replace(">", "&gt;")
+            .replace("\"", "&quot;"))
+
+
+def response_xml(cmd, name, values):
+    body = "".join('<Value ValueName="%s" Value="%s" />' % (escape(vn), escape(v))
+                   for vn, v in values)
+    return '<Response Cmd="%s" Name="%s">%s<ERROR ErrorCode="0" ErrorText="" /></Response>' % (
+        cmd, escape(name), body)
+
+
+def main(argv):
+    args = argv[1:]
+    log = None
+    if "--log" in args:
+        i = args.index("--log")
+        log = args[i + 1]
+        del args[i:i + 2]
+    if len(args) != 2:
+        sys.stderr.write("usage: printer.py <port> <state.xml> [--log <file>]\n")
+        return 2
+    Printer(args[1], log).serve(int(args[0]))
+    return 0
+
+
+if __name__ == "__main__":
+    sys.exit(main(sys.argv))
