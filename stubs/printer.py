@@ -93,6 +93,7 @@ class Printer:
                       for v in el if v.tag.upper() == "VALUE"]
             self.entries.append(Entry(cmd, el.get("Name", ""), values, True))
         self.actions = []
+        self.files = []
         self.log = open(log_file, "a") if log_file else None
 
     def find(self, name, cmd="Get"):
@@ -191,6 +192,11 @@ class Printer:
             request = recv_exact(conn, length)
             if request is None:
                 return
+            if not request.lstrip().startswith(b"<"):
+                # print data (an overlay or a software upload): kept, not answered
+                self.files.append(request)
+                self.write_log("File", "bytes", [("Length", str(len(request)))])
+                continue
             reply = self.answer(request.decode("utf-8", "replace"))
             conn.sendall(struct.pack(">I", len(reply) + 1))
             ack = recv_exact(conn, 4)
