@@ -222,8 +222,8 @@ namespace DordeVel
 			m_nextServiceWarning   = new ParameterLongType( 0, 999999999, 75000 );
 			m_batchCount           = new ParameterLongType( 0, 999999999, 0 );
 			// myxGetConfiguration Parameters
-			m_leftOffset            = new ParameterOffsetType( CPXMLParser.UOM.MILLIMETERS );
-			m_topOffset             = new ParameterOffsetType( CPXMLParser.UOM.MILLIMETERS ); 
+			m_leftOffset            = new ParameterOffsetType( CPXMLParser.UOM.MM );
+			m_topOffset             = new ParameterOffsetType( CPXMLParser.UOM.MM ); 
 			m_printQuality          = new ParameterPrintQualityType();
 			m_lightMode             = new ParameterBooleanType( BooleanIndicator.EnableDisable, false );
 			m_numOfCopies           = new ParameterLongType( 0, 32767, 1 );
@@ -591,15 +591,15 @@ namespace DordeVel
 		/// <param name="obj">Parsed XMLContent object</param>
 		private void ExtractValues( XMLContent obj )
 		{
-			if( obj.XMLCommandType == CommandType.GET )
+			if( obj.XMLCommandType == CommandType.Get )
 			{
 				ExtractGets( obj );		
 			}
-			else if( obj.XMLCommandType == CommandType.SET )
+			else if( obj.XMLCommandType == CommandType.Set )
 			{
 				ExtractSets( obj );	
 			}
-			else if( obj.XMLCommandType == CommandType.ACTION )
+			else if( obj.XMLCommandType == CommandType.Action )
 			{
 				ExtractActions( obj );
 			}

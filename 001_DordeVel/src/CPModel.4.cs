@@ -495,23 +495,23 @@ namespace DordeVel
             string sSuperDraftQuality = m_rm.GetString("SuperDraft.Text").ToUpper();
 
             // Text that matches none of the four names is sent as LETTER.
-            CPXMLParser.PrintQualities quality = CPXMLParser.PrintQualities.LETTER;
+            CPXMLParser.PrintQualities quality = CPXMLParser.PrintQualities.Letter;
 
             if (printQuality.ToUpper().Equals(sDraftQuality))
             {
-                quality = CPXMLParser.PrintQualities.DRAFT;
+                quality = CPXMLParser.PrintQualities.Draft;
             }
             else if (printQuality.ToUpper().Equals(sLetterQuality))
             {
-                quality = CPXMLParser.PrintQualities.LETTER;
+                quality = CPXMLParser.PrintQualities.Letter;
             }
             else if (printQuality.ToUpper().Equals(sExecutiveQuality))
             {
-                quality = CPXMLParser.PrintQualities.EXECUTIVE;
+                quality = CPXMLParser.PrintQualities.Executive;
             }
             else if (printQuality.ToUpper().Equals(sSuperDraftQuality))
             {
-                quality = CPXMLParser.PrintQualities.SUPERDRAFT;
+                quality = CPXMLParser.PrintQualities.SuperDraft;
             }
             // The enum's integer value is sent, not its name.
             bRetVal = SendSet(ParameterNames.PRINTSCALE.ToString(),
@@ -588,15 +588,15 @@ namespace DordeVel
 				string sRetVal = "";
 				// Both "behind" orientations count as Normal and the other two count as Invert;
 				// any other code returns an empty string.
-				if ( m_orientation.ToLong() == ((long)CPXMLParser.PrintOrientations.TOP_AT_TOP_BEHIND)
+				if ( m_orientation.ToLong() == ((long)CPXMLParser.Orientations.Portrait)
 				     ||
-					 m_orientation.ToLong() == ((long)CPXMLParser.PrintOrientations.BOTTOM_AT_TOP_BEHIND)	)
+					 m_orientation.ToLong() == ((long)CPXMLParser.Orientations.Landscape)	)
 				{
 					sRetVal = m_rm.GetString("Normal.Text");
 				}
-				else if ( m_orientation.ToLong() == ((long)CPXMLParser.PrintOrientations.TOP_AT_TOP)
+				else if ( m_orientation.ToLong() == ((long)CPXMLParser.Orientations.ReverseLandscape)
 					   ||
-					      m_orientation.ToLong() == ((long)CPXMLParser.PrintOrientations.BOTTOM_AT_TOP)	)
+					      m_orientation.ToLong() == ((long)CPXMLParser.Orientations.ReversePortrait)	)
 				{
 					sRetVal = m_rm.GetString("Invert.Text");
 				}
@@ -622,24 +622,24 @@ namespace DordeVel
                         // BOTTOM_AT_TOP becomes TOP_AT_TOP_BEHIND and TOP_AT_TOP becomes
                         // BOTTOM_AT_TOP_BEHIND. The reverse pairs are used for Invert, so the
                         // Portrait/Landscape choice is kept.
-                        if(m_orientation.ToLong() == ((long)CPXMLParser.PrintOrientations.BOTTOM_AT_TOP))
+                        if(m_orientation.ToLong() == ((long)CPXMLParser.Orientations.ReversePortrait))
                         {
-                            iOrientation = ((long)CPXMLParser.PrintOrientations.TOP_AT_TOP_BEHIND);
+                            iOrientation = ((long)CPXMLParser.Orientations.Portrait);
                         }
-                        else if (m_orientation.ToLong() == ((long)CPXMLParser.PrintOrientations.TOP_AT_TOP))
+                        else if (m_orientation.ToLong() == ((long)CPXMLParser.Orientations.ReverseLandscape))
                         {
-                            iOrientation = ((long)CPXMLParser.PrintOrientations.BOTTOM_AT_TOP_BEHIND);
+                            iOrientation = ((long)CPXMLParser.Orientations.Landscape);
                         }
 				    }
                     else if (sValue.Equals(sInvert))
                     {
-                        if(m_orientation.ToLong() == ((long)CPXMLParser.PrintOrientations.TOP_AT_TOP_BEHIND))
+                        if(m_orientation.ToLong() == ((long)CPXMLParser.Orientations.Portrait))
                         {
-				            iOrientation = ((long)CPXMLParser.PrintOrientations.BOTTOM_AT_TOP);
+				            iOrientation = ((long)CPXMLParser.Orientations.ReversePortrait);
                         }
-                        else if (m_orientation.ToLong() == ((long)CPXMLParser.PrintOrientations.BOTTOM_AT_TOP_BEHIND))
+                        else if (m_orientation.ToLong() == ((long)CPXMLParser.Orientations.Landscape))
                         {
-				            iOrientation = ((long)CPXMLParser.PrintOrientations.TOP_AT_TOP);
+				            iOrientation = ((long)CPXMLParser.Orientations.ReverseLandscape);
                         }
                     }
                     // send the message
@@ -662,15 +662,15 @@ namespace DordeVel
                 string sRetVal = "";
                 // Portrait and Landscape each cover one Normal code and one Invert code, so this
                 // property and PrintMode read the same field along two separate axes.
-                if ( m_orientation.ToLong() == ((long)CPXMLParser.PrintOrientations.TOP_AT_TOP_BEHIND) 
+                if ( m_orientation.ToLong() == ((long)CPXMLParser.Orientations.Portrait) 
                      || 
-                     m_orientation.ToLong() == ((long)CPXMLParser.PrintOrientations.BOTTOM_AT_TOP) )
+                     m_orientation.ToLong() == ((long)CPXMLParser.Orientations.ReversePortrait) )
                 {
                     sRetVal = m_rm.GetString("Portrait.Text");
                 }
-                else if ( m_orientation.ToLong() == ((long)CPXMLParser.PrintOrientations.BOTTOM_AT_TOP_BEHIND) 
+                else if ( m_orientation.ToLong() == ((long)CPXMLParser.Orientations.Landscape) 
 					   || 
-					   m_orientation.ToLong() == ((long)CPXMLParser.PrintOrientations.TOP_AT_TOP) )
+					   m_orientation.ToLong() == ((long)CPXMLParser.Orientations.ReverseLandscape) )
                 {
                     sRetVal = m_rm.GetString("Landscape.Text");
 				}
@@ -691,10 +691,10 @@ namespace DordeVel
                     // resets PrintMode to Normal.
                     if (sValue.Equals(sPortrait))
                     {
-                      iOrientation = ((long)CPXMLParser.PrintOrientations.TOP_AT_TOP_BEHIND);
+                      iOrientation = ((long)CPXMLParser.Orientations.Portrait);
                     } else {
                       // landscape
-                      iOrientation = ((long)CPXMLParser.PrintOrientations.BOTTOM_AT_TOP_BEHIND);
+                      iOrientation = ((long)CPXMLParser.Orientations.Landscape);
                     }
                 }
 

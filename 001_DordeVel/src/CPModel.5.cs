@@ -1049,8 +1049,8 @@ namespace DordeVel
 				{
 					m_printerStatus.SetCurrentValue(value.ToString());
 					// notify is optional and only called when it is non-null.
-					if(notify != null)
-						notify();
+					if(PStatusChanged != null)
+						PStatusChanged();
 				}
 			}
 		}

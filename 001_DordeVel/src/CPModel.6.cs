@@ -4,7 +4,6 @@ using System.Collections.Specialized;
 using System.Configuration;
 using System.Text;
 using System.Windows.Forms;
-using CPManager;
 using CPXMLParser;
 using System.Resources;
 using System.Drawing;
@@ -87,6 +86,34 @@ namespace DordeVel
 			}
 
 			return previousSettings;
+		}
+
+		/* The job settings carry the raw codes, as the printer reports them */
+		public string GetOrientation()
+		{
+			return m_orientation.GetCurrentValue();
+		}
+
+		public string GetPrintQuality()
+		{
+			return m_printQuality.GetCurrentValue();
+		}
+
+		/* FontStyles code: bit 0 bold, bit 1 italic */
+		public int GetFontStyle()
+		{
+			return (m_fontBold.ToBoolean() ? 1 : 0) + (m_fontItalic.ToBoolean() ? 2 : 0);
+		}
+
+		/* the code setLineTermination sends: bit 0 carriage return, bit 1 line feed */
+		public string GetLineTermination()
+		{
+			return (m_cr.ToLong() + 2 * m_lf.ToLong()).ToString();
+		}
+
+		public string GetBarWidth()
+		{
+			return m_barWidth.GetCurrentValue();
 		}
 	
 
@@ -384,11 +411,11 @@ namespace DordeVel
 			/* Inches or centimeters are the default values.Change accordingly */
 			if(GetUOMLabel()==0)
 			{
-				this.m_leftOffset.UnitOfMeasurement=UOM.Inches;
+				this.m_leftOffset.UnitOfMeasurement=UOM.Inch;
 			}
 			else if(GetUOMLabel()==1)
 			{
-				this.m_leftOffset.UnitOfMeasurement=UOM.Centimeters;
+				this.m_leftOffset.UnitOfMeasurement=UOM.MM;
 			}
 		}
 	
@@ -886,8 +913,8 @@ namespace DordeVel
 			String strXML="";
 			ArrayList Contents=new ArrayList();
 			XMLContent content=new XMLContent();
-			content.XMLCommandType=CommandType.SET_REQUEST;
-			content.XMLMessageType=MessageType.YES_RESPONSE_REQUIRED;
+			content.XMLCommandType=CommandType.Set;
+			content.XMLMessageType=MessageType.Request;
 			content.ParameterName=ParameterName;
 			/* add the value name and value */
 			content.AddValue(valName,val);
@@ -946,8 +973,8 @@ namespace DordeVel
 		public XMLContent CreateGetReqByParam(string ParaName)
 		{	
 			XMLContent Content=new XMLContent();
-			Content.XMLCommandType=CommandType.GET_REQUEST;
-			Content.XMLMessageType=MessageType.YES_RESPONSE_REQUIRED; 
+			Content.XMLCommandType=CommandType.Get;
+			Content.XMLMessageType=MessageType.Request; 
 			Content.ParameterName=ParaName;;
 			return Content;
 		}
@@ -956,8 +983,8 @@ namespace DordeVel
 		public XMLContent CreateSetReqWithVal(string ParaName, string valueName, string val)
 		{	
 			XMLContent Content=new XMLContent();
-			Content.XMLCommandType=CommandType.SET_REQUEST;
-			Content.XMLMessageType=MessageType.YES_RESPONSE_REQUIRED; 
+			Content.XMLCommandType=CommandType.Set;
+			Content.XMLMessageType=MessageType.Request; 
 			Content.ParameterName=ParaName;
 			Content.AddValue(valueName, val);			
 			return Content;

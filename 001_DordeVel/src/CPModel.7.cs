@@ -104,63 +104,63 @@ namespace DordeVel
 	
 		public void CallLoginEvent()
 		{
-			if(d != null)
-				d();
+			if(SSLogIn != null)
+				SSLogIn();
 
 		}
 
 		public void CallCatridgeResetEvent()
 		{
-			if(f != null)
-				f();
+			if(CReset != null)
+				CReset();
 		}
 		public void CallUpdateUOMLangEvent()
 		{
 			// A UOM label of 0 means inches and 1 means millimetres. Any other value leaves the
 			// unit unchanged, and the update handler still runs.
 			if(GetUOMLabel() == 0)
-				this.m_leftOffset.UnitOfMeasurement = UOM.INCHES;
+				this.m_leftOffset.UnitOfMeasurement = UOM.Inch;
 			else if(GetUOMLabel() == 1)
-				this.m_leftOffset.UnitOfMeasurement = UOM.MILLIMETERS;
+				this.m_leftOffset.UnitOfMeasurement = UOM.MM;
 
-			if(m != null)
-				m();
+			if(UpdtLanguage != null)
+				UpdtLanguage();
 		}
 		public void CallClearErrorMsgEvent()
 		{
-			if(l != null)
-				l();
+			if(ClrErrMsg != null)
+				ClrErrMsg();
 		}
 
 		public void CallUpdateFont()
 		{
-			if(n != null)
-				n();
+			if(UpdtFont != null)
+				UpdtFont();
 		}
 
 		public void CallLogoutEvent()
 		{
-			if(i != null)
-				i();
+			if(SSLogOut != null)
+				SSLogOut();
 
 		}
 
 		public void CallUpdatePrinterEvent()
 		{
-			if(k != null)
-				k();
+			if(UFPrinter != null)
+				UFPrinter();
 		}
 
 		public void SuspendQueryThread()
 		{
-			if(g != null)
-				g();
+			if(SPQuery != null)
+				SPQuery();
 		}
 
 		public void ResumeQueryThread()
 		{
-			if(h != null)
-				h();
+			if(RPQuery != null)
+				RPQuery();
 		}
 
 		/// <summary>
@@ -351,8 +351,8 @@ namespace DordeVel
 		// invokes the delgate PrinterStatus changed so that the UI is updated accordingly
 		public void CallUIUpdateEventForPeriodicQuery()
 		{
-			if(j != null)
-				j();
+			if(UIQuery != null)
+				UIQuery();
 		}
 
 		/// <summary>
@@ -535,8 +535,8 @@ namespace DordeVel
 			XMLContent	setValue = new XMLContent();
 			bool sentSetVal = false;
 
-			setValue.XMLCommandType = CommandType.SET;
-			setValue.XMLMessageType = MessageType.REQUEST;
+			setValue.XMLCommandType = CommandType.Set;
+			setValue.XMLMessageType = MessageType.Request;
 			setValue.ParameterName = ParaName;
 			setValue.AddValue(valName,val);
 			sentSetVal = Send(setValue);
@@ -548,8 +548,8 @@ namespace DordeVel
 			XMLContent	setValue = new XMLContent();
 			bool sentSetVal = false;
 
-			setValue.XMLCommandType = CommandType.SET;
-			setValue.XMLMessageType = MessageType.REQUEST;
+			setValue.XMLCommandType = CommandType.Set;
+			setValue.XMLMessageType = MessageType.Request;
 			setValue.ParameterName = ParaName;
 			for (int i=0;i<vals.Count;i++)
 			{
@@ -565,8 +565,8 @@ namespace DordeVel
 			int dataLength = valName.Length;
 			bool ret = false;
 
-			getValue.XMLCommandType = CommandType.GET;
-			getValue.XMLMessageType = MessageType.REQUEST;
+			getValue.XMLCommandType = CommandType.Get;
+			getValue.XMLMessageType = MessageType.Request;
 			getValue.ParameterName = ParaName;
 			// A GET with an empty value name goes out with no values, which asks for the parameter
 			// only.
@@ -581,8 +581,8 @@ namespace DordeVel
 			XMLContent	getValue = new XMLContent();
 			bool ret = false;
 
-			getValue.XMLCommandType = CommandType.GET;
-			getValue.XMLMessageType = MessageType.REQUEST;
+			getValue.XMLCommandType = CommandType.Get;
+			getValue.XMLMessageType = MessageType.Request;
 			getValue.ParameterName = ParaName;
 			// valName and val are read by the same index, so val must be at least as long as
 			// valName. Entries with an empty name are skipped.
@@ -603,8 +603,8 @@ namespace DordeVel
 		{
 			XMLContent getValue = new XMLContent();
 			int dataLength = valName.Length;
-			getValue.XMLCommandType = CommandType.GET;
-			getValue.XMLMessageType = MessageType.REQUEST;
+			getValue.XMLCommandType = CommandType.Get;
+			getValue.XMLMessageType = MessageType.Request;
 			getValue.ParameterName = ParaName;
 			if(valName.Length>0)
 				getValue.AddValue(valName,val);
@@ -616,8 +616,8 @@ namespace DordeVel
 			bool Ret = false;
 			XMLContent	act = new XMLContent();
 
-			act.XMLCommandType = CommandType.ACTION;
-			act.XMLMessageType = MessageType.REQUEST;
+			act.XMLCommandType = CommandType.Action;
+			act.XMLMessageType = MessageType.Request;
 			act.ParameterName = actionName;
 			for(int i=0;i<valName.Length;i++)
 			{
@@ -633,8 +633,8 @@ namespace DordeVel
 			bool Ret = false;
 			XMLContent	act = new XMLContent();
 
-			act.XMLCommandType = CommandType.ACTION;
-			act.XMLMessageType = MessageType.REQUEST;
+			act.XMLCommandType = CommandType.Action;
+			act.XMLMessageType = MessageType.Request;
 			act.ParameterName = actionName;
 			if(valName.Length>0)
 				act.AddValue(valName,val);
@@ -814,11 +814,11 @@ namespace DordeVel
 					// no error.
 					if(xmlRecv.ErrorCode.Length!=0 && !xmlRecv.ErrorCode.Equals("0"))
 					{
-						if(o!=null)
+						if(PErrOccured!=null)
 						{
 							if(xmlRecv.ErrorText.Length==0)
 								xmlRecv.ErrorText=xmlRecv.ParameterName;
-							o(xmlRecv.ErrorText, xmlRecv.ErrorCode);
+							PErrOccured(xmlRecv.ErrorText, xmlRecv.ErrorCode);
 						}
 					}
 					else

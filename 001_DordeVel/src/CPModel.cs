@@ -5,13 +5,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using IxroTo;
-using IxroTo.Printer;
-using IxroTo.Device;
-using IxroTo.Communication;
-using IxroTo.File;
 using DordeVel;
-using DordeVel.Printer;
-using DordeVel.StringObject;
 
 namespace DordeVel
 {
@@ -61,6 +55,39 @@ public partial class CPModel
 
     // font point size increment by 2
     public const int FONT_POINT_SIZE_INCREMENT = 2;
+
+    // firmware error codes (ERRORS/CODE); 0 is no error, 2001-2041 and 2501-2506 are code-image errors
+    private const int CONFIG_TEXT = 1;
+    private const int CONFIG_BARCODE = 2;
+    private const int CONFIG_LINEPRINTING = 3;
+    private const int CONFIG_PRINT = 4;
+    private const int CONFIG_BREAKLINE = 5;
+    private const int CONFIG_BATCHCOUNT = 6;
+    private const int CONFIG_RMSEVENT = 7;
+    private const int CONFIG_OPERATION = 8;
+    private const int CONFIG_COMMAND = 9;
+    private const int CONFIG_SENSOR = 10;
+    private const int CONFIG_RM = 11;
+    private const int CONFIG_THERMISTOR = 12;
+    private const int CONFIG_EMPTY = 13;
+    private const int CONFIG_FULL = 14;
+    private const int CONFIG_STARVE = 15;
+    private const int CONFIG_BARCODE_HWM = 16;
+    private const int CONFIG_PRINT_HWM = 17;
+    private const int CONFIG_FONT_HWM = 18;
+    private const int CONFIG_LOGO_HWM = 19;
+    private const int CONFIG_OLA_HWM = 20;
+    private const int CONFIG_COMMAND_HWM = 21;
+    private const int CONFIG_SENSOR_HWM = 22;
+    private const int CONFIG_RM_HWM = 23;
+    private const int CONFIG_PERFMON = 24;
+    private const int CONFIG_FEEDRATE = 25;
+    private const int CONFIG_FEEDGAP = 26;
+    private const int CONFIG_FEEDDLY = 27;
+    private const int CONFIG_MEDIADT = 28;
+    private const int CONFIG_INKTR = 29;
+    private const int CONFIG_INVALIDSTATE = 30;
+    private const int CONFIG_FILL_BARCODE = 31;
 
     #endregion
 
@@ -176,7 +203,6 @@ public partial class CPModel
     /// Every event below follows one pattern: a private delegate field with explicit add and remove
     /// accessors.
     /// </summary>
-    public delegate void PrinterStatusChanged();
     /// <summary>
     /// Raise through a local copy of this field and test it for null. With no subscribers it is
     /// null, and the local copy stays unchanged even if another thread unsubscribes in between.
@@ -203,7 +229,6 @@ public partial class CPModel
         }
     }
 
-    public delegate void SupervisorServiceLogIn();
     private SupervisorServiceLogIn SSLogIn;
     public event SupervisorServiceLogIn OnLoginSupervisorService
     {
@@ -219,7 +244,6 @@ public partial class CPModel
         }
     }
 
-    public delegate void CatridgeReset();
     private CatridgeReset CReset;
     public event CatridgeReset OnCatridgeReset
     {
@@ -239,7 +263,6 @@ public partial class CPModel
     /// Suspend and resume are separate events, so every suspend raised needs a matching resume
     /// raised to restart the periodic query.
     /// </summary>
-    public delegate void SuspendPeriodicQuery();
     private SuspendPeriodicQuery SPQuery;
     public event SuspendPeriodicQuery OnSuspendPeriodicQuery
     {
@@ -256,7 +279,6 @@ public partial class CPModel
         }
     }
 
-    public delegate void ResumePeriodicQuery();
     private ResumePeriodicQuery RPQuery;
     public event ResumePeriodicQuery OnResumePeriodicQuery
     {
@@ -272,7 +294,6 @@ public partial class CPModel
         }
     }
 
-    public delegate void SupervisorServiceLogOut();
     private SupervisorServiceLogOut SSLogOut;
     public event SupervisorServiceLogOut OnLogoutSupervisorService
     {
@@ -288,7 +309,6 @@ public partial class CPModel
         }
     }
 
-    public delegate void UIUpdateQuery();
     private UIUpdateQuery UIQuery;
     public event UIUpdateQuery OnOfflineQuery
     {
@@ -304,7 +324,6 @@ public partial class CPModel
         }
     }
     
-    public delegate void UpdateFromPrinter();
     private UpdateFromPrinter UFPrinter;
     public event UpdateFromPrinter OnUpdateFromPrinter
     {
@@ -320,7 +339,6 @@ public partial class CPModel
         }
     }
 
-    public delegate void ClearErrorMsg();
     private ClearErrorMsg ClrErrMsg;
     public event ClearErrorMsg OnClearErrorMsg
     {
@@ -336,7 +354,6 @@ public partial class CPModel
         }
     }
 
-    public delegate void UpdateUOM_Language();
     private UpdateUOM_Language UpdtLanguage;
     public event UpdateUOM_Language OnUpdateUOMLanguage
     {
@@ -353,7 +370,6 @@ public partial class CPModel
 
     }
 
-    public delegate void UpdateFont();
     private UpdateFont UpdtFont;
     public event UpdateFont OnUpdateFont
     {
@@ -370,7 +386,6 @@ public partial class CPModel
 
     }
 
-    public delegate void PrinterErrorOccured();
     private PrinterErrorOccured PErrOccured;
     public event PrinterErrorOccured OnPrinterErrorOccured
     {

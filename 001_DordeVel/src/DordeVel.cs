@@ -21,15 +21,15 @@ namespace DordeVel
         /// Constructor
         /// </summary>
         public ParameterLFType() : base(
-                (long)LineFeeds.CR3,
-               (long)LineFeeds.CR2,
-                (long)LineFeeds.CR3)
+                (long)LineFeeds.LF,
+               (long)LineFeeds.CR_LF,
+                (long)LineFeeds.LF)
         {
             // The array is indexed by enum value, so CR3 and CR2 must both be 0 or 1, or these
             // stores throw IndexOutOfRangeException.
             m_strPresentations = new string[2];
-            m_strPresentations[(int)LineFeeds.CR3] = m_rm.GetString("CR3.Text");
-            m_strPresentations[(int)LineFeeds.CR2] = m_rm.GetString("CR2.Text");
+            m_strPresentations[(int)LineFeeds.LF] = m_rm.GetString("CR3.Text");
+            m_strPresentations[(int)LineFeeds.CR_LF] = m_rm.GetString("CR2.Text");
 
         }
 
@@ -43,11 +43,11 @@ namespace DordeVel
             // string.
             switch ((LineFeeds)m_current)
             {
-                case LineFeeds.CR3:
-                    sLF = m_strPresentations[(int)LineFeeds.CR3];
+                case LineFeeds.LF:
+                    sLF = m_strPresentations[(int)LineFeeds.LF];
                     break;
-                case LineFeeds.CR2:
-                    sLF = m_strPresentations[(int)LineFeeds.CR2];
+                case LineFeeds.CR_LF:
+                    sLF = m_strPresentations[(int)LineFeeds.CR_LF];
                     break;
 
             }
@@ -75,10 +75,10 @@ namespace DordeVel
             switch (sInput)
             {
                 case "0":
-                    m_current = (long)LineFeeds.CR3;
+                    m_current = (long)LineFeeds.LF;
                     break;
                 case "1":
-                    m_current = (long)LineFeeds.CR2;
+                    m_current = (long)LineFeeds.CR_LF;
                     break;
             }
         }
@@ -117,15 +117,15 @@ namespace DordeVel
 		/// </summary>
         public ParameterPurgeType()
             : base(
-                (long)PurgeModes.Pieces,
-               (long)PurgeModes.Timed,
-                (long)PurgeModes.Pieces)
+                (long)PurgeTypes.Pieces,
+               (long)PurgeTypes.Seconds,
+                (long)PurgeTypes.Pieces)
                 
 		{
             // The array is indexed by enum value, so Pieces and Timed must be 0 or 1.
             m_strPresentations = new string[2];
-			m_strPresentations[(int)PurgeModes.Pieces] = m_rm.GetString("Pieces.Text");
-			m_strPresentations[(int)PurgeModes.Timed] = m_rm.GetString("Timed.Text");
+			m_strPresentations[(int)PurgeTypes.Pieces] = m_rm.GetString("Pieces.Text");
+			m_strPresentations[(int)PurgeTypes.Seconds] = m_rm.GetString("Timed.Text");
 		}
 
 		/// <summary>
@@ -135,14 +135,14 @@ namespace DordeVel
 		{
 			// Starts from the Pieces text so a value outside the known modes still displays as
 			// Pieces, not as an empty string.
-			string sPurge = m_strPresentations[(int)PurgeModes.Pieces];
+			string sPurge = m_strPresentations[(int)PurgeTypes.Pieces];
 			switch (m_current)
 			{
-				case (long)PurgeModes.Pieces:
-					sPurge = m_strPresentations[(int)PurgeModes.Pieces];
+				case (long)PurgeTypes.Pieces:
+					sPurge = m_strPresentations[(int)PurgeTypes.Pieces];
 					break;
-				case (long)PurgeModes.Timed:
-					sPurge = m_strPresentations[(int)PurgeModes.Timed];
+				case (long)PurgeTypes.Seconds:
+					sPurge = m_strPresentations[(int)PurgeTypes.Seconds];
 					break;
 			}
 			return sPurge;;
@@ -160,8 +160,8 @@ namespace DordeVel
             string str = input.ToUpper();
             // Display text is compared case-insensitively, but digits must equal "0" or "1"
             // exactly, with no other characters.
-            if (str.Equals(m_strPresentations[(int)PurgeModes.Pieces].ToUpper()) || input.Equals("0")
-                 || str.Equals(m_strPresentations[(int)PurgeModes.Timed].ToUpper())|| input.Equals("1"))
+            if (str.Equals(m_strPresentations[(int)PurgeTypes.Pieces].ToUpper()) || input.Equals("0")
+                 || str.Equals(m_strPresentations[(int)PurgeTypes.Seconds].ToUpper())|| input.Equals("1"))
 			{
                 bRet = true;
             }
@@ -202,7 +202,7 @@ namespace DordeVel
 		/// <summary>
 		/// Constructor
 		/// </summary>
-        public ParameterPrintHeadType() : base((long)PrintHeadTypes.HP41A, (long)PrintHeadTypes.Other, (long)PrintHeadTypes.HP41A)
+        public ParameterPrintHeadType() : base((long)PrintHeadTypes.HP41A, (long)PrintHeadTypes.OtherType, (long)PrintHeadTypes.HP41A)
 		{
 			// Nine slots, indexed by enum value, so every PrintHeadTypes member listed here must
 			// lie in 0..8.
@@ -214,8 +214,8 @@ namespace DordeVel
 			m_strPresentations[(int)PrintHeadTypes.PB51645] = m_rm.GetString("PB51645.Text");
 			m_strPresentations[(int)PrintHeadTypes.PBFastDry] = m_rm.GetString("PBFastDry.Text");
 			m_strPresentations[(int)PrintHeadTypes.PBVersatile] = m_rm.GetString("PBVersatile.Text");
-            m_strPresentations[(int)PrintHeadTypes.Collins] = m_rm.GetString("Collins.Text");
-            m_strPresentations[(int)PrintHeadTypes.Other] = m_rm.GetString("Other.Text");
+            m_strPresentations[(int)PrintHeadTypes.CollinsCM557H] = m_rm.GetString("Collins.Text");
+            m_strPresentations[(int)PrintHeadTypes.OtherType] = m_rm.GetString("Other.Text");
 		}
 
 		/// <summary>
@@ -263,11 +263,11 @@ namespace DordeVel
 				case PrintHeadTypes.PBVersatile:
 					sPH = m_strPresentations[(int)PrintHeadTypes.PBVersatile];
 					break;
-                case PrintHeadTypes.Collins:
-                    sPH = m_strPresentations[(int)PrintHeadTypes.Collins];
+                case PrintHeadTypes.CollinsCM557H:
+                    sPH = m_strPresentations[(int)PrintHeadTypes.CollinsCM557H];
                     break;
-                case PrintHeadTypes.Other:
-                    sPH = m_strPresentations[(int)PrintHeadTypes.Other];
+                case PrintHeadTypes.OtherType:
+                    sPH = m_strPresentations[(int)PrintHeadTypes.OtherType];
                     break;
 			}
 			return sPH;
@@ -421,13 +421,13 @@ namespace DordeVel
 		/// <summary>
         /// Constructor
 		/// </summary>
-		public ParameterFeederType() : base((long)FeederTypes.PBFeeder, (long)FeederTypes.Other, (long)FeederTypes.PBFeeder)
+		public ParameterFeederType() : base((long)FeederTypes.PBType, (long)FeederTypes.OtherType, (long)FeederTypes.PBType)
 		{
             // Feeder names come from m_rmConfig, not m_rm. The array is indexed by enum value, so
             // both values must be 0 or 1.
             m_strPresentations = new string[2];
-			m_strPresentations[(int)FeederTypes.PBFeeder] = m_rmConfig.GetString("PBFeeder.Text");
-			m_strPresentations[(int)FeederTypes.Other] = m_rmConfig.GetString("Other.Text");
+			m_strPresentations[(int)FeederTypes.PBType] = m_rmConfig.GetString("PBFeeder.Text");
+			m_strPresentations[(int)FeederTypes.OtherType] = m_rmConfig.GetString("Other.Text");
 		}
 
 		/// <summary>
@@ -438,11 +438,11 @@ namespace DordeVel
 			string sFeeder = "";
 			switch ((FeederTypes)m_current)
 			{
-				case FeederTypes.PBFeeder:
-					sFeeder = m_strPresentations[(int)FeederTypes.PBFeeder];
+				case FeederTypes.PBType:
+					sFeeder = m_strPresentations[(int)FeederTypes.PBType];
 					break;
-				case FeederTypes.Other:
-					sFeeder = m_strPresentations[(int)FeederTypes.Other];
+				case FeederTypes.OtherType:
+					sFeeder = m_strPresentations[(int)FeederTypes.OtherType];
 					break;
 			}
 			return sFeeder;
@@ -503,14 +503,14 @@ namespace DordeVel
 		/// <summary>
         /// Constructor
 		/// </summary>
-        public ParameterFeederSignalType() : base((long)FeederSingalTypes.On_Off, (long)FeederSingalTypes.PulseOff, (long)FeederSingalTypes.OnQuickOff)
+        public ParameterFeederSignalType() : base((long)FeederSingalTypes.OnOff, (long)FeederSingalTypes.PulseOff, (long)FeederSingalTypes.OnQuickoff)
 		{
             // Three slots indexed by enum value, with text from m_fixedheadrm. The base arguments
             // give OnQuickOff as the default, not the first value.
             m_strPresentations = new string[3];
-			m_strPresentations[(int)FeederSingalTypes.On_Off] = m_fixedheadrm.GetString("lblOnOff.Text");
+			m_strPresentations[(int)FeederSingalTypes.OnOff] = m_fixedheadrm.GetString("lblOnOff.Text");
 			m_strPresentations[(int)FeederSingalTypes.PulseOff] = m_fixedheadrm.GetString("lblPulseOff.Text");
-			m_strPresentations[(int)FeederSingalTypes.OnQuickOff] = m_fixedheadrm.GetString("lblOnQuickOff.Text");
+			m_strPresentations[(int)FeederSingalTypes.OnQuickoff] = m_fixedheadrm.GetString("lblOnQuickOff.Text");
 		}
 
 		/// <summary>
@@ -521,14 +521,14 @@ namespace DordeVel
 			string sFeederSignal = "";
 			switch ((FeederSingalTypes)m_current)
 			{
-				case FeederSingalTypes.On_Off:
-					sFeederSignal = m_strPresentations[(int)FeederSingalTypes.On_Off];
+				case FeederSingalTypes.OnOff:
+					sFeederSignal = m_strPresentations[(int)FeederSingalTypes.OnOff];
 					break;
 				case FeederSingalTypes.PulseOff:
 					sFeederSignal = m_strPresentations[(int)FeederSingalTypes.PulseOff];
 					break;
-				case FeederSingalTypes.OnQuickOff:
-					sFeederSignal = m_strPresentations[(int)FeederSingalTypes.OnQuickOff];
+				case FeederSingalTypes.OnQuickoff:
+					sFeederSignal = m_strPresentations[(int)FeederSingalTypes.OnQuickoff];
 					break;
 			}
 			return sFeederSignal;
@@ -599,13 +599,13 @@ namespace DordeVel
         /// Constructor
 		/// </summary>
         public ParameterConveyerType() : base(
-            (long)ConveyerTypes.PBConveyer, 
+            (long)ConveyerTypes.PBConveryer, 
             (long)ConveyerTypes.PBStacker, 
-            (long)ConveyerTypes.PBConveyer)
+            (long)ConveyerTypes.PBConveryer)
 		{
             // The array is indexed by enum value, so PBConveyer and PBStacker must be 0 or 1.
             m_strPresentations = new string[2];
-			m_strPresentations[(int)ConveyerTypes.PBConveyer] = m_rmConfig.GetString("PBConveyer.Text");
+			m_strPresentations[(int)ConveyerTypes.PBConveryer] = m_rmConfig.GetString("PBConveyer.Text");
 			m_strPresentations[(int)ConveyerTypes.PBStacker] = m_rmConfig.GetString("PBStacker.Text");
 		}
 
@@ -617,8 +617,8 @@ namespace DordeVel
 			string sConveyer = "";
 			switch ((ConveyerTypes)m_current)
 			{
-				case ConveyerTypes.PBConveyer:
-					sConveyer = m_strPresentations[(int)ConveyerTypes.PBConveyer];
+				case ConveyerTypes.PBConveryer:
+					sConveyer = m_strPresentations[(int)ConveyerTypes.PBConveryer];
 					break;
 				case ConveyerTypes.PBStacker:
 					sConveyer = m_strPresentations[(int)ConveyerTypes.PBStacker];
@@ -867,14 +867,14 @@ namespace DordeVel
         /// Constructor
 		/// </summary>
         public ParameterBreakLocationType() : base(
-            (long)BreakLocations.After, 
-            (long)BreakLocations.Before, 
-            (long)BreakLocations.After)
+            (long)BreakLocations.AfterAddress, 
+            (long)BreakLocations.BeforeAddress, 
+            (long)BreakLocations.AfterAddress)
 		{
             // The array is indexed by enum value, so Before and After must be 0 or 1.
             m_strPresentations = new string[2];
-			m_strPresentations[(int)BreakLocations.Before] = m_rm.GetString("BeforeAddr.Text");
-			m_strPresentations[(int)BreakLocations.After] = m_rm.GetString("AfterAddr.Text");
+			m_strPresentations[(int)BreakLocations.BeforeAddress] = m_rm.GetString("BeforeAddr.Text");
+			m_strPresentations[(int)BreakLocations.AfterAddress] = m_rm.GetString("AfterAddr.Text");
 
 		}
 
@@ -886,11 +886,11 @@ namespace DordeVel
 			string sBreakLocation = "";
 			switch ((BreakLocations)m_current)
 			{
-				case BreakLocations.Before:
-					sBreakLocation = m_strPresentations[(int)BreakLocations.Before];
+				case BreakLocations.BeforeAddress:
+					sBreakLocation = m_strPresentations[(int)BreakLocations.BeforeAddress];
 					break;
-				case BreakLocations.After:
-					sBreakLocation = m_strPresentations[(int)BreakLocations.After];
+				case BreakLocations.AfterAddress:
+					sBreakLocation = m_strPresentations[(int)BreakLocations.AfterAddress];
 					break;
 			}
 			return sBreakLocation;
@@ -926,7 +926,7 @@ namespace DordeVel
             string before = m_rm.GetString("BeforeAddr.Text");
             if (input.Equals(before))
             {
-                // Before is stored as 1 and After as 0. This assumes BreakLocations.Before is 1
+                // Before is stored as 1 and After as 0. This assumes BreakLocations.BeforeAddress is 1
                 // and After is 0.
                 input = "1";
             }
@@ -954,12 +954,12 @@ namespace DordeVel
 		/// <summary>
         /// Constructor
 		/// </summary>
-        public ParamterUOMType() : base((long)UOM.English, (long)UOM.Metric, (long)UOM.English)
+        public ParamterUOMType() : base((long)UOM.Inch, (long)UOM.MM, (long)UOM.Inch)
 		{
             // The array is indexed by enum value, so English and Metric must be 0 or 1.
             m_strPresentations = new string[2];
-			m_strPresentations[(int)UOM.English] = m_rmConfig.GetString("EnglishInch.Text");
-			m_strPresentations[(int)UOM.Metric] = m_rmConfig.GetString("MetricsMM.Text");
+			m_strPresentations[(int)UOM.Inch] = m_rmConfig.GetString("EnglishInch.Text");
+			m_strPresentations[(int)UOM.MM] = m_rmConfig.GetString("MetricsMM.Text");
 		}
 
 		/// <summary>
@@ -970,11 +970,11 @@ namespace DordeVel
 			string sUOM = "";
 			switch ((UOM)m_current)
 			{
-				case UOM.English:
-					sUOM = m_strPresentations[(int)UOM.English];
+				case UOM.Inch:
+					sUOM = m_strPresentations[(int)UOM.Inch];
 					break;
-				case UOM.Metric:
-					sUOM = m_strPresentations[(int)UOM.Metric];
+				case UOM.MM:
+					sUOM = m_strPresentations[(int)UOM.MM];
 					break;
 			}
 			return sUOM;

@@ -26,10 +26,10 @@ namespace DordeVel
             // A value with no matching enum member gives an empty string.
             switch ((CPXMLParser.CharArrangements)(int)m_current)
             {
-                case CharArrangements.LeftRight:
+                case CharArrangements.Horizontal:
                     res = m_strPresentations[1];
                     break;
-                case CharArrangements.TopBottom:
+                case CharArrangements.Vertical:
                     res = m_strPresentations[0];
                     break;
             }

@@ -38,7 +38,7 @@ namespace DordeVel
                         res = m_strPresentations[2];
                         break;
 					}
-				case CPXMLParser.BarcodePositions.Location:
+				case CPXMLParser.BarcodePositions.LowerRightCorner:
 					{
                         res =m_strPresentations[0];
                         break;

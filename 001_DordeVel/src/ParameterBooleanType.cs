@@ -13,6 +13,10 @@ namespace DordeVel
 		private long m_current	 = 0;
 		protected ResourceManager m_rm =null;
 		
+		public ParameterBooleanType(BooleanIndicator indicator)
+			: this(indicator, false)
+		{
+		}
 		public ParameterBooleanType(BooleanIndicator indicator, bool current)
 		{
 			// The flag is stored as 1 or 0, so GetCurrentValue returns "1" or "0", never localized

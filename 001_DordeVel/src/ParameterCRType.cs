@@ -23,10 +23,10 @@ namespace DordeVel
 			string res="";
             switch ((CPXMLParser.CarriageReturns)(int)m_current)
             {
-                case CarriageReturns.CR1:
+                case CarriageReturns.CR:
                     res = m_strPresentations[0];
                     break;
-                case CarriageReturns.CR2:
+                case CarriageReturns.CR_LF:
                     res = m_strPresentations[1];
                     break;
 

@@ -28,7 +28,7 @@ namespace DordeVel
 			string res="";
 			switch ((CPXMLParser.FeedGapTypes) m_current)
 			{
-				case CPXMLParser.FeedGapTypes.SelectableGap:
+				case CPXMLParser.FeedGapTypes.Selective:
                     res = m_strPresentations[1];
                     break;
 				case CPXMLParser.FeedGapTypes.StreamFeed:

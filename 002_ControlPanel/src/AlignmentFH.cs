@@ -1353,7 +1353,7 @@ namespace ControlPanel
 			}
 
             // model / Modx distance to sensor
-            if (m_model.GetUOMLabel() == (int)UOM.ENGLISH)
+            if (m_model.GetUOMLabel() == (int)UOM.Inch)
             {
                 this.txtM1Distance.Text = m_model.Module1DistanceToSensor;
                 this.txtM2Distance.Text = m_model.Module2DistanceToSensor;
@@ -1612,7 +1612,7 @@ namespace ControlPanel
             rawinput = txtM1Distance.Text;
 
             //inch . . . cm conversion
-            if (m_model.GetUOMLabel() != (int)UOM.ENGLISH)      // standard uom
+            if (m_model.GetUOMLabel() != (int)UOM.Inch)      // standard uom
             {
                 if (rawinput.Length > 0)
                 {
@@ -1680,7 +1680,7 @@ namespace ControlPanel
             double english;
 
             //inch . . . cm conversion
-            if (m_model.GetUOMLabel() != (int)UOM.ENGLISH)      // standard uom
+            if (m_model.GetUOMLabel() != (int)UOM.Inch)      // standard uom
             {
                 if (rawinput.Length > 0)
                 {

@@ -189,7 +189,7 @@ namespace ControlPanel {
 
 			m_inkMonitorTimer = new System.Windows.Forms.Timer(components);
 			m_inkMonitorTimer.Tick += new System.EventHandler(this.InkMonitorTimer_Tick);
-            m_inkMonitorTimer.Interval = m_model.GetQueryInterval((DordeVel.QueryIntervalTypes.PERIODIC_INKMONITOR_ONLINE));
+            m_inkMonitorTimer.Interval = m_model.GetQueryInterval((DordeVel.QueryIntervalTypes.InkMonitorInterval));
 			// The ink monitor runs from construction, before Load enables timer1.
 			m_inkMonitorTimer.Enabled = true;
 
@@ -1828,11 +1828,11 @@ namespace ControlPanel {
 		{
 			if (m_model.Online)
 			{
-                timer1.Interval = m_model.GetQueryInterval((DordeVel.QueryIntervalTypes.PERIODIC_QUERY_ONLINE));
+                timer1.Interval = m_model.GetQueryInterval((DordeVel.QueryIntervalTypes.OnlineQueryInterval));
 			}
 			else
 			{
-                timer1.Interval = m_model.GetQueryInterval((DordeVel.QueryIntervalTypes.PERIODIC_QUERY_OFFLINE));
+                timer1.Interval = m_model.GetQueryInterval((DordeVel.QueryIntervalTypes.OfflineQueryInterval));
 			}
 		}
 	}

@@ -157,7 +157,8 @@ namespace CPXMLParser
 	public enum UOM
 	{
 		Inch,
-		MM
+		MM,
+		PIXELS
 	};
 
 	// Carriage return
