@@ -1,0 +1,86 @@
+using System.Collections;
+using System.Reflection;
+using CPXMLParser;
+using DordeVel;
+using Xunit;
+
+namespace ControlPanel.Tests
+{
+	public class ModelReplyTests
+	{
+		// Applies a printer reply to the model the way CPModel.Send does: Parse, then ExtractValues.
+		static void Apply(CPModel model, string reply)
+		{
+			MethodInfo extract = typeof(CPModel).GetMethod("ExtractValues", BindingFlags.NonPublic | BindingFlags.Instance);
+			foreach (XMLContent content in new ExcalXMLParser().Parse(reply))
+				extract.Invoke(model, new object[] { content });
+		}
+
+		[Theory]
+		[InlineData("4", "3")]
+		[InlineData("5", "6")]
+		[InlineData("3", "2")]
+		[InlineData("7", "1")]
+		public void PrinterConfigReplyGivesTheHeadCountOfTheModel(string printerModel, string heads)
+		{
+			CPModel model = CPModel.GetCPModel();
+			Apply(model, "<PCL_DATA><Response Cmd=\"Get\" Name=\"PRINTER_CONFIG\">" +
+				"<Value ValueName=\"IS_FIXED\" Value=\"1\"/><Value ValueName=\"PRINTER_MODEL\" Value=\"" + printerModel + "\"/>" +
+				"<ERROR ErrorCode=\"0\" ErrorText=\"\"/></Response></PCL_DATA>");
+			model.GetParametersDone();
+
+			Assert.Equal(printerModel == "4", model.Is80F);
+			Assert.Equal(printerModel == "5", model.Is95F);
+			Assert.Equal(heads, model.NumberOfPrintHead);
+		}
+
+		// A channel that answers every exchange with one reply, as the printer would.
+		class ReplyChannel : ICommChannel
+		{
+			public string Reply;
+			int received;
+			public bool Initialize() { return true; }
+			public int SendData(string data, int nCount) { return 0; }
+			public int SendSize(string data, int nCount) { received = 0; return 0; }
+			public int ReceiveData(ref string data) { data = received++ == 0 ? "ACK" : Reply; return 0; }
+			public int ReceiveSize(ref string data) { data = (Reply.Length + 1).ToString(); return 0; }
+			public int SetUSBConnection() { return 0; }
+			public int SetTCPIPConnection() { return 0; }
+			public int CloseConnecttion() { return 0; }
+			public bool Reconnect(int ErrorCode) { return true; }
+		}
+
+		[Fact]
+		public void ErrorReplyRaisesPrinterErrorWithTextAndCode()
+		{
+			CPModel model = CPModel.GetCPModel();
+			ReplyChannel channel = new ReplyChannel();
+			channel.Reply = "<PCL_DATA><Response Cmd=\"Get\" Name=\"CPERROR\">" +
+				"<ERROR ErrorCode=\"102\" ErrorText=\"Paper jam\"/></Response></PCL_DATA>";
+			FieldInfo field = typeof(CPModel).GetField("m_commChannel", BindingFlags.NonPublic | BindingFlags.Instance);
+			object saved = field.GetValue(model);
+			field.SetValue(model, channel);
+			string text = null, code = null;
+			CPModel.PrinterErrorOccured handler = delegate(string t, string c) { text = t; code = c; };
+			model.OnPrinterErrorOccured += handler;
+			try
+			{
+				XMLContent request = new XMLContent();
+				request.XMLMessageType = MessageType.Request;
+				request.XMLCommandType = CommandType.Get;
+				request.ParameterName = "CPERROR";
+				ArrayList list = new ArrayList();
+				list.Add(request);
+
+				Assert.False(model.Send(list));
+				Assert.Equal("Paper jam", text);
+				Assert.Equal("102", code);
+			}
+			finally
+			{
+				model.OnPrinterErrorOccured -= handler;
+				field.SetValue(model, saved);
+			}
+		}
+	}
+}
