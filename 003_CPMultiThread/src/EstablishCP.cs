@@ -84,7 +84,7 @@ namespace CPMultiThread
         bInitSuccess = true;
         //State change START_MULTTHREAD
         m_CPInstance.objMutex.WaitOne();
-        m_mtstate.CurrentState = (int) MTStates.StateDefinition.START_MULTTHREAD;
+        m_mtstate.CurrentState = (int) MTStates.StateDefinition.GET_PARAMS;
         //set this event so that he second thread can start working
         PrinterCommW32.SetEvent ( m_CPInstance.hevent );
         m_CPInstance.objMutex.ReleaseMutex();
@@ -268,7 +268,7 @@ namespace CPMultiThread
             int errInt;
             switch ( m_mtstate.CurrentState )
             {
-              case (int) MTStates.StateDefinition.SET_USB_CONN:
+              case (int) MTStates.StateDefinition.SET_USB_CONNECTION:
               {
                 // A nonzero result is a connection error code. It is stored in m_connErr, and the
                 // worker is re-signalled so the next pass runs the ERROR_CONNECTION state. That
@@ -278,7 +278,7 @@ namespace CPMultiThread
                 {
                   m_CPInstance.m_connErr = errInt;
                   m_CPInstance.objMutex.WaitOne();
-                  m_mtstate.CurrentState = (int) MTStates.StateDefinition.ERROR_CONNECTION;
+                  m_mtstate.CurrentState = (int) MTStates.StateDefinition.CONN_FAIL;
                   PrinterCommW32.SetEvent ( m_CPInstance.hevent );
                   m_CPInstance.objMutex.ReleaseMutex();
                 }
@@ -288,7 +288,7 @@ namespace CPMultiThread
                   m_CPInstance.objMutex.WaitOne();
                   // APP_IDLE is set only on success. A failed connect must stay in
                   // ERROR_CONNECTION.
-                  m_mtstate.CurrentState = (int) MTStates.StateDefinition.APP_IDLE;
+                  m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                   m_CPInstance.objMutex.ReleaseMutex();
                 }
                 // Hides the dialog directly from this worker thread. The network branch below uses
@@ -296,14 +296,14 @@ namespace CPMultiThread
                 PrinterCommChannel.m_Status.Hide ();
                 break;
               }
-              case (int) MTStates.StateDefinition.SET_ENETCONN:
+              case (int) MTStates.StateDefinition.SET_CONNECTION:
               {
                   errInt = m_commChannel.SetTCPIPConnection();
                   if (errInt != 0)
                   {
                       m_CPInstance.m_connErr = errInt;
                       m_CPInstance.objMutex.WaitOne();
-                      m_mtstate.CurrentState = (int)MTStates.StateDefinition.ERROR_CONNECTION;
+                      m_mtstate.CurrentState = (int)MTStates.StateDefinition.CONN_FAIL;
                       PrinterCommW32.SetEvent(m_CPInstance.hevent);
                       m_CPInstance.objMutex.ReleaseMutex();
                   }
@@ -311,21 +311,21 @@ namespace CPMultiThread
                   {
                       //set=this only when every thing worked fine
                       m_CPInstance.objMutex.WaitOne();
-                      m_mtstate.CurrentState = (int)MTStates.StateDefinition.APP_IDLE;
+                      m_mtstate.CurrentState = (int)MTStates.StateDefinition.IDLE;
                       m_CPInstance.objMutex.ReleaseMutex();
                   }
                   // Invoke runs HideStatus on the dialog's UI thread and blocks until it returns.
                   PrinterCommChannel.m_Status.Invoke(new PrinterCommChannel.HideStatusDlg(m_commChannel.HideStatus));
                   break;
               }
-              case (int) MTStates.StateDefinition.START_MULTTHREAD:
+              case (int) MTStates.StateDefinition.GET_PARAMS:
               {
                 //Get the entire params from the printer
                 m_CPInstance.objMutex.WaitOne();
                 GetAllParams();
                 m_CPInstance.GetParametersDone();
                 //set the state variable so that event will not be set
-                m_mtstate.CurrentState = (int) MTStates.StateDefinition.APP_IDLE;
+                m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                 m_CPInstance.objMutex.ReleaseMutex();
 
                 // Releases the modal dialog shown in initialize. This has to come after the mutex
@@ -335,55 +335,55 @@ namespace CPMultiThread
               }
               // Each task case below holds objMutex for the whole printer exchange and then sets
               // APP_IDLE, so a new request cannot change the state halfway through a task.
-              case (int) MTStates.StateDefinition.PURGE_HEAD:
+              case (int) MTStates.StateDefinition.PERFORM_PURGE_HEAD:
               {
                 m_CPInstance.objMutex.WaitOne();
                 PerformHeadPurging();
                 //set the state variable so that event will not be set
-                m_mtstate.CurrentState = (int) MTStates.StateDefinition.APP_IDLE;
+                m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                 m_CPInstance.objMutex.ReleaseMutex();
                 break;
               }
-              case (int) MTStates.StateDefinition.PRINT_ERROR:
+              case (int) MTStates.StateDefinition.PERFORM_ENVELOPE_EJECT:
               {
                 m_CPInstance.objMutex.WaitOne();
                 PerformEjectEnv();
                 //set the state variable so that event will not be set
-                m_mtstate.CurrentState = (int) MTStates.StateDefinition.APP_IDLE;
+                m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                 m_CPInstance.objMutex.ReleaseMutex();
                 break;
               }
-              case (int) MTStates.StateDefinition.CLEAR_LOG:
+              case (int) MTStates.StateDefinition.PERFORM_CLEAR_LOG:
               {
                 m_CPInstance.objMutex.WaitOne();
                 PerformClearLog();
                 //set the state variable so that event will not be set
-                m_mtstate.CurrentState = (int) MTStates.StateDefinition.APP_IDLE;
+                m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                 m_CPInstance.objMutex.ReleaseMutex();
                 break;
               }
-              case (int) MTStates.StateDefinition.ADDR_RECOVERY:
+              case (int) MTStates.StateDefinition.GET_ADDR_REC_PARAMS:
               {
                 m_CPInstance.objMutex.WaitOne();
                 GetAddressRecoverParams();
                 //set the state variable so that event will not be set
-                m_mtstate.CurrentState = (int) MTStates.StateDefinition.APP_IDLE;
+                m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                 m_CPInstance.objMutex.ReleaseMutex();
                 break;
               }
               // Unlike most cases, PrintAddr runs before the mutex is taken, so the state can be
               // changed while it runs.
-              case (int) MTStates.StateDefinition.PRINT_REPORT:
+              case (int) MTStates.StateDefinition.PERFORM_ADDRESS_RECOVER_IND:
               {
                   // maxAddr comes from LastPage and is used here as the single page to recover.
                   PrintAddr(maxAddr);
                 m_CPInstance.objMutex.WaitOne();
                 //set the state variable so that event will not be set
-                m_mtstate.CurrentState = (int) MTStates.StateDefinition.APP_IDLE;
+                m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                 m_CPInstance.objMutex.ReleaseMutex();
                 break;
               }
-              case (int) MTStates.StateDefinition.PRINTREPORT:
+              case (int) MTStates.StateDefinition.PERFORM_ADDRESS_RECOVER_GRP:
               {
                   // Both bounds are reset to -1 right after use, so the next group print needs
                   // FirstPage and LastPage set again.
@@ -392,35 +392,35 @@ namespace CPMultiThread
                   maxAddr = -1;
                   m_CPInstance.objMutex.WaitOne();
                   //set the state variable so that event will not be set
-                  m_mtstate.CurrentState = (int)MTStates.StateDefinition.APP_IDLE;
+                  m_mtstate.CurrentState = (int)MTStates.StateDefinition.IDLE;
                   m_CPInstance.objMutex.ReleaseMutex();
                   break;
               }
               // SET_DEFAULTS only clears the log here, and it runs outside the mutex.
-              case (int) MTStates.StateDefinition.SET_DEFAULTS:
+              case (int) MTStates.StateDefinition.PERFORM_CLEAR_JOBS:
               {
                 ClearLog();
                 m_CPInstance.objMutex.WaitOne();
                 //set the state variable so that event will not be set
-                m_mtstate.CurrentState = (int) MTStates.StateDefinition.APP_IDLE;
+                m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                 m_CPInstance.objMutex.ReleaseMutex();
                 break;
               }
-              case (int) MTStates.StateDefinition.ADJUST_SKEW:
+              case (int) MTStates.StateDefinition.PERFORM_PRINT_SKEW:
               {
                 m_CPInstance.objMutex.WaitOne();
                 SkewAdjust();
                 //set the state variable so that event will not be set
-                m_mtstate.CurrentState = (int) MTStates.StateDefinition.APP_IDLE;
+                m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                 m_CPInstance.objMutex.ReleaseMutex();
                 break;
               }
-              case (int) MTStates.StateDefinition.AUTO_CALIP:
+              case (int) MTStates.StateDefinition.CALIBRATE_PAPER_SENSOR:
               {
                 m_CPInstance.objMutex.WaitOne();
                 CalibrateSensor();
                 //set the state variable so that event will not be set
-                m_mtstate.CurrentState = (int) MTStates.StateDefinition.APP_IDLE;
+                m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                 m_CPInstance.objMutex.ReleaseMutex();
                 break;
               }
@@ -428,7 +428,7 @@ namespace CPMultiThread
                 {
                     m_CPInstance.objMutex.WaitOne();
                     CalibrateFeederSensor();
-                    m_mtstate.CurrentState = (int)MTStates.StateDefinition.APP_IDLE;
+                    m_mtstate.CurrentState = (int)MTStates.StateDefinition.IDLE;
                     m_CPInstance.objMutex.ReleaseMutex();
                     break;
                 }
@@ -436,48 +436,48 @@ namespace CPMultiThread
                 {
                     m_CPInstance.objMutex.WaitOne();
                     CalibrateExitSensor();
-                    m_mtstate.CurrentState = (int)MTStates.StateDefinition.APP_IDLE;
+                    m_mtstate.CurrentState = (int)MTStates.StateDefinition.IDLE;
                     m_CPInstance.objMutex.ReleaseMutex();
                     break;
                 }
-              case (int) MTStates.StateDefinition.SET_TEST_ADJUST_DEFAULTS:
+              case (int) MTStates.StateDefinition.RESET_FACTORY_SETTINGS:
               {
                 m_CPInstance.objMutex.WaitOne();
                 ResetFactorySettings();
                 //set the state variable so that event will not be set
-                m_mtstate.CurrentState = (int) MTStates.StateDefinition.APP_IDLE;
+                m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                 m_CPInstance.objMutex.ReleaseMutex();
                 break;
               }
-              case (int) MTStates.StateDefinition.TESTENV:
+              case (int) MTStates.StateDefinition.PRINT_TEST_ENVELOPE:
               {
                 m_CPInstance.objMutex.WaitOne();
                 PrintTestEnv();
                 //set the state variable so that event will not be set
-                m_mtstate.CurrentState = (int) MTStates.StateDefinition.APP_IDLE;
+                m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                 m_CPInstance.objMutex.ReleaseMutex();
                 break;
               }
-             case (int)MTStates.StateDefinition.JOBCONTROL_JOBNAMES_QRY:
+             case (int)MTStates.StateDefinition.GET_JOB_NAMES:
                 {
                     m_CPInstance.objMutex.WaitOne();
                     this.GetJobNames();
 
-                    m_mtstate.CurrentState = (int)MTStates.StateDefinition.APP_IDLE;
+                    m_mtstate.CurrentState = (int)MTStates.StateDefinition.IDLE;
                     m_CPInstance.objMutex.ReleaseMutex();
                     break;
 
                 }
-              case (int) MTStates.StateDefinition.SAVE_PARAM:
+              case (int) MTStates.StateDefinition.SEND_JOB_SETTINGS:
               {
                 m_CPInstance.objMutex.WaitOne();
                 SaveSettingsToPrinter();
                 //set the state variable so that event will not be set
-                m_mtstate.CurrentState = (int) MTStates.StateDefinition.APP_IDLE;
+                m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                 m_CPInstance.objMutex.ReleaseMutex();
                 break;
               }
-              case (int) MTStates.StateDefinition.ALIGNMENT_PRINT_FIXED:
+              case (int) MTStates.StateDefinition.ALIGNMENT_PRINT:
               {
                 m_CPInstance.objMutex.WaitOne();
                 // The argument picks the variant: 0 for the plain pattern and 1 for the DOC_
@@ -485,109 +485,109 @@ namespace CPMultiThread
                 // the same way.
                 AlignmentPrintFixed(0);
                 //set the state variable so that event will not be set
-                m_mtstate.CurrentState = (int) MTStates.StateDefinition.APP_IDLE;
+                m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                 m_CPInstance.objMutex.ReleaseMutex();
                 break;
               }
-              case (int) MTStates.StateDefinition.ALIGNMENT_DOC_PRINT_FIXED:
+              case (int) MTStates.StateDefinition.ALIGNMENT_VERIFY:
               {
                 m_CPInstance.objMutex.WaitOne();
                 AlignmentPrintFixed(1);
                 //set the state variable so that event will not be set
-                m_mtstate.CurrentState = (int) MTStates.StateDefinition.APP_IDLE;
+                m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                 m_CPInstance.objMutex.ReleaseMutex();
                 break;
               }
-              case (int) MTStates.StateDefinition.ALIGNMENT_PRINT:
+              case (int) MTStates.StateDefinition.HOR_ALIGNMENT_PRINT:
               {
                 m_CPInstance.objMutex.WaitOne();
                 AlignmentPrint(0, 0);
                 //set the state variable so that event will not be set
-                m_mtstate.CurrentState = (int) MTStates.StateDefinition.APP_IDLE;
+                m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                 m_CPInstance.objMutex.ReleaseMutex();
                 break;
               }
-              case (int) MTStates.StateDefinition.ALIGNMENT_DOC_PRINT:
+              case (int) MTStates.StateDefinition.HOR_ALIGNMENT_VERIFY:
               {
                 m_CPInstance.objMutex.WaitOne();
                 AlignmentPrint(1, 0);
                 //set the state variable so that event will not be set
-                m_mtstate.CurrentState = (int) MTStates.StateDefinition.APP_IDLE;
+                m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                 m_CPInstance.objMutex.ReleaseMutex();
                 break;
               }
-              case (int) MTStates.StateDefinition.DECODER_SPECIFIC_PRINT:
+              case (int) MTStates.StateDefinition.VER_ALIGNMENT_PRINT:
               {
                 m_CPInstance.objMutex.WaitOne();
                 AlignmentPrint(0,1);
                 //set the state variable so that event will not be set
-                m_mtstate.CurrentState = (int) MTStates.StateDefinition.APP_IDLE;
+                m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                 m_CPInstance.objMutex.ReleaseMutex();
                 break;
               }
-              case (int) MTStates.StateDefinition.DECODER_SPECIFIC_DOC_PRINT:
+              case (int) MTStates.StateDefinition.VER_ALIGNMENT_VERIFY:
               {
                 m_CPInstance.objMutex.WaitOne();
                 AlignmentPrint(1,1);
                 //set the state variable so that event will not be set
-                m_mtstate.CurrentState = (int) MTStates.StateDefinition.APP_IDLE;
+                m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                 m_CPInstance.objMutex.ReleaseMutex();
                 break;
               }
-              case (int) MTStates.StateDefinition.PRINT_FONT_OF_SELSYMBOLSET:
+              case (int) MTStates.StateDefinition.PRINT_INSTALLED_FONTS:
               {
                 m_CPInstance.objMutex.WaitOne();
                 PrintInstalledFonts();
                 //set the state variable so that event will not be set
-                m_mtstate.CurrentState = (int) MTStates.StateDefinition.APP_IDLE;
+                m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                 m_CPInstance.objMutex.ReleaseMutex();
                 break;
               }
-              case (int) MTStates.StateDefinition.PRINTFONT_SELSYMSET:
+              case (int) MTStates.StateDefinition.PRINT_INSTALLED_FONTS_CURR_SYMBOLSET:
               {
                 m_CPInstance.objMutex.WaitOne();
                 PrintFontWithSelSymbolSet();
                 //set the state variable so that event will not be set
-                m_mtstate.CurrentState = (int) MTStates.StateDefinition.APP_IDLE;
+                m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                 m_CPInstance.objMutex.ReleaseMutex();
                 break;
               }
-              case (int) MTStates.StateDefinition.LEFT_JUST_TOP_EDGE_PRINT:
+              case (int) MTStates.StateDefinition.PRINT_LEFT_JUSTIFY:
               {
                 m_CPInstance.objMutex.WaitOne();
                 // 0 prints the top-edge pattern and 1 prints the left-edge pattern.
                 LeftJustifyAlignment(0);
                 //set the state variable so that event will not be set
-                m_mtstate.CurrentState = (int) MTStates.StateDefinition.APP_IDLE;
+                m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                 m_CPInstance.objMutex.ReleaseMutex();
                 break;
               }
-              case (int) MTStates.StateDefinition.LEFT_JUST_LEFT_EDGE_PRINT:
+              case (int) MTStates.StateDefinition.VER_LEFT_JUSTIFY:
               {
                 m_CPInstance.objMutex.WaitOne();
                 LeftJustifyAlignment(1);
                 //set the state variable so that event will not be set
-                m_mtstate.CurrentState = (int) MTStates.StateDefinition.APP_IDLE;
+                m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                 m_CPInstance.objMutex.ReleaseMutex();
                 break;
               }
-              case (int) MTStates.StateDefinition.BOTTOM_EDGE_ALIGNMENT_PRINT:
+              case (int) MTStates.StateDefinition.BOTTOM_EDGE_ADJUST:
               {
                 m_CPInstance.objMutex.WaitOne();
                 BottomEdgeAlignment();
                 //set the state variable so that event will not be set
-                m_mtstate.CurrentState = (int) MTStates.StateDefinition.APP_IDLE;
+                m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                 m_CPInstance.objMutex.ReleaseMutex();
                 break;
               }
               // BootLoaderUpdate and FirmwareUpdate have empty bodies, so these states only return
               // to idle.
-              case (int) MTStates.StateDefinition.BOOT_LOADER_UPDATE:
+              case (int) MTStates.StateDefinition.BOOTLOADER_UPDATE:
               {
                 m_CPInstance.objMutex.WaitOne();
                 BootLoaderUpdate();
                 //set the state variable so that event will not be set
-                m_mtstate.CurrentState = (int) MTStates.StateDefinition.APP_IDLE;
+                m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                 m_CPInstance.objMutex.ReleaseMutex();
                 break;
               }
@@ -596,7 +596,7 @@ namespace CPMultiThread
                 m_CPInstance.objMutex.WaitOne();
                 FirmwareUpdate();
                 //set the state variable so that event will not be set
-                m_mtstate.CurrentState = (int) MTStates.StateDefinition.APP_IDLE;
+                m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                 m_CPInstance.objMutex.ReleaseMutex();
                 break;
               }
@@ -605,7 +605,7 @@ namespace CPMultiThread
                 m_CPInstance.objMutex.WaitOne();
                 RestartPrinter();
                 //set the state variable so that event will not be set
-                m_mtstate.CurrentState = (int) MTStates.StateDefinition.APP_IDLE;
+                m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                 m_CPInstance.objMutex.ReleaseMutex();
                 break;
               }
