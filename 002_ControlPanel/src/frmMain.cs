@@ -101,7 +101,9 @@ namespace ControlPanel {
 		/// </summary>
 		public frmMain() {
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
-            BackColor = Color.Transparent;
+            // A transparent form with no parent is painted in the control colour by Windows and
+            // black by Mono, so the control colour is set directly.
+            BackColor = SystemColors.Control;
 
 
 			// Required for Windows Form Designer support
