@@ -10,6 +10,7 @@
 #include <stdlib.h>
 #include <errno.h>
 #include <time.h>
+#include <dlfcn.h>
 
 #define WAIT_OBJECT_0 0x00000000u
 #define WAIT_TIMEOUT  0x00000102u
@@ -70,6 +71,15 @@ int ResetEvent(void *hEvent)
     return 1;
 }
 
+/* Mono's own mono_runtime_is_shutting_down, looked up in the running program. */
+static int runtime_shutting_down(void)
+{
+    static int (*is_shutting_down)(void);
+    if (is_shutting_down == NULL)
+        is_shutting_down = (int (*)(void))dlsym(RTLD_DEFAULT, "mono_runtime_is_shutting_down");
+    return is_shutting_down != NULL && is_shutting_down();
+}
+
 /* uint WaitForSingleObject(IntPtr hHandle, int dwMilliseconds); -1 = INFINITE */
 uint32_t WaitForSingleObject(void *hHandle, int32_t dwMilliseconds)
 {
@@ -92,8 +102,22 @@ uint32_t WaitForSingleObject(void *hHandle, int32_t dwMilliseconds)
 
     pthread_mutex_lock(&ev->mutex);
     while (!ev->signaled && rc != ETIMEDOUT) {
-        if (dwMilliseconds == INFINITE)
-            rc = pthread_cond_wait(&ev->cond, &ev->mutex);
+        if (dwMilliseconds == INFINITE) {
+            /* On Windows the end of the process ends every wait; Mono instead waits for its
+               background threads to return from native code, so an endless wait looks in
+               every 200 ms whether the runtime is shutting down and then fails. */
+            if (runtime_shutting_down()) {
+                pthread_mutex_unlock(&ev->mutex);
+                return WAIT_FAILED;
+            }
+            clock_gettime(CLOCK_MONOTONIC, &deadline);
+            deadline.tv_nsec += 200000000L;
+            if (deadline.tv_nsec >= 1000000000L) {
+                deadline.tv_sec += 1;
+                deadline.tv_nsec -= 1000000000L;
+            }
+            pthread_cond_timedwait(&ev->cond, &ev->mutex, &deadline);
+        }
         else
             rc = pthread_cond_timedwait(&ev->cond, &ev->mutex, &deadline);
     }
