@@ -1,0 +1,222 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using CPMultiThread;
+using CPXMLParser;
+using DordeVel;
+using Xunit;
+
+namespace ControlPanel.Tests
+{
+	/// <summary>
+	/// Main window jobs through frmMain's own handlers against the printer stand-in: start (J1),
+	/// online/offline (J3), login and logout (J4) and the timer-driven poll (J5).
+	/// </summary>
+	public class MainWindowTests : IDisposable
+	{
+		static StartupTests starter;	// the stand-in helper of the start-up tests
+		static int port;
+		static frmMain main;
+		CPModel model = CPModel.GetCPModel();
+
+		public MainWindowTests()
+		{
+			if (starter == null)
+			{
+				starter = new StartupTests();
+				port = StartupTests.FreePort();
+				starter.StartPrinter(port);
+				AppDomain.CurrentDomain.ProcessExit += delegate { starter.Dispose(); };
+			}
+			if (model.PrinterPort != port.ToString())
+				Assert.True(starter.RunWithDialogAnswered(EstablishCP.GetThisInstance(), port));
+			if (main == null)
+			{
+				// frmMain loads its light icons from beside the program, which under the test host
+				// is the host's folder: they are put there as they are put beside ControlPanel.exe.
+				foreach (string icon in new string[] { "Gray_Light.ico", "Green_Light.ico", "app.ico" })
+					if (!File.Exists(Path.Combine(Application.StartupPath, icon)))
+						File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, icon), Path.Combine(Application.StartupPath, icon));
+				// frmMain reads the first two letters of the culture's name, as on Windows.
+				Application.CurrentCulture = new CultureInfo("en-US");
+				main = new frmMain();
+				main.Show();
+				Application.DoEvents();
+			}
+		}
+
+		// frmMain's timers are left off between tests, so no poll runs inside another test.
+		public void Dispose()
+		{
+			((System.Windows.Forms.Timer)Field("timer1")).Enabled = false;
+			((System.Windows.Forms.Timer)Field("m_inkMonitorTimer")).Enabled = false;
+		}
+
+		[Fact]
+		public void StartShowsThePrintersStateInEveryTab()
+		{
+			SetOnline(true);
+
+			Assert.Equal(" - Mailroom", main.Text);
+			Assert.Equal("Place Offline", Text("btnPrinterStatus"));
+			Assert.Equal(model.PrinterStatus, Text("lblOnline"));
+			Assert.True(Visible("picOnline"));
+			Assert.False(Visible("picOffline"));
+			Assert.Equal("2.31", Text("lblFirmware", Field("m_pref")));
+			Assert.Equal("51230", Text("lblMaintCount", Field("m_serviceTab")));
+			Assert.Equal(7, ((TabControl)Field("tabMain")).TabPages.Count);
+		}
+
+		[Fact]
+		public void PlaceOfflineAndOnlineSetsThePrinterAndTheWindowFollows()
+		{
+			SetOnline(true);
+
+			string sent = Run(delegate { Click("btnPrinterStatus_Click"); }, null);
+
+			Assert.Contains("Cmd=Set Name=Control Online=0\n", sent);
+			Assert.False(model.Online);
+			Assert.Equal("Place Online", Text("btnPrinterStatus"));
+			Assert.True(Visible("picOffline"));
+			Assert.True(((Button)Field("btnUpdate")).Enabled);
+			Assert.True(((Control)Field("m_pref")).Enabled);
+
+			sent = Run(delegate { Click("btnPrinterStatus_Click"); }, null);
+
+			Assert.Contains("Cmd=Set Name=Control Online=1\n", sent);
+			Assert.True(model.Online);
+			Assert.Equal("Place Offline", Text("btnPrinterStatus"));
+			Assert.True(Visible("picOnline"));
+			Assert.False(((Button)Field("btnUpdate")).Enabled);
+			Assert.False(((Control)Field("m_pref")).Enabled);
+		}
+
+		[Theory]
+		[InlineData("rbService", true)]
+		[InlineData("rbSupervisor", false)]
+		public void LoginOpensTheServiceTabForServiceOnlyAndLogoutClearsIt(string who, bool service)
+		{
+			SetOnline(false);
+			Control serviceTab = (Control)Field("m_serviceTab");
+
+			Run(delegate { Click("btnLog_Click"); }, delegate(Form form)
+			{
+				if (!(form is Login)) return false;
+				((RadioButton)Field(who, form)).Checked = true;
+				((Button)Field("btnOK", form)).PerformClick();
+				return true;
+			});
+
+			Assert.Equal(service, model.ServiceLoggedIn);
+			Assert.Equal(!service, model.SupervisorLoggedIn);
+			Assert.Equal("Log Out", Text("btnLog"));
+			Assert.Equal(service, serviceTab.Enabled);
+			Assert.True(model.EnableTestAdjust());
+
+			Run(delegate { Click("btnLog_Click"); }, null);
+
+			Assert.False(model.ServiceLoggedIn);
+			Assert.False(model.SupervisorLoggedIn);
+			Assert.Equal("Log In", Text("btnLog"));
+			Assert.False(serviceTab.Enabled);
+		}
+
+		[Fact]
+		public void TimerPollBringsThePrintersStateToTheModelAndTheTabs()
+		{
+			SetOnline(true);
+			// The model is given another maintenance count than the printer holds.
+			Apply("<PCL_DATA><Response Cmd=\"Get\" Name=\"MAINTENANCE_PRINT_COUNT\">" +
+				"<Value ValueName=\"COUNT\" Value=\"7\"/><ERROR ErrorCode=\"0\" ErrorText=\"\"/></Response></PCL_DATA>");
+			Assert.Equal("7", model.MaintenanceCount);
+			long before = new FileInfo(starter.log).Length;
+
+			System.Windows.Forms.Timer timer1 = (System.Windows.Forms.Timer)Field("timer1");
+			timer1.Interval = 100;
+			timer1.Enabled = true;
+			for (int i = 0; i < 100 && model.MaintenanceCount == "7"; i++)
+			{
+				Application.DoEvents();
+				Thread.Sleep(50);
+			}
+
+			Assert.Equal("51230", model.MaintenanceCount);
+			Assert.Equal("51230", Text("lblMaintCount", Field("m_serviceTab")));
+			Assert.Contains("Cmd=Get Name=SERVICE_LIMIT\n", Read(before));
+		}
+
+		void SetOnline(bool online)
+		{
+			if (model.Online != online)
+				Run(delegate { Click("btnPrinterStatus_Click"); }, null);
+		}
+
+		// Runs a handler; a timer answers the dialogs it opens as a user would.
+		string Run(Action act, Func<Form, bool> answer)
+		{
+			long before = new FileInfo(starter.log).Length;
+			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+			timer.Interval = 50;
+			timer.Tick += delegate
+			{
+				foreach (Form form in new ArrayList(Application.OpenForms))
+					if (form.Visible && answer != null)
+						answer(form);
+			};
+			timer.Start();
+			try
+			{
+				act();
+			}
+			finally
+			{
+				timer.Stop();
+			}
+			return Read(before);
+		}
+
+		static string Read(long from)
+		{
+			using (FileStream stream = new FileStream(starter.log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+			{
+				stream.Seek(from, SeekOrigin.Begin);
+				return new StreamReader(stream).ReadToEnd();
+			}
+		}
+
+		// Applies a printer reply to the model the way CPModel.Send does.
+		void Apply(string reply)
+		{
+			MethodInfo extract = typeof(CPModel).GetMethod("ExtractValues", BindingFlags.NonPublic | BindingFlags.Instance);
+			foreach (XMLContent content in new ExcalXMLParser().Parse(reply))
+				extract.Invoke(model, new object[] { content });
+		}
+
+		static void Click(string handler)
+		{
+			typeof(frmMain).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(main, new object[] { null, EventArgs.Empty });
+		}
+
+		static object Field(string name, object owner = null)
+		{
+			owner = owner ?? main;
+			return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+		}
+
+		static string Text(string name, object owner = null)
+		{
+			return ((Control)Field(name, owner)).Text;
+		}
+
+		static bool Visible(string name)
+		{
+			return ((Control)Field(name)).Visible;
+		}
+	}
+}
