@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DordeVel;
-using DBC;
-using ExcalCustomControls;
 using IxroTo;
 using System.Data;
 using System.Text;
@@ -181,7 +179,7 @@ namespace ControlPanel
 
             // Feed gap limits depend on the unit of measure. The model holds the distance in
             // inches, so the metric branch converts it before showing it.
-            if(m_model.GetUOMLabel() == ConfigurableParameters.UOM_INCHS) 
+            if(m_model.GetUOMLabel() == (int)CPXMLParser.UOM.Inch) 
             {
                 // In inches the range is 1.5 to 12.75 with a step of 0.25, shown with two
                 // decimals. The Decimal constructor takes the low, middle and high words, the sign
@@ -249,14 +247,14 @@ namespace ControlPanel
             LinesPerInchNode.NodeText = m_rm.GetString("LinesPerInch.Text");
             LinesPerInchNode.NodeValue = m_model.NumberOfLinesPerUOM;
             LinesPerInchNode.EditControl = cbbLinesPerInch;
-            LinesPerInchNode.ParemeterType = (int)ConfigurableParameters.LINES_PER_INCH;
+            LinesPerInchNode.ParemeterType = (int)JobControlParemeterType.LINES_PER_UOM;
             PrintInDosNode.ChildNodes.Add(LinesPerInchNode);
 
             NodeInfo LinesPerPageNode = new NodeInfo();
             LinesPerPageNode.NodeText = m_rm.GetString("LinesPerPage.Text");
             LinesPerPageNode.NodeValue = m_model.NumberOfLinesPerPage;
             LinesPerPageNode.EditControl = txtLinesPerPage;
-            LinesPerPageNode.ParemeterType = (int)ConfigurableParameters.LINES_PER_PAGE;
+            LinesPerPageNode.ParemeterType = (int)JobControlParemeterType.LINES_PER_PAGE;
             PrintInDosNode.ChildNodes.Add(LinesPerPageNode);
 
             JobControlNodes.Add(PrintInDosNode);
@@ -284,7 +282,7 @@ namespace ControlPanel
             }
             LeftOffsetNode.NodeValue = m_model.LeftOffset;
             LeftOffsetNode.EditControl = txtDecimal;
-            LeftOffsetNode.ParemeterType = (int)ConfigurableParameters.LEFT_OFFSET;
+            LeftOffsetNode.ParemeterType = (int)JobControlParemeterType.LEFT_OFFSET;
             LayoutPosNode.ChildNodes.Add(LeftOffsetNode);
             
             // Only shuttle printers have a vertical offset. Its label follows the inversion
@@ -304,7 +302,7 @@ namespace ControlPanel
                 }
                 TopOffsetNode.NodeValue = m_model.TopOffset;
                 TopOffsetNode.EditControl = txtDecimal;
-                TopOffsetNode.ParemeterType = (int)ConfigurableParameters.TOP_OFFSET;
+                TopOffsetNode.ParemeterType = (int)JobControlParemeterType.TOP_OFFSET;
                 LayoutPosNode.ChildNodes.Add(TopOffsetNode);
             }
 
@@ -322,7 +320,7 @@ namespace ControlPanel
             // Several nodes share the one enable/disable combo box. Only one editor is shown at a
             // time, and the node's ParemeterType tells the setting apart.
             InvertedPrintingNode.EditControl = cbbEnable;
-            InvertedPrintingNode.ParemeterType = (int)ConfigurableParameters.INVERTED_PRINTING;
+            InvertedPrintingNode.ParemeterType = (int)JobControlParemeterType.INVERTED_PRINTING;
             PrintOptionsNode.ChildNodes.Add(InvertedPrintingNode);
 
             NodeInfo OrientationNode = new NodeInfo();
@@ -342,7 +340,7 @@ namespace ControlPanel
             LightModeNode.NodeText = m_rm.GetString("LightMode.Text");
             LightModeNode.NodeValue = m_model.LightMode;
             LightModeNode.EditControl = cbbEnable;
-            LightModeNode.ParemeterType = (int)ConfigurableParameters.LIGHT_MODE;
+            LightModeNode.ParemeterType = (int)JobControlParemeterType.LIGHT_MODE;
             PrintOptionsNode.ChildNodes.Add(LightModeNode);
             JobControlNodes.Add(PrintOptionsNode);
             /* End print options */
@@ -414,14 +412,14 @@ namespace ControlPanel
             PrintBarcodeNode.NodeText = m_rm.GetString("PrintBarcode.Text");
             PrintBarcodeNode.NodeValue = m_model.PrintBarcodeEnabled;
             PrintBarcodeNode.EditControl = cbbEnable;
-            PrintBarcodeNode.ParemeterType = (int)ConfigurableParameters.PRINT_BARCODE;
+            PrintBarcodeNode.ParemeterType = (int)JobControlParemeterType.PRINT_BARCODE;
             BarcodeNode.ChildNodes.Add(PrintBarcodeNode);
 
             NodeInfo Print9DigBCNode = new NodeInfo();
             Print9DigBCNode.NodeText = m_rm.GetString("Print9DigBC.Text");
             Print9DigBCNode.NodeValue = m_model.Print9DigitBarcode;
             Print9DigBCNode.EditControl = cbbEnable;
-            Print9DigBCNode.ParemeterType = (int)ConfigurableParameters.PRINT_9_DIGIT_BARCODE;
+            Print9DigBCNode.ParemeterType = (int)JobControlParemeterType.PRINT_9_DIGIT_BARCODE;
             BarcodeNode.ChildNodes.Add(Print9DigBCNode);
 
             NodeInfo BCPosNode = new NodeInfo();
@@ -442,7 +440,7 @@ namespace ControlPanel
             EnbleBreakNode.NodeText = m_rm.GetString("EnbleBreak.Text");
             EnbleBreakNode.NodeValue = m_model.BundleBreakEnabled;
             EnbleBreakNode.EditControl = cbbEnable;
-            EnbleBreakNode.ParemeterType = (int)ConfigurableParameters.BUNDLE_BREAK_ENABLED;
+            EnbleBreakNode.ParemeterType = (int)JobControlParemeterType.BB_ENABLE;
             BundleNode.ChildNodes.Add(EnbleBreakNode);
 
             NodeInfo CharCodeNode = new NodeInfo();
@@ -451,42 +449,42 @@ namespace ControlPanel
             // The bundle break and tray break nodes share the break editors, which are filled once
             // in InitAllEditControls.
             CharCodeNode.EditControl = cbbBreakChars;
-            CharCodeNode.ParemeterType = (int)ConfigurableParameters.BUNDLE_BREAK_CHAR;
+            CharCodeNode.ParemeterType = (int)JobControlParemeterType.BB_CHAR_CODE;
             BundleNode.ChildNodes.Add(CharCodeNode);
 
             NodeInfo CharCountNode = new NodeInfo();
             CharCountNode.NodeText = m_rm.GetString("CharCount.Text");
             CharCountNode.NodeValue = m_model.BundleBreakCharCount;
             CharCountNode.EditControl = numBreakCharCount;
-            CharCountNode.ParemeterType = (int)ConfigurableParameters.BUNDLE_BREAK_CHAR_COUNT;
+            CharCountNode.ParemeterType = (int)JobControlParemeterType.BB_CHAR_COUNT;
             BundleNode.ChildNodes.Add(CharCountNode);
 
             NodeInfo CharOrientationNode = new NodeInfo();
             CharOrientationNode.NodeText = m_rm.GetString("CharOrientation.Text");
             CharOrientationNode.NodeValue = m_model.BundleBreakCharArrangement;
             CharOrientationNode.EditControl = cbbBreakOrient;
-            CharOrientationNode.ParemeterType = (int)ConfigurableParameters.BUNDLE_BREAK_CHAR_ARRANGEMENT;
+            CharOrientationNode.ParemeterType = (int)JobControlParemeterType.BB_CHAR_ORIENTATION;
             BundleNode.ChildNodes.Add(CharOrientationNode);
 
             NodeInfo BreakLocNode = new NodeInfo();
             BreakLocNode.NodeText = m_rm.GetString("BreakLoc.Text");
             BreakLocNode.NodeValue = m_model.BundleBreakLocation;
             BreakLocNode.EditControl = cbbBreakLoc;
-            BreakLocNode.ParemeterType = (int)ConfigurableParameters.BUNDLE_BREAK_LOCATION;
+            BreakLocNode.ParemeterType = (int)JobControlParemeterType.BB_LOCATION;
             BundleNode.ChildNodes.Add(BreakLocNode);
 
             NodeInfo PrintBreakCharsNode = new NodeInfo();
             PrintBreakCharsNode.NodeText = m_rm.GetString("PrintBreakChars.Text");
             PrintBreakCharsNode.NodeValue = m_model.BundleBreakPrintChar;
             PrintBreakCharsNode.EditControl = cbbEnable;
-            PrintBreakCharsNode.ParemeterType = (int)ConfigurableParameters.BUNDLE_BREAK_PRINT_CHAR;
+            PrintBreakCharsNode.ParemeterType = (int)JobControlParemeterType.BB_PRINT_BREAK_CHAR;
             BundleNode.ChildNodes.Add(PrintBreakCharsNode);
 
             NodeInfo DelayNode = new NodeInfo();
             DelayNode.NodeText = m_rm.GetString("Delay.Text");
             DelayNode.NodeValue = m_model.BundleBreakDelay;
             DelayNode.EditControl = numBreakDelay;
-            DelayNode.ParemeterType = (int)ConfigurableParameters.BUNDLE_BREAK_DELAY;
+            DelayNode.ParemeterType = (int)JobControlParemeterType.BB_DELAY;
             BundleNode.ChildNodes.Add(DelayNode);
             /* End Bundle break */
 
@@ -499,49 +497,49 @@ namespace ControlPanel
             EnbleBreakNode2.NodeText = m_rm.GetString("EnbleBreak.Text");
             EnbleBreakNode2.NodeValue = m_model.TrayBreakEnabled;
             EnbleBreakNode2.EditControl = cbbEnable;
-            EnbleBreakNode2.ParemeterType = (int)ConfigurableParameters.SHEET_BREAK_ENABLED;
+            EnbleBreakNode2.ParemeterType = (int)JobControlParemeterType.TB_ENABLE;
             TrayBreakNode.ChildNodes.Add(EnbleBreakNode2);
 
             NodeInfo CharCodeNode2 = new NodeInfo();
             CharCodeNode2.NodeText = m_rm.GetString("CharCode.Text");
             CharCodeNode2.NodeValue = m_model.TrayBreakChar;
             CharCodeNode2.EditControl = cbbBreakChars;
-            CharCodeNode2.ParemeterType = (int)ConfigurableParameters.SHEET_BREAK_CHAR;
+            CharCodeNode2.ParemeterType = (int)JobControlParemeterType.TB_CHAR_CODE;
             TrayBreakNode.ChildNodes.Add(CharCodeNode2);
 
             NodeInfo CharCountNode2 = new NodeInfo();
             CharCountNode2.NodeText = m_rm.GetString("CharCount.Text");
             CharCountNode2.NodeValue = m_model.TrayBreakCharCount;
             CharCountNode2.EditControl = numBreakCharCount;
-            CharCountNode2.ParemeterType = (int)ConfigurableParameters.SHEET_BREAK_CHAR_COUNT;
+            CharCountNode2.ParemeterType = (int)JobControlParemeterType.TB_CHAR_COUNT;
             TrayBreakNode.ChildNodes.Add(CharCountNode2);
 
             NodeInfo CharOrientationNode2 = new NodeInfo();
             CharOrientationNode2.NodeText = m_rm.GetString("CharOrientation.Text");
             CharOrientationNode2.NodeValue = m_model.TrayBreakCharArrangement;
             CharOrientationNode2.EditControl = cbbBreakOrient;
-            CharOrientationNode2.ParemeterType = (int)ConfigurableParameters.SHEET_BREAK_CHAR_ARRANGEMENT;
+            CharOrientationNode2.ParemeterType = (int)JobControlParemeterType.TB_CHAR_ORIENTATION;
             TrayBreakNode.ChildNodes.Add(CharOrientationNode2);
 
             NodeInfo BreakLocNode2 = new NodeInfo();
             BreakLocNode2.NodeText = m_rm.GetString("BreakLoc.Text");
             BreakLocNode2.NodeValue = m_model.TrayBreakLocation;
             BreakLocNode2.EditControl = cbbBreakLoc;
-            BreakLocNode2.ParemeterType = (int)ConfigurableParameters.SHEET_BREAK_LOCATION;
+            BreakLocNode2.ParemeterType = (int)JobControlParemeterType.TB_LOCATION;
             TrayBreakNode.ChildNodes.Add(BreakLocNode2);
 
             NodeInfo PrintBreakCharsNode2 = new NodeInfo();
             PrintBreakCharsNode2.NodeText = m_rm.GetString("PrintBreakChars.Text");
             PrintBreakCharsNode2.NodeValue = m_model.TrayBreakPrintChar;
             PrintBreakCharsNode2.EditControl = cbbEnable;
-            PrintBreakCharsNode2.ParemeterType = (int)ConfigurableParameters.SHEET_BREAK_PRINT_CHAR;
+            PrintBreakCharsNode2.ParemeterType = (int)JobControlParemeterType.TB_PRINT_BREAK_CHAR;
             TrayBreakNode.ChildNodes.Add(PrintBreakCharsNode2);
 
             NodeInfo DelayNode2 = new NodeInfo();
             DelayNode2.NodeText = m_rm.GetString("Delay.Text");
             DelayNode2.NodeValue = m_model.TrayBreakDelay;
             DelayNode2.EditControl = numBreakDelay;
-            DelayNode2.ParemeterType = (int)ConfigurableParameters.SHEET_BREAK_DELAY;
+            DelayNode2.ParemeterType = (int)JobControlParemeterType.TB_DELAY;
             TrayBreakNode.ChildNodes.Add(DelayNode2);
             /* End Tray Break */
 
@@ -558,14 +556,14 @@ namespace ControlPanel
                 PaperPurgeNode.NodeText = m_fixedheadrm.GetString("lblPrepurge.Text");
                 PaperPurgeNode.NodeValue = m_model.PaperPurgeEnabled;
                 PaperPurgeNode.EditControl = cbbEnable;
-                PaperPurgeNode.ParemeterType = (int)ConfigurableParameters.PRE_PURGE;
+                PaperPurgeNode.ParemeterType = (int)JobControlParemeterType.PAPER_PURGE;
                 PurgeNode.ChildNodes.Add(PaperPurgeNode);
 
                 NodeInfo PeriodicPurgeNode = new NodeInfo();
                 PeriodicPurgeNode.NodeText = m_fixedheadrm.GetString("lblPeriodicPurge.Text");
                 PeriodicPurgeNode.NodeValue = m_model.PeriodicPurge;
                 PeriodicPurgeNode.EditControl = cbbEnable;
-                PeriodicPurgeNode.ParemeterType = (int)ConfigurableParameters.PERIODIC_PURGE;
+                PeriodicPurgeNode.ParemeterType = (int)JobControlParemeterType.PERIODIC_PURGE;
                 PurgeNode.ChildNodes.Add(PeriodicPurgeNode);
 
                 NodeInfo PurgeNode1 = new NodeInfo();
@@ -584,7 +582,7 @@ namespace ControlPanel
                     TransportPercentNode1.NodeText = m_fixedheadrm.GetString("TransportPercentage.Text");
                     TransportPercentNode1.NodeValue = m_model.TransportPercentage;
                     TransportPercentNode1.EditControl = numTransportPercent;
-                    TransportPercentNode1.ParemeterType = (int)ConfigurableParameters.TRANSPORT_PERCENT;
+                    TransportPercentNode1.ParemeterType = (int)JobControlParemeterType.TRANSPORT_PERCENTAGE;
                     TransportPercentNode.ChildNodes.Add(TransportPercentNode1);
                     // Transport percentage and feed gap groups are added to the list before the
                     // purge group, even though the purge group was created first. The tree order
@@ -599,7 +597,7 @@ namespace ControlPanel
                     FeedGapTypeNode.NodeText = m_fixedheadrm.GetString("FeedGapType.Text");
                     FeedGapTypeNode.NodeValue = m_model.FeedGapType;
                     FeedGapTypeNode.EditControl = cbbFeedGapType;
-                    FeedGapTypeNode.ParemeterType = (int)ConfigurableParameters.FEED_GAP_TYPE;
+                    FeedGapTypeNode.ParemeterType = (int)JobControlParemeterType.FEED_GAP_TYPE;
                     FeedGapeNode.ChildNodes.Add(FeedGapTypeNode);
 
                     NodeInfo FeedGapDistanceNode = new NodeInfo();
@@ -608,7 +606,7 @@ namespace ControlPanel
                     // millimetres and not the inch value the model stores.
                     FeedGapDistanceNode.NodeValue = numFeedGapDistance.Value.ToString();
                     FeedGapDistanceNode.EditControl = numFeedGapDistance;
-                    FeedGapDistanceNode.ParemeterType = (int)ConfigurableParameters.FEED_GAP_DISTANCE;
+                    FeedGapDistanceNode.ParemeterType = (int)JobControlParemeterType.FEED_GAP_DISTANCE;
                     FeedGapeNode.ChildNodes.Add(FeedGapDistanceNode);
                     JobControlNodes.Add(FeedGapeNode);
                 }
@@ -628,7 +626,7 @@ namespace ControlPanel
                 HeadMaintNode.NodeText = m_rm.GetString("HeadMaint.Text");
                 HeadMaintNode.NodeValue = m_model.HeadMaintenance;
                 HeadMaintNode.EditControl = cbbYesNo;
-                HeadMaintNode.ParemeterType = (int)ConfigurableParameters.HEAD_MAINTENANCE;
+                HeadMaintNode.ParemeterType = (int)JobControlParemeterType.HEAD_MAINT;
                 PrintHeadMaintNode.ChildNodes.Add(HeadMaintNode);
 
                 NodeInfo MaintCycleTimeNode = new NodeInfo();
@@ -649,14 +647,14 @@ namespace ControlPanel
                 AutoEjectNode1.NodeText = m_rm.GetString("AutoEject.Text") + ":";
                 AutoEjectNode1.NodeValue = m_model.AutoEject;
                 AutoEjectNode1.EditControl = cbbEnable;
-                AutoEjectNode1.ParemeterType = (int)ConfigurableParameters.AUTO_EJECT;
+                AutoEjectNode1.ParemeterType = (int)JobControlParemeterType.AUTO_EJECT;
                 AutoEjectNode.ChildNodes.Add(AutoEjectNode1);
 
                 NodeInfo AutoEjectDelayNode = new NodeInfo();
                 AutoEjectDelayNode.NodeText = m_rm.GetString("AutoEjectDelay.Text");
                 AutoEjectDelayNode.NodeValue = m_model.AutoEjectDelay;
                 AutoEjectDelayNode.EditControl = numAutoEjectDelay;
-                AutoEjectDelayNode.ParemeterType = (int)ConfigurableParameters.AUTOEJECT_DELAY;
+                AutoEjectDelayNode.ParemeterType = (int)JobControlParemeterType.AUTO_EJECT_DELAY;
                 AutoEjectNode.ChildNodes.Add(AutoEjectDelayNode);
                 JobControlNodes.Add(AutoEjectNode);
                 /* End Auto Eject */
@@ -684,7 +682,7 @@ namespace ControlPanel
                 HeavyMediaModeNode.NodeText = m_rm.GetString("HeavyMediaMode.Text");
                 HeavyMediaModeNode.NodeValue = m_model.HeavyMediaMode;
                 HeavyMediaModeNode.EditControl = cbbEnable;
-                HeavyMediaModeNode.ParemeterType = (int)ConfigurableParameters.HEAVYMEDIA_MODE;
+                HeavyMediaModeNode.ParemeterType = (int)JobControlParemeterType.HEAVY_MEDIA_MODE;
                 MiscNode.ChildNodes.Add(HeavyMediaModeNode);
             }
 
@@ -694,7 +692,7 @@ namespace ControlPanel
                 NozKeppAliveNode.NodeText = m_rm.GetString("NozKeppAlive.Text");
                 NozKeppAliveNode.NodeValue = m_model.NozzleKeepAlive;
                 NozKeppAliveNode.EditControl = cbbEnable;
-                NozKeppAliveNode.ParemeterType = (int)ConfigurableParameters.NOZZLE_KEEP_ALIVE;
+                NozKeppAliveNode.ParemeterType = (int)JobControlParemeterType.NOZZLE_KEEP_ALIVE;
                 MiscNode.ChildNodes.Add(NozKeppAliveNode);
             }
                 

@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Resources;
 using System.Globalization;
-using ExcalCustomControls;
 using DordeVel;
-using CPDBC;
 using IxroTo;
 
 namespace ControlPanel
@@ -341,7 +339,7 @@ namespace ControlPanel
 			NodeInfo childNode = (NodeInfo)parentNode.ChildNodes[m_childIndex];
 			switch(childNode.ParemeterType)
 			{
-				case NodeInfo.InvertType:       // Light/dark
+				case (int)JobControlParemeterType.INVERTED_PRINTING:       // Light/dark
 					
 					string sInvert = m_model.Invert;
 					this.Cursor=System.Windows.Forms.Cursors.WaitCursor; 
@@ -361,7 +359,7 @@ namespace ControlPanel
 					}
 					break;	
 				
-				case NodeInfo.LightModeType:	//Image Mode
+				case (int)JobControlParemeterType.LIGHT_MODE:	//Image Mode
 
 					// Change busy cursor to indicate changes taking place
 					this.Cursor=System.Windows.Forms.Cursors.WaitCursor;
@@ -376,7 +374,7 @@ namespace ControlPanel
 
 					break;
 				
-				case NodeInfo.HeavyMediaModeType:	//Heavy Media Mode
+				case (int)JobControlParemeterType.HEAVY_MEDIA_MODE:	//Heavy Media Mode
 
 					this.Cursor=System.Windows.Forms.Cursors.WaitCursor;
 
@@ -386,7 +384,7 @@ namespace ControlPanel
 
 					break;
 
-				case NodeInfo.PrintBarcodeType:		// print barcode
+				case (int)JobControlParemeterType.PRINT_BARCODE:		// print barcode
 
 					this.Cursor=System.Windows.Forms.Cursors.WaitCursor; 
 
@@ -397,7 +395,7 @@ namespace ControlPanel
 					break;
 
                 // nine-digit barcode
-                case NodeInfo.Print9DigitBarcodeType:
+                case (int)JobControlParemeterType.PRINT_9_DIGIT_BARCODE:
                     
                     this.Cursor=System.Windows.Forms.Cursors.WaitCursor; 
                     m_model.Print9DigitBarcode = (nEnable).ToString();
@@ -405,62 +403,62 @@ namespace ControlPanel
                     UpdateNodeValue(m_model.Print9DigitBarcode);
                     break;
 
-				case NodeInfo.BundleBreakEnabledType:	// bundle break
+				case (int)JobControlParemeterType.BB_ENABLE:	// bundle break
 					this.Cursor=System.Windows.Forms.Cursors.WaitCursor; 
 					m_model.BundleBreakEnabled = (nEnable).ToString();
 					this.Cursor=System.Windows.Forms.Cursors.Default;
 					UpdateNodeValue(m_model.BundleBreakEnabled);
 					break;
 
-				case NodeInfo.BundleBreakPrintCharType:	// bundle break print characer
+				case (int)JobControlParemeterType.BB_PRINT_BREAK_CHAR:	// bundle break print characer
 					this.Cursor=System.Windows.Forms.Cursors.WaitCursor; 
 					m_model.BundleBreakPrintChar = (nEnable).ToString();
 					this.Cursor=System.Windows.Forms.Cursors.Default;
 					UpdateNodeValue(m_model.BundleBreakPrintChar);
 					break;
 
-				case NodeInfo.TrayBreakType:	// tray break
+				case (int)JobControlParemeterType.TB_ENABLE:	// tray break
 					this.Cursor=System.Windows.Forms.Cursors.WaitCursor; 
 					m_model.TrayBreakEnabled = (nEnable).ToString();
 					this.Cursor=System.Windows.Forms.Cursors.Default;
 					UpdateNodeValue(m_model.TrayBreakEnabled);
 					break;
 
-				case NodeInfo.TrayBreakPrintCharType:	// tray break print character
+				case (int)JobControlParemeterType.TB_PRINT_BREAK_CHAR:	// tray break print character
 					this.Cursor=System.Windows.Forms.Cursors.WaitCursor; 
 					m_model.TrayBreakPrintChar = (nEnable).ToString();
 					this.Cursor=System.Windows.Forms.Cursors.Default;
 					UpdateNodeValue(m_model.TrayBreakPrintChar);
 					break;
 
-				case NodeInfo.AutoEjectType:	// eject jam at EOP
+				case (int)JobControlParemeterType.AUTO_EJECT:	// eject jam at EOP
 					this.Cursor=System.Windows.Forms.Cursors.WaitCursor; 
 					m_model.AutoEject = (nEnable).ToString();
 					this.Cursor=System.Windows.Forms.Cursors.Default;
 					UpdateNodeValue(m_model.AutoEject);
 					break;
 
-				case NodeInfo.NozzleKeepAliveType:	// Nozzle Keep Alive enable
+				case (int)JobControlParemeterType.NOZZLE_KEEP_ALIVE:	// Nozzle Keep Alive enable
 					this.Cursor=System.Windows.Forms.Cursors.WaitCursor; 
 					m_model.NozzleKeepAlive = (nEnable).ToString();
 					this.Cursor=System.Windows.Forms.Cursors.Default;
 					UpdateNodeValue(m_model.NozzleKeepAlive);
 					break;
 
-				case NodeInfo.TransportQualityType:	//Media Transport Quality
+				case (int)JobControlParemeterType.TRANSPORT_PERCENTAGE:	//Media Transport Quality
 					this.Cursor=System.Windows.Forms.Cursors.WaitCursor; 
 					m_model.TransportPercentage = (nEnable).ToString();
 					this.Cursor=System.Windows.Forms.Cursors.Default;
 					UpdateNodeValue(m_model.TransportPercentage);
 					break;
 
-				case NodeInfo.PaperPurgeEnabledType:	//Paper Purge
+				case (int)JobControlParemeterType.PAPER_PURGE:	//Paper Purge
 					this.Cursor=System.Windows.Forms.Cursors.WaitCursor; 
 					m_model.PaperPurgeEnabled = (nEnable).ToString();
 					this.Cursor=System.Windows.Forms.Cursors.Default;
 					UpdateNodeValue(m_model.PaperPurgeEnabled);	
 					break;
-				case NodeInfo.PeriodicPurgeType:	//Periodic Purge
+				case (int)JobControlParemeterType.PERIODIC_PURGE:	//Periodic Purge
 					this.Cursor=System.Windows.Forms.Cursors.WaitCursor; 
 					// Periodic purge takes the combo text itself, not the 1/0/-1 code used by the
 					// other cases.
@@ -503,13 +501,13 @@ namespace ControlPanel
 			NodeInfo childNode = (NodeInfo)parentNode.ChildNodes[m_childIndex];
 			switch(childNode.ParemeterType)
 			{
-				case NodeInfo.BundleBreakCharType:
+				case (int)JobControlParemeterType.BB_CHAR_CODE:
 					this.Cursor=System.Windows.Forms.Cursors.WaitCursor; 
 					m_model.BundleBreakChar = strValue;
 					this.Cursor=System.Windows.Forms.Cursors.Default;
 					UpdateNodeValue(m_model.BundleBreakChar);
 					break;
-				case NodeInfo.TrayBreakCharType:
+				case (int)JobControlParemeterType.TB_CHAR_CODE:
 					this.Cursor=System.Windows.Forms.Cursors.WaitCursor; 
 					m_model.TrayBreakChar = strValue;
 					this.Cursor=System.Windows.Forms.Cursors.Default;
@@ -529,13 +527,13 @@ namespace ControlPanel
 			NodeInfo childNode = (NodeInfo)parentNode.ChildNodes[m_childIndex];
 			switch(childNode.ParemeterType)
 			{
-				case NodeInfo.BundleBreakCharArrType:
+				case (int)JobControlParemeterType.BB_CHAR_ORIENTATION:
 					this.Cursor=System.Windows.Forms.Cursors.WaitCursor; 
 					m_model.BundleBreakCharArrangement = strValue;
 					this.Cursor=System.Windows.Forms.Cursors.Default;
 					UpdateNodeValue(m_model.BundleBreakCharArrangement);
 					break;
-				case NodeInfo.TrayBreakCharArrType:
+				case (int)JobControlParemeterType.TB_CHAR_ORIENTATION:
 					this.Cursor=System.Windows.Forms.Cursors.WaitCursor; 
 					m_model.TrayBreakCharArrangement = strValue;
 					this.Cursor=System.Windows.Forms.Cursors.Default;
@@ -555,13 +553,13 @@ namespace ControlPanel
 			NodeInfo childNode = (NodeInfo)parentNode.ChildNodes[m_childIndex];
 			switch(childNode.ParemeterType)
 			{
-				case NodeInfo.BundleBreakLocationType:
+				case (int)JobControlParemeterType.BB_LOCATION:
 					this.Cursor=System.Windows.Forms.Cursors.WaitCursor; 
 					m_model.BundleBreakLocation= strValue;
 					this.Cursor=System.Windows.Forms.Cursors.Default;
 					UpdateNodeValue(m_model.BundleBreakLocation);
 					break;
-				case NodeInfo.TrayBreakLocationType:
+				case (int)JobControlParemeterType.TB_LOCATION:
 					this.Cursor=System.Windows.Forms.Cursors.WaitCursor; 
 					m_model.TrayBreakLocation= strValue;
 					this.Cursor=System.Windows.Forms.Cursors.Default;
@@ -601,13 +599,13 @@ namespace ControlPanel
 
 			switch(childNode.ParemeterType)
 			{
-				case NodeInfo.BundleBreakDelayType:			// Bundle Break Delay value
+				case (int)JobControlParemeterType.BB_DELAY:			// Bundle Break Delay value
 					this.Cursor=System.Windows.Forms.Cursors.WaitCursor; 
 					m_model.BundleBreakDelay = convNumber.ToString((IFormatProvider)nfi); 
 					this.Cursor=System.Windows.Forms.Cursors.Default;
 					UpdateNodeValue(m_model.BundleBreakDelay);
 					break;
-				case NodeInfo.TrayBreakDelayType:			// Tray Break Delay value
+				case (int)JobControlParemeterType.TB_DELAY:			// Tray Break Delay value
 					this.Cursor=System.Windows.Forms.Cursors.WaitCursor; 
 					m_model.TrayBreakDelay = convNumber.ToString((IFormatProvider)nfi); 
 					this.Cursor=System.Windows.Forms.Cursors.Default;
@@ -831,13 +829,13 @@ namespace ControlPanel
 			// node type picks the target.
 			switch(childNode.ParemeterType)
 			{
-				case NodeInfo.BundleBreakCharCountType:
+				case (int)JobControlParemeterType.BB_CHAR_COUNT:
 					this.Cursor=System.Windows.Forms.Cursors.WaitCursor; 
 					m_model.BundleBreakCharCount= strValue;
 					this.Cursor=System.Windows.Forms.Cursors.Default;
 					UpdateNodeValue(m_model.BundleBreakCharCount);
 					break;
-				case NodeInfo.TrayBreakCharCountType:
+				case (int)JobControlParemeterType.TB_CHAR_COUNT:
 					this.Cursor=System.Windows.Forms.Cursors.WaitCursor; 
 					m_model.TrayBreakCharCount= strValue;
 					this.Cursor=System.Windows.Forms.Cursors.Default;
@@ -895,7 +893,7 @@ namespace ControlPanel
 
 			switch(childNode.ParemeterType)
 			{
-				case NodeInfo.LeftOffsetType:		// Left Offset
+				case (int)JobControlParemeterType.LEFT_OFFSET:		// Left Offset
 
 					// Shuttle printers allow a narrower left offset: 0 to 238760 scaled units
 					// (9.40 in inches) against 0 to 1016000 (40.00 in inches) on other printers.
@@ -928,7 +926,7 @@ namespace ControlPanel
 					this.Cursor=System.Windows.Forms.Cursors.Default;
 					strValue = m_model.LeftOffset;
 					break;
-				case NodeInfo.TopOffsetType:		// Top Offset
+				case (int)JobControlParemeterType.TOP_OFFSET:		// Top Offset
 					// 381000 scaled units is 15.0 inches.
 					if (!InputValidation.isValidInclusive(0, 381000, nOffset))
 					{

@@ -209,7 +209,7 @@ namespace ControlPanel
             this.Cursor = Cursors.WaitCursor;
             switch(child.ParemeterType)
             {
-                case (int)ParameterNames.headmaintenance:
+                case (int)JobControlParemeterType.HEAD_MAINT:
                     m_model.HeadMaintenance = item;
                     this.Cursor = Cursors.Default;
                     UpdateNodeValue(m_model.HeadMaintenance);
@@ -263,7 +263,7 @@ namespace ControlPanel
             // In metric mode the value typed is millimetres and is sent in inches with two
             // decimals. For example, 12.7 becomes 0.50. In inch mode the text is sent unchanged.
             // The node always shows what the user typed, not the converted value.
-            if (m_model.GetUOMLabel() == LabelValues.UOMMetric)
+            if (m_model.GetUOMLabel() == (int)UOM.MM)
             {//inch
                 dValue = System.Convert.ToDouble(value);
                 dValue = dValue / 25.4;
@@ -479,7 +479,7 @@ namespace ControlPanel
 
             //Request Printer Info
             m_model.objMutex.WaitOne();
-            m_mtState.CurrentState = MTStates.JOB_LOAD;
+            m_mtState.CurrentState = (int)MTStates.StateDefinition.GET_JOB_NAMES;
             PrinterCommW32.SetEvent(m_model.hevent);
             m_model.objMutex.ReleaseMutex();
 
@@ -493,12 +493,12 @@ namespace ControlPanel
             {
                 this.Cursor = Cursors.WaitCursor;
                 // Issue command to printer to go to the specified Job Name.
-                if (m_model.SendSet(((int)ParameterNames.currentjob).ToString(), ((int)ValueName.save).ToString(), dlg.JobName) == true)
+                if (m_model.SendSet(ParameterNames.currentjob.ToString(), ValueName.save.ToString(), dlg.JobName) == true)
                 {
                     m_model.CurrentJob = dlg.JobName;// update current jobname
                 }
-                m_model.SendGet(((int)ParameterNames.jobname).ToString(),
-                    ((int)ValueName.jobName).ToString(), dlg.JobName+"~"+dlg.JobNameLabel);
+                m_model.SendGet(ParameterNames.jobname.ToString(),
+                    ValueName.jobName.ToString(), dlg.JobName+"~"+dlg.JobNameLabel);
                 // this is to repaint the page string and the navigation panel
                 UpdateJobControlTreeView();
                 this.Cursor = Cursors.Default;
@@ -521,7 +521,7 @@ namespace ControlPanel
 
             //Request Printer Info
             m_model.objMutex.WaitOne();
-            m_mtState.CurrentState = MTStates.JOB_SAVE;
+            m_mtState.CurrentState = (int)MTStates.StateDefinition.GET_JOB_NAMES;
             PrinterCommW32.SetEvent(m_model.hevent);
             m_model.objMutex.ReleaseMutex();
 
@@ -538,7 +538,7 @@ namespace ControlPanel
                 // Second step of the save: JOB_SAVE1 sends the name chosen in the dialog, passed
                 // on through m_estCP.jobSave.
                 m_model.objMutex.WaitOne();
-                m_mtState.CurrentState = MTStates.JOB_SAVE1;
+                m_mtState.CurrentState = (int)MTStates.StateDefinition.SEND_JOB_SETTINGS;
                 PrinterCommW32.SetEvent(m_model.hevent);
                 m_model.objMutex.ReleaseMutex();
 

@@ -9,7 +9,7 @@ namespace ControlPanel
 {
     public partial class JobControl : UserControl
     {
-        ExcalCustomControls.ExcalTreeview tvJob = null;
+        EvrivexCustomControls.EvrivexTreeview tvJob = null;
 
         protected override void Dispose(bool disposing)
         {

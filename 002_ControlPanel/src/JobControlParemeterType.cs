@@ -1,13 +1,5 @@
 using System.Windows.Forms;
-using ControlPanel.CustomControl;
 using DordeVel;
-using DordeVel.Type;
-using DordeVel.Utilities;
-using IxroTo.Log;
-using ControlPanel.Utilities;
-using CustomControls;
-using CustomMessageBox;
-using Zalvavan.ControlPanel.CustomControl;
 
 namespace ControlPanel
 {

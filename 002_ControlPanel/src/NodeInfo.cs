@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using DordeVel;
 using IxroTo;
-using DBC;
 using EvrivexCustomControls;
 
 namespace ControlPanel
