@@ -40,7 +40,12 @@ SET_ALIASES = {
     ("FEEDGAPDISTANCE", "GAPTYPE"): ("FEED_GAP", "FEED_GAP_TYPE"),
     ("PRINTADJUST", "BOTTOMEDGE"): ("BOTTOM_EDGE", "BELOW_TOP_EDGE"),
     ("LEFTADJUST", "LEFTJUSTIFY"): ("LEFT_JUSTIFY_OFFSET", "OFFSET"),
+    ("CURRENTJOB", "SAVE"): ("SELECTED_JOB", "NAME"),
 }
+# Cartridge types set per head (SetPrintHeadType) are read back from CARTRIDGE.
+SET_ALIASES.update({("SET_DEVICE_OPTIONS", vn): ("CARTRIDGE", "CARTRIDGE_TYPE" + n) for vn, n in
+                    [("COLOR_TYPE1", ""), ("COLOR_TYPE2", "2"), ("TYPE2", "2")] +
+                    [("TYPE%d" % i, str(i)) for i in range(3, 9)]})
 
 # GETs whose answer the model parses under other names.
 GET_ALIASES = {
@@ -94,6 +99,7 @@ class Printer:
             self.entries.append(Entry(cmd, el.get("Name", ""), values, True))
         self.actions = []
         self.files = []
+        self.capturing = False
         self.log = open(log_file, "a") if log_file else None
 
     def find(self, name, cmd="Get"):
@@ -113,6 +119,7 @@ class Printer:
         for tag, cmd_text, name, values in parse_requests(request_xml):
             cmd = canonical_cmd(cmd_text, tag)
             self.write_log(cmd, name, values)
+            self.job_control(cmd, name, values)
             if cmd == "Set":
                 for vn, v in values:
                     self.store(name, vn, v)
@@ -145,6 +152,26 @@ class Printer:
                 parts.append(part)
                 base += len(part)
         return ("<PCL_DATA>" + "".join(parts) + "</PCL_DATA>").encode("ascii", "xmlcharrefreplace")
+
+    def job_control(self, cmd, name, values):
+        """What the Job Control tab's requests change besides their own state: a saved job
+        (JOBNAME "number~name") takes its number's place in the job list; a capture
+        (PrintOverlaySample) makes the next print data the overlay; ClearOverlay removes it."""
+        n = name.upper()
+        if cmd == "Set" and n == "SETSAVEDJOB":
+            for vn, v in values:
+                if vn.upper() == "JOBNAME" and "~" in v:
+                    number = v.split("~", 1)[0]
+                    jobs = [j for j in (self.find("AVAIL_JOBS")[0].get("JOBS") or "").split(",")
+                            if j and j.split("~", 1)[0] != number] + [v]
+                    self.store("AVAIL_JOBS", "JOBS", ",".join(jobs))
+        elif cmd == "Action" and n == "PRINTOVERLAYSAMPLE":
+            self.capturing = True
+        elif cmd == "Action" and n == "CLEAROVERLAY":
+            self.store("OVERLAY_PRINT", "ENABLE", "0")
+        elif cmd == "File" and self.capturing:
+            self.capturing = False
+            self.store("OVERLAY_PRINT", "ENABLE", "1")
 
     def select(self, name, values):
         """State entries of a name; ADDRESS limited to the pages asked for (FIRSTPAGE/LASTPAGE,
@@ -196,6 +223,7 @@ class Printer:
                 # print data (an overlay or a software upload): kept, not answered
                 self.files.append(request)
                 self.write_log("File", "bytes", [("Length", str(len(request)))])
+                self.job_control("File", "bytes", [])
                 continue
             reply = self.answer(request.decode("utf-8", "replace"))
             conn.sendall(struct.pack(">I", len(reply) + 1))
