@@ -156,7 +156,7 @@ class Printer:
     def job_control(self, cmd, name, values):
         """What the Job Control tab's requests change besides their own state: a saved job
         (JOBNAME "number~name") takes its number's place in the job list; a capture
-        (PrintOverlaySample) makes the next print data the overlay; ClearOverlay removes it."""
+        (PrintOverlaySample) makes the next print data the overlay."""
         n = name.upper()
         if cmd == "Set" and n == "SETSAVEDJOB":
             for vn, v in values:
@@ -167,8 +167,6 @@ class Printer:
                     self.store("AVAIL_JOBS", "JOBS", ",".join(jobs))
         elif cmd == "Action" and n == "PRINTOVERLAYSAMPLE":
             self.capturing = True
-        elif cmd == "Action" and n == "CLEAROVERLAY":
-            self.store("OVERLAY_PRINT", "ENABLE", "0")
         elif cmd == "File" and self.capturing:
             self.capturing = False
             self.store("OVERLAY_PRINT", "ENABLE", "1")
