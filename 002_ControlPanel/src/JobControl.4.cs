@@ -535,7 +535,7 @@ namespace ControlPanel
             {
                 lblJob.Text = dlg.jobSave;
                 m_estCP.jobSave = dlg.JobName;
-                // Second step of the save: JOB_SAVE1 sends the name chosen in the dialog, passed
+                // Second step of the save: SEND_JOB_SETTINGS sends the name chosen in the dialog, passed
                 // on through m_estCP.jobSave.
                 m_model.objMutex.WaitOne();
                 m_mtState.CurrentState = (int)MTStates.StateDefinition.SEND_JOB_SETTINGS;
