@@ -17,6 +17,20 @@ namespace DordeVel
 		public StatusMessage()
 		{
 			InitializeComponent();
+			// The window exists from here on, so a worker that finishes before ShowDialog runs can
+			// already Invoke the hide (it is carried out once the dialog's loop runs).
+			CreateHandle();
+		}
+
+		/// <summary>
+		/// Mono destroys a dialog's window when ShowDialog returns; it is made again at once for the
+		/// next wait, whose worker may Invoke the hide before that ShowDialog is called.
+		/// </summary>
+		public new DialogResult ShowDialog()
+		{
+			DialogResult result = base.ShowDialog();
+			CreateHandle();
+			return result;
 		}
 
 		/// <summary>
