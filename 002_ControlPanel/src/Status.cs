@@ -839,10 +839,10 @@ namespace ControlPanel
 		private void btnEjectEnv_Click(object sender, System.EventArgs e)
 		{
 			// The state write and SetEvent happen together under objMutex, so whatever waits on
-			// hevent sees EJECTENVELOPE already set. The mutex is released before the modal status
+			// hevent sees PERFORM_ENVELOPE_EJECT already set. The mutex is released before the modal status
 			// dialog, so it is not held while the dialog blocks.
 			m_model.objMutex.WaitOne() ;
-			m_StateMachineInst.CurrentState = (int)MTStates.States.EJECTENVELOPE ; 
+			m_StateMachineInst.CurrentState = (int)MTStates.StateDefinition.PERFORM_ENVELOPE_EJECT ; 
 			PrinterCommW32.SetEvent(m_model.hevent);
 			m_model.objMutex.ReleaseMutex();
 			CreateCP.SetStatusMessage(rm_statusMessages.GetString("EjectCaption.Text"), rm_statusMessages.GetString("EjectEnv.Text")) ;
@@ -851,10 +851,10 @@ namespace ControlPanel
 
 		private void btnPrintTestEnv_Click(object sender, System.EventArgs e)
 		{
-			// Same order as the eject handler: set PRINTENVELOPE and signal hevent under objMutex,
+			// Same order as the eject handler: set PRINT_TEST_ENVELOPE and signal hevent under objMutex,
 			// release it, then show the blocking status dialog.
 			m_model.objMutex.WaitOne() ;
-			m_StateMachineInst.CurrentState = (int)MTStates.States.PRINTENVELOPE ; 
+			m_StateMachineInst.CurrentState = (int)MTStates.StateDefinition.PRINT_TEST_ENVELOPE ; 
 			PrinterCommW32.SetEvent(m_model.hevent);
 			m_model.objMutex.ReleaseMutex();
 			CreateCP.SetStatusMessage(rm_statusMessages.GetString("PrintCaption.Text"), rm_statusMessages.GetString("PrinterFinishPrinting.Text")) ;
@@ -863,9 +863,9 @@ namespace ControlPanel
 
 		private void btnPurgeHead_Click_1(object sender, System.EventArgs e)
 		{
-			// Same order as the eject handler, with PURGEHEAD as the state.
+			// Same order as the eject handler, with PERFORM_PURGE_HEAD as the state.
 			m_model.objMutex.WaitOne() ;
-			m_StateMachineInst.CurrentState = (int)MTStates.States.PURGEHEAD ;
+			m_StateMachineInst.CurrentState = (int)MTStates.StateDefinition.PERFORM_PURGE_HEAD ;
 			PrinterCommW32.SetEvent(m_model.hevent);
 			m_model.objMutex.ReleaseMutex();
 			CreateCP.SetStatusMessage(rm_statusMessages.GetString("PurgeHeadsCap.Text"), rm_statusMessages.GetString("PurgeHeads.Text")) ;
@@ -875,10 +875,10 @@ namespace ControlPanel
 		private void btnRecoverAddress_Click(object sender, System.EventArgs e)
 		{
 			string strMess = rm_printQuery.GetString("QueryingPrinter.Text") + rm_printQuery.GetString("AddressRecovery.Text");
-			// QUERYPRINTER is set and signalled under objMutex like the other commands. The
+			// GET_ADDR_REC_PARAMS is set and signalled under objMutex like the other commands. The
 			// address recovery dialog opens only after the query status dialog has closed.
 			m_model.objMutex.WaitOne() ;
-			m_StateMachineInst.CurrentState = (int)MTStates.States.QUERYPRINTER ;
+			m_StateMachineInst.CurrentState = (int)MTStates.StateDefinition.GET_ADDR_REC_PARAMS ;
 			PrinterCommW32.SetEvent(m_model.hevent) ;
 			m_model.objMutex.ReleaseMutex();
 			CreateCP.SetStatusMessage(rm_printQuery.GetString("QueryCaption.Text"), strMess) ;
