@@ -61,6 +61,12 @@ ON_REQUEST = {"ADDRESS", "SELECTED_JOB", "JOB", "EVENT_LOG_CONTENT"}
 
 REQUEST_TAGS = ("REQUEST", "YES_RESPONSE_REQUIRED", "PARAMETER")
 
+# ACTIONs the printer runs only while offline (purge, feed, test page, clear memory, recover
+# pages): online it refuses them with error 30 (invalid printer state), which becomes its last
+# error (ERRORS, with the next tick count).
+OFFLINE_ONLY = {"ACTION", "FEED", "TESTPAGE", "CLEARBUFFER", "RECOVERPAGES"}
+INVALID_STATE = ("30", "Invalid printer state")
+
 
 class Entry:
     def __init__(self, cmd, name, values, polled):
@@ -120,6 +126,13 @@ class Printer:
                     if alias:
                         self.store(alias[0], alias[1], v, True)
                 responses.append(("Set", name, []))
+            elif cmd == "Action" and name.upper() in OFFLINE_ONLY and self.online():
+                errors = self.find("ERRORS")
+                ticks = int(errors[0].get("FWTICKS") or 0) if errors else 0
+                self.store("ERRORS", "CODE", INVALID_STATE[0], True)
+                self.store("ERRORS", "DESCRIPTION", INVALID_STATE[1])
+                self.store("ERRORS", "FWTICKS", str(ticks + 1))
+                responses.append(("Action", name, [], INVALID_STATE))
             elif cmd == "Action":
                 self.actions.append((name, values))
                 result = self.find(name, "Action")
@@ -133,7 +146,7 @@ class Printer:
                         if id(e) not in shown:
                             responses.append(("Get", e.name, e.values))
                             shown.add(id(e))
-        parts = [response_xml(c, n, v) for c, n, v in responses]
+        parts = [response_xml(*r) for r in responses]
         base = len("<PCL_DATA></PCL_DATA>") + sum(len(p) for p in parts)
         for e in self.entries:
             if (e.polled and e.cmd == "Get" and id(e) not in shown
@@ -145,6 +158,10 @@ class Printer:
                 parts.append(part)
                 base += len(part)
         return ("<PCL_DATA>" + "".join(parts) + "</PCL_DATA>").encode("ascii", "xmlcharrefreplace")
+
+    def online(self):
+        status = self.find("PRINTER_STATUS")
+        return bool(status) and status[0].get("STATUS") == "1"
 
     def select(self, name, values):
         """State entries of a name; ADDRESS limited to the pages asked for (FIRSTPAGE/LASTPAGE,
@@ -267,11 +284,11 @@ def escape(s):
             .replace("\"", "&quot;"))
 
 
-def response_xml(cmd, name, values):
+def response_xml(cmd, name, values, error=("0", "")):
     body = "".join('<Value ValueName="%s" Value="%s" />' % (escape(vn), escape(v))
                    for vn, v in values)
-    return '<Response Cmd="%s" Name="%s">%s<ERROR ErrorCode="0" ErrorText="" /></Response>' % (
-        cmd, escape(name), body)
+    return '<Response Cmd="%s" Name="%s">%s<ERROR ErrorCode="%s" ErrorText="%s" /></Response>' % (
+        cmd, escape(name), body, error[0], escape(error[1]))
 
 
 def main(argv):

@@ -21,7 +21,7 @@ namespace ControlPanel.Tests
 		private Process printer;
 		private string dialogError;
 		private string settings;
-		private string log = Path.GetTempFileName();
+		internal string log = Path.GetTempFileName();
 
 		/// <summary>
 		/// The program finds its settings file at Application.StartupPath + CONFIG_FILE. Under the
@@ -84,7 +84,7 @@ namespace ControlPanel.Tests
 		/// Calls initialize with a timer that fills in and confirms the connection dialog, and
 		/// confirms the error dialog a failed connection shows.
 		/// </summary>
-		private bool RunWithDialogAnswered(EstablishCP estCP, int port)
+		internal bool RunWithDialogAnswered(EstablishCP estCP, int port)
 		{
 			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
 			timer.Interval = 100;
@@ -120,7 +120,7 @@ namespace ControlPanel.Tests
 			}
 		}
 
-		private static int FreePort()
+		internal static int FreePort()
 		{
 			TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
 			listener.Start();
@@ -129,7 +129,7 @@ namespace ControlPanel.Tests
 			return port;
 		}
 
-		private void StartPrinter(int port)
+		internal void StartPrinter(int port)
 		{
 			string root = AppDomain.CurrentDomain.BaseDirectory;
 			while (!File.Exists(Path.Combine(root, "stubs/printer.py")))

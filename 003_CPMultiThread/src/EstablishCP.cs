@@ -1410,14 +1410,15 @@ namespace CPMultiThread
       }
       if ( !bCancelled )
       {
-        // The dialog result tells the waiting UI whether the run finished or was cancelled.
+        // The dialog result tells the waiting UI whether the run finished or was cancelled. The
+        // dialog is hidden on its own UI thread, as the status dialog is.
         m_addrrecMess.DialogResult = DialogResult.OK;
-        m_addrrecMess.Hide();
+        m_addrrecMess.Invoke(new HideStatusDlg(m_addrrecMess.Hide));
       }
       else
       {
         m_addrrecMess.DialogResult = DialogResult.Cancel;
-        m_addrrecMess.Hide();
+        m_addrrecMess.Invoke(new HideStatusDlg(m_addrrecMess.Hide));
       }
       return true;
     }
