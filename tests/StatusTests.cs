@@ -15,24 +15,27 @@ namespace ControlPanel.Tests
 	/// Status tab, address recovery and simple view (J9-J18) through the screens' own handlers
 	/// against the printer stand-in: what the stand-in received and what the screens show.
 	/// </summary>
-	public class StatusTests
+	public class StatusTests : IClassFixture<StatusTests.StandIn>
 	{
-		static StartupTests starter;	// the stand-in helper of the start-up tests
-		static int port;
+		/// <summary>One stand-in for the class, started by the start-up tests' helper.</summary>
+		public class StandIn : IDisposable
+		{
+			public StartupTests starter = new StartupTests();
+			public int port = StartupTests.FreePort();
+			public StandIn() { starter.StartPrinter(port); }
+			public void Dispose() { starter.Dispose(); }
+		}
+
 		static Form host;
 		static Status status;
+		StartupTests starter;
 		CPModel model = CPModel.GetCPModel();
 		EstablishCP estCP = EstablishCP.GetThisInstance();
 
-		public StatusTests()
+		public StatusTests(StandIn standIn)
 		{
-			if (starter == null)
-			{
-				starter = new StartupTests();
-				port = StartupTests.FreePort();
-				starter.StartPrinter(port);
-				AppDomain.CurrentDomain.ProcessExit += delegate { starter.Dispose(); };
-			}
+			starter = standIn.starter;
+			int port = standIn.port;
 			if (model.PrinterPort != port.ToString())
 				Assert.True(starter.RunWithDialogAnswered(estCP, port));
 			model.Online = false;
