@@ -166,11 +166,10 @@ class Printer:
                 base += len(part)
         return ("<PCL_DATA>" + "".join(parts) + "</PCL_DATA>").encode("ascii", "xmlcharrefreplace")
 
-<<<<<<< HEAD
     def online(self):
         status = self.find("PRINTER_STATUS")
         return bool(status) and status[0].get("STATUS") == "1"
-=======
+
     def job_control(self, cmd, name, values):
         """What the Job Control tab's requests change besides their own state: a saved job
         (JOBNAME "number~name") takes its number's place in the job list; a capture
@@ -188,7 +187,6 @@ class Printer:
         elif cmd == "File" and self.capturing:
             self.capturing = False
             self.store("OVERLAY_PRINT", "ENABLE", "1")
->>>>>>> main
 
     def select(self, name, values):
         """State entries of a name; ADDRESS limited to the pages asked for (FIRSTPAGE/LASTPAGE,
