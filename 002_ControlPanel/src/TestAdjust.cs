@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Threading;
 using DordeVel;
 using CPMultiThread;
-using DBC;
 using CPXMLParser;
 using IxroTo;
 
@@ -917,7 +916,7 @@ namespace ControlPanel
 				// released before the modal status dialog, so the worker can take it while the
 				// dialog is open.
 				m_model.objMutex.WaitOne();
-				m_mtstate.CurrentState = MTStates.CALIBRATEPOSITIONSENSOR;
+				m_mtstate.CurrentState = (int)MTStates.StateDefinition.CALIBRATE_PAPER_SENSOR;
 				PrinterCommW32.SetEvent(m_model.hevent);
 				m_model.objMutex.ReleaseMutex();
 				m_estCP.SetStatusMessage(rm_statusMessages.GetString("SensorCalibCap.Text"), rm_statusMessages.GetString("SensorCalib.Text"));
@@ -934,7 +933,7 @@ namespace ControlPanel
 			panelInfo.Hide();
 			#region Send Print Head Skew Event 
 			m_model.objMutex.WaitOne();
-			m_mtstate.CurrentState = MTStates.PRINTHEADSKEW;
+			m_mtstate.CurrentState = (int)MTStates.StateDefinition.PERFORM_PRINT_SKEW;
 			PrinterCommW32.SetEvent(m_model.hevent);
 			m_model.objMutex.ReleaseMutex();
 			m_estCP.SetStatusMessage(rm_statusMessages.GetString("PrintCaption.Text"), rm_statusMessages.GetString("PrinterFinishPrinting.Text"));
@@ -959,7 +958,7 @@ namespace ControlPanel
 
 			#region Step 1, move print paper to print head skew calibration position and tell printer just printed
 			m_model.objMutex.WaitOne();
-			m_mtstate.CurrentState = MTStates.BOTTOMEDGECALIBPAPERMOVE;
+			m_mtstate.CurrentState = (int)MTStates.StateDefinition.BOTTOM_EDGE_ADJUST;
 			PrinterCommW32.SetEvent(m_model.hevent);
 			m_model.objMutex.ReleaseMutex();
 			m_estCP.SetStatusMessage(rm_statusMessages.GetString("PrintCaption.Text"), rm_statusMessages.GetString("PrinterFinishPrinting.Text"));
@@ -979,9 +978,9 @@ namespace ControlPanel
 				// send it to printer
 				#region Step 2, pass offset value to printer, tell printer just printed
 				m_model.objMutex.WaitOne();
-				// Step 2 uses the same state as step 1, BOTTOMEDGECALIBPAPERMOVE. The left-margin
+				// Step 2 uses the same state as step 1, BOTTOM_EDGE_ADJUST. The left-margin
 				// flow, by contrast, moves to a second state.
-				m_mtstate.CurrentState = MTStates.BOTTOMEDGECALIBPAPERMOVE;
+				m_mtstate.CurrentState = (int)MTStates.StateDefinition.BOTTOM_EDGE_ADJUST;
 				PrinterCommW32.SetEvent(m_model.hevent);
 				m_model.objMutex.ReleaseMutex();
 				m_estCP.SetStatusMessage(rm_statusMessages.GetString("PrintCaption.Text"), rm_statusMessages.GetString("PrinterFinishPrinting.Text"));
@@ -1002,7 +1001,7 @@ namespace ControlPanel
 
 			#region Step 1, move print paper to print head skew calibration position and tell printer just printed
 			m_model.objMutex.WaitOne();
-			m_mtstate.CurrentState = MTStates.HORIZPOSINITREVERSEPRINT1;
+			m_mtstate.CurrentState = (int)MTStates.StateDefinition.PRINT_LEFT_JUSTIFY;
 			PrinterCommW32.SetEvent(m_model.hevent);
 			m_model.objMutex.ReleaseMutex();
 			m_estCP.SetStatusMessage(rm_statusMessages.GetString("PrintCaption.Text"), rm_statusMessages.GetString("PrinterFinishPrinting.Text"));
@@ -1013,7 +1012,7 @@ namespace ControlPanel
 			if (lj.ShowDialog() == DialogResult.OK)
 			{
 				this.Cursor = Cursors.WaitCursor;
-				// The entered value is stored on the model before the HORIZPOSINITREVERSEPRINT2
+				// The entered value is stored on the model before the VER_LEFT_JUSTIFY
 				// signal, so the second print uses the new left offset.
 				m_model.LeftJustify = lj.LeftJustify;
 				this.Cursor = Cursors.Default;
@@ -1021,7 +1020,7 @@ namespace ControlPanel
 				// send it to printer
 				#region Step 2, pass offset value to printer, tell printer just printed
 				m_model.objMutex.WaitOne();
-				m_mtstate.CurrentState = MTStates.HORIZPOSINITREVERSEPRINT2;
+				m_mtstate.CurrentState = (int)MTStates.StateDefinition.VER_LEFT_JUSTIFY;
 				PrinterCommW32.SetEvent(m_model.hevent);
 				m_model.objMutex.ReleaseMutex();
 				m_estCP.SetStatusMessage(rm_statusMessages.GetString("PrintCaption.Text"), rm_statusMessages.GetString("PrinterFinishPrinting.Text"));
@@ -1046,7 +1045,7 @@ namespace ControlPanel
 			{
 				#region Send ResetAll Eventt
 				m_model.objMutex.WaitOne();
-				m_mtstate.CurrentState = MTStates.RESETALL;
+				m_mtstate.CurrentState = (int)MTStates.StateDefinition.RESET_FACTORY_SETTINGS;
 				PrinterCommW32.SetEvent(m_model.hevent);
 				m_model.objMutex.ReleaseMutex();
 				m_estCP.SetStatusMessage(rm_statusMessages.GetString("label15.Text"), rm_statusMessages.GetString("label16.Text"));
@@ -1104,7 +1103,7 @@ namespace ControlPanel
 			{
 				#region Send Feeder Sensor Calibration Event
 				m_model.objMutex.WaitOne();
-				m_mtstate.CurrentState = MTStates.CALIBRATEFEEDERSENSOR;
+				m_mtstate.CurrentState = (int)MTStates.StateDefinition.CALIBRATE_FEEDER_SENSOR;
 				PrinterCommW32.SetEvent(m_model.hevent);
 				m_model.objMutex.ReleaseMutex();
 				m_estCP.SetStatusMessage(rm_statusMessages.GetString("SensorCalibCap.Text"), rm_statusMessages.GetString("SensorCalib.Text"));
@@ -1126,7 +1125,7 @@ namespace ControlPanel
 			{
 				#region Send Exit Sensor Calibration Event
 				m_model.objMutex.WaitOne();
-				m_mtstate.CurrentState = MTStates.CALIBRATEEXITSENSOR;
+				m_mtstate.CurrentState = (int)MTStates.StateDefinition.CALIBRATE_EXIT_SENSOR;
 				PrinterCommW32.SetEvent(m_model.hevent);
 				m_model.objMutex.ReleaseMutex();
 				m_estCP.SetStatusMessage(rm_statusMessages.GetString("SensorCalibCap.Text"), rm_statusMessages.GetString("SensorCalib.Text"));

@@ -1,0 +1,129 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DordeVel;
+
+namespace ControlPanel
+{
+	/// <summary>
+	/// Asks for the bottom-edge offset read off the printed pattern (0 to 32, starting at the
+	/// printer's current value); the caller reads BottomEdge after OK.
+	/// </summary>
+	public class BottomEdgeAdjust : System.Windows.Forms.Form
+	{
+		private System.Windows.Forms.Label lblValue;
+		private System.Windows.Forms.NumericUpDown numValue;
+		private System.Windows.Forms.Button btnOK;
+		private System.Windows.Forms.Button btnCancel;
+
+		public BottomEdgeAdjust()
+		{
+			this.lblValue = new Label();
+			this.numValue = new NumericUpDown();
+			this.btnOK = new Button();
+			this.btnCancel = new Button();
+
+			this.lblValue.Location = new Point(12, 16);
+			this.lblValue.Size = new Size(160, 20);
+			this.lblValue.Text = "Bottom edge value (0 - 32):";
+			this.lblValue.Name = "lblValue";
+			this.numValue.Location = new Point(176, 12);
+			this.numValue.Size = new Size(60, 20);
+			this.numValue.Minimum = 0;
+			this.numValue.Maximum = 32;
+			this.numValue.Value = Convert.ToInt32(CPModel.GetCPModel().BottomEdge);
+			this.numValue.Name = "numValue";
+			this.btnOK.Location = new Point(44, 48);
+			this.btnOK.Size = new Size(75, 24);
+			this.btnOK.Text = "OK";
+			this.btnOK.Name = "btnOK";
+			this.btnOK.DialogResult = DialogResult.OK;
+			this.btnCancel.Location = new Point(129, 48);
+			this.btnCancel.Size = new Size(75, 24);
+			this.btnCancel.Text = "Cancel";
+			this.btnCancel.Name = "btnCancel";
+			this.btnCancel.DialogResult = DialogResult.Cancel;
+
+			this.ClientSize = new Size(248, 84);
+			this.Controls.Add(this.lblValue);
+			this.Controls.Add(this.numValue);
+			this.Controls.Add(this.btnOK);
+			this.Controls.Add(this.btnCancel);
+			this.AcceptButton = this.btnOK;
+			this.CancelButton = this.btnCancel;
+			this.FormBorderStyle = FormBorderStyle.FixedDialog;
+			this.MaximizeBox = false;
+			this.MinimizeBox = false;
+			this.ShowInTaskbar = false;
+			this.StartPosition = FormStartPosition.CenterParent;
+			this.Text = "Bottom Edge Adjust";
+			this.Name = "BottomEdgeAdjust";
+		}
+
+		public string BottomEdge
+		{
+			get { return numValue.Value.ToString(); }
+		}
+	}
+
+	/// <summary>
+	/// Asks for the left-justify offset read off the printed pattern (0 to 8, starting at the
+	/// printer's current value); the caller reads LeftJustify after OK.
+	/// </summary>
+	public class LeftJustfy : System.Windows.Forms.Form
+	{
+		private System.Windows.Forms.Label lblValue;
+		private System.Windows.Forms.NumericUpDown numValue;
+		private System.Windows.Forms.Button btnOK;
+		private System.Windows.Forms.Button btnCancel;
+
+		public LeftJustfy()
+		{
+			this.lblValue = new Label();
+			this.numValue = new NumericUpDown();
+			this.btnOK = new Button();
+			this.btnCancel = new Button();
+
+			this.lblValue.Location = new Point(12, 16);
+			this.lblValue.Size = new Size(160, 20);
+			this.lblValue.Text = "Left justify value (0 - 8):";
+			this.lblValue.Name = "lblValue";
+			this.numValue.Location = new Point(176, 12);
+			this.numValue.Size = new Size(60, 20);
+			this.numValue.Minimum = 0;
+			this.numValue.Maximum = 8;
+			this.numValue.Value = Convert.ToInt32(CPModel.GetCPModel().LeftJustify);
+			this.numValue.Name = "numValue";
+			this.btnOK.Location = new Point(44, 48);
+			this.btnOK.Size = new Size(75, 24);
+			this.btnOK.Text = "OK";
+			this.btnOK.Name = "btnOK";
+			this.btnOK.DialogResult = DialogResult.OK;
+			this.btnCancel.Location = new Point(129, 48);
+			this.btnCancel.Size = new Size(75, 24);
+			this.btnCancel.Text = "Cancel";
+			this.btnCancel.Name = "btnCancel";
+			this.btnCancel.DialogResult = DialogResult.Cancel;
+
+			this.ClientSize = new Size(248, 84);
+			this.Controls.Add(this.lblValue);
+			this.Controls.Add(this.numValue);
+			this.Controls.Add(this.btnOK);
+			this.Controls.Add(this.btnCancel);
+			this.AcceptButton = this.btnOK;
+			this.CancelButton = this.btnCancel;
+			this.FormBorderStyle = FormBorderStyle.FixedDialog;
+			this.MaximizeBox = false;
+			this.MinimizeBox = false;
+			this.ShowInTaskbar = false;
+			this.StartPosition = FormStartPosition.CenterParent;
+			this.Text = "Left Justify Adjust";
+			this.Name = "LeftJustfy";
+		}
+
+		public string LeftJustify
+		{
+			get { return numValue.Value.ToString(); }
+		}
+	}
+}
