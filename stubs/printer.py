@@ -18,6 +18,7 @@ import re
 import socket
 import struct
 import sys
+import copy
 import xml.etree.ElementTree as ET
 
 # The reply length must fit the 4 decimal digits of the client's size buffer (5 with the NUL).
@@ -94,6 +95,7 @@ class Printer:
             self.entries.append(Entry(cmd, el.get("Name", ""), values, True))
         self.actions = []
         self.files = []
+        self.factory = copy.deepcopy(self.entries)   # the state a factory reset returns to
         self.log = open(log_file, "a") if log_file else None
 
     def find(self, name, cmd="Get"):
@@ -113,6 +115,7 @@ class Printer:
         for tag, cmd_text, name, values in parse_requests(request_xml):
             cmd = canonical_cmd(cmd_text, tag)
             self.write_log(cmd, name, values)
+            responses.extend(self.test_adjust(cmd, name, values))
             if cmd == "Set":
                 for vn, v in values:
                     self.store(name, vn, v)
@@ -166,6 +169,21 @@ class Printer:
             line += "".join(" %s=%s" % (vn, v) for vn, v in values)
             self.log.write(line + "\n")
             self.log.flush()
+
+    # -- Test & Adjust tab: sensor calibration, factory reset ----------------------------------
+    # A calibration ACTION is answered with the sensor's voltage under the name the model parses.
+    CALIBRATIONS = {"SENSORAUTOCALIBRATION": "SOPSENSORVOLTAGE",
+                    "FEEDERSENSORAUTOCALIBRATION": "FEEDERSENSORVOLTAGE",
+                    "EXITSENSORAUTOCALIBRATION": "EXITSENSORVOLTAGE"}
+
+    def test_adjust(self, cmd, name, values):
+        if cmd != "Action":
+            return []
+        if name.upper() == "RESETFACTORYSETTINGS":
+            self.entries = copy.deepcopy(self.factory)
+            return []
+        voltage = self.CALIBRATIONS.get(name.upper())
+        return [("Action", e.name, e.values) for e in self.find(voltage, "Action")] if voltage else []
 
     # -- transport -------------------------------------------------------------------------
     def serve(self, port):
