@@ -20,6 +20,16 @@ namespace DordeVel
 		}
 
 		/// <summary>
+		/// Mono destroys a modal form's window when ShowDialog ends; this box keeps it until it is
+		/// disposed, so a worker's Invoke between two waits still reaches the UI thread.
+		/// </summary>
+		protected override void DestroyHandle()
+		{
+			if (this.Disposing || this.IsDisposed)
+				base.DestroyHandle();
+		}
+
+		/// <summary>
 		/// Sets the caption and the text. Worker threads call this, so once the window exists
 		/// the change is posted to the thread that owns it.
 		/// </summary>
