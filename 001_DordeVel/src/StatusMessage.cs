@@ -17,16 +17,20 @@ namespace DordeVel
 		public StatusMessage()
 		{
 			InitializeComponent();
+			// The window exists from here on, so a worker that finishes before ShowDialog runs can
+			// already Invoke the hide (it is carried out once the dialog's loop runs).
+			CreateHandle();
 		}
 
 		/// <summary>
-		/// Mono destroys a modal form's window when ShowDialog ends; this box keeps it until it is
-		/// disposed, so a worker's Invoke between two waits still reaches the UI thread.
+		/// Mono destroys a dialog's window when ShowDialog returns; it is made again at once for the
+		/// next wait, whose worker may Invoke the hide before that ShowDialog is called.
 		/// </summary>
-		protected override void DestroyHandle()
+		public new DialogResult ShowDialog()
 		{
-			if (this.Disposing || this.IsDisposed)
-				base.DestroyHandle();
+			DialogResult result = base.ShowDialog();
+			CreateHandle();
+			return result;
 		}
 
 		/// <summary>
