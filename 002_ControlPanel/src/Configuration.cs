@@ -1978,7 +1978,7 @@ namespace ControlPanel
 				// The state change and the event signal happen while the model mutex is held, so
 				// the worker thread sees a consistent state when it wakes.
 				m_model.objMutex.WaitOne();
-				m_mtstate.CurrentState = SERVER_STATES.ST_ClearPrinterLog;
+				m_mtstate.CurrentState = (int)MTStates.StateDefinition.PERFORM_CLEAR_LOG;
 				DordeVel.PrinterCommW32.SetEvent(m_model.hevent);
 				m_model.objMutex.ReleaseMutex();
 
@@ -2228,7 +2228,7 @@ namespace ControlPanel
 			CPMultiThread.EstablishCP estCP = CPMultiThread.EstablishCP.GetThisInstance();
 
 			m_model.objMutex.WaitOne();
-			m_mtstate.CurrentState = SERVER_STATES.ST_RestartPrinter;
+			m_mtstate.CurrentState = (int)MTStates.StateDefinition.RESTART_PRINTER;
 			DordeVel.PrinterCommW32.SetEvent(m_model.hevent);
 			// The restart is requested through the worker state machine, in the same way as
 			// clearing the log.

@@ -1,10 +1,5 @@
 using System.Windows.Forms;
-using ControlPanel.CustomControl;
-using CustomControls;
-using CustomMessageBox;
-using ControlPanel.Utilities;
 using DordeVel;
-using DordeVel.Type;
 
 namespace ControlPanel
 {

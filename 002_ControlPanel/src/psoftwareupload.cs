@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using ControlPanel.CustomControl;
-using CustomControls;
-using CustomMessageBox;
 
 namespace ControlPanel
 {
