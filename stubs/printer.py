@@ -18,10 +18,14 @@ import re
 import socket
 import struct
 import sys
+import time
 import xml.etree.ElementTree as ET
 
 # The reply length must fit the 4 decimal digits of the client's size buffer (5 with the NUL).
 MAX_REPLY = 9998
+
+# How fast the printer writes an uploaded software image to its flash, in bytes per second.
+FLASH_RATE = 20000
 
 # SETs whose value the model reads back under another name (requested and parsed names differ).
 SET_ALIASES = {
@@ -94,6 +98,8 @@ class Printer:
             self.entries.append(Entry(cmd, el.get("Name", ""), values, True))
         self.actions = []
         self.files = []
+        self.events = []        # the printer's event log (Configuration tab)
+        self.upload = None      # the software upload in progress
         self.log = open(log_file, "a") if log_file else None
 
     def find(self, name, cmd="Get"):
@@ -113,6 +119,7 @@ class Printer:
         for tag, cmd_text, name, values in parse_requests(request_xml):
             cmd = canonical_cmd(cmd_text, tag)
             self.write_log(cmd, name, values)
+            responses.extend(self.configuration(cmd, name, values))
             if cmd == "Set":
                 for vn, v in values:
                     self.store(name, vn, v)
@@ -169,12 +176,10 @@ class Printer:
 
     # -- transport -------------------------------------------------------------------------
     def serve(self, port):
-        srv = socket.socket(socket.AF_INET, socket.SOCK_STREAM)
-        srv.setsockopt(socket.SOL_SOCKET, socket.SO_REUSEADDR, 1)
-        srv.bind(("127.0.0.1", port))
-        srv.listen(5)
+        self.port = port
+        self.srv = listen("127.0.0.1", port)
         while True:
-            conn, _ = srv.accept()
+            conn, _ = self.srv.accept()
             try:
                 self.talk(conn)
             except (ConnectionError, OSError):
@@ -196,6 +201,7 @@ class Printer:
                 # print data (an overlay or a software upload): kept, not answered
                 self.files.append(request)
                 self.write_log("File", "bytes", [("Length", str(len(request)))])
+                self.upload_data(request)
                 continue
             reply = self.answer(request.decode("utf-8", "replace"))
             conn.sendall(struct.pack(">I", len(reply) + 1))
@@ -204,6 +210,75 @@ class Printer:
                 return
             if ack == b"ACKK":
                 conn.sendall(reply)
+
+    # -- Configuration tab: network address, event log, software upload ----------------------
+    def configuration(self, cmd, name, values):
+        """What the Configuration tab's requests change besides the plain state, and the
+        replies the model parses under other names."""
+        n = name.upper()
+        asked = {vn.upper(): v for vn, v in values}
+        if any(e.get("LOGGING_ENABLE") == "1" for e in self.find("EVENT_LOGGING")):
+            self.events.append("%s %s" % (cmd, name) + "".join(" %s=%s" % (vn, v) for vn, v in values))
+        if cmd == "Set" and n == "IPINFORMATION":
+            for vn, key in (("ENABLEDHCP", "ENABLE_DHCP"), ("IPADDRESS", "IP_ADDRESS"),
+                            ("SUBNETMASK", "SUBNET_MASK"), ("GATEWAY", "GATEWAY")):
+                if vn in asked:
+                    self.store("NETWORK", key, asked[vn], True)
+            if asked.get("ENABLEDHCP") == "0" and "IPADDRESS" in asked:
+                self.move_to(asked["IPADDRESS"])
+        elif cmd == "Action" and n == "CLEARLOG":
+            self.events = []
+        elif cmd == "Get" and n == "LOGCONTENT":
+            text = "\n".join(self.events)[-(MAX_REPLY // 2):]
+            return [("Get", "EVENT_LOG_CONTENT", [["LOG_CONTENT", text]])]
+        elif cmd == "Action" and n in ("UPDATEFIRMWARE", "UPDATEBOOTLOADER"):
+            self.upload = {"size": int(asked.get("SIZE", "0")), "data": b"", "done": None}
+        elif cmd == "Get" and n in ("UPDATEFIRMWARESTATUS", "UPDATEBOOTLOADERSTATUS"):
+            code, sector, total = self.upload_progress()
+            return [("Get", "PRINTER", [["SOFTWARE_STATUS_CODE", str(code)],
+                                        ["CURRENT_SECTOR", str(sector)], ["TOTAL_SECTOR", str(total)]])]
+        elif cmd == "Action" and n == "CANCELSWUPLOAD":
+            cancelled = self.upload is not None and self.upload_progress()[0] != 4
+            if cancelled:
+                self.upload = None
+            return [("Action", "CANCELSTATUS", [["CANCELSTATUS", "1" if cancelled else "0"]])]
+        return []
+
+    def move_to(self, address):
+        """A static address takes effect at once: new connections are taken there only."""
+        try:
+            srv = listen(address, self.port)
+        except OSError as e:
+            sys.stderr.write("printer: cannot listen at %s: %s\n" % (address, e))
+            return
+        self.srv.close()
+        self.srv = srv
+
+    def upload_data(self, data):
+        u = self.upload
+        if u and u["done"] is None:
+            u["data"] += data
+            if len(u["data"]) >= u["size"]:
+                u["done"] = time.time()
+
+    def upload_progress(self):
+        """(SOFTWARE_STATUS_CODE, CURRENT_SECTOR, TOTAL_SECTOR): 1 announced, 3 receiving,
+        2 writing to flash at FLASH_RATE bytes/s, 4 completed; 0 with no upload."""
+        u = self.upload
+        if u is None:
+            return 0, 0, 0
+        if u["done"] is None:
+            return (3 if u["data"] else 1), len(u["data"]), u["size"]
+        written = min(u["size"], int((time.time() - u["done"]) * FLASH_RATE))
+        return (4 if written >= u["size"] else 2), written, u["size"]
+
+
+def listen(address, port):
+    srv = socket.socket(socket.AF_INET, socket.SOCK_STREAM)
+    srv.setsockopt(socket.SOL_SOCKET, socket.SO_REUSEADDR, 1)
+    srv.bind((address, port))
+    srv.listen(5)
+    return srv
 
 
 def recv_exact(conn, n):
@@ -264,7 +339,7 @@ def unescape(s):
 
 def escape(s):
     return (s.replace("&", "&amp;").replace("<", "&lt;").replace(">", "&gt;")
-            .replace("\"", "&quot;"))
+            .replace("\"", "&quot;").replace("\n", "&#10;"))
 
 
 def response_xml(cmd, name, values):
