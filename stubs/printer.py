@@ -219,18 +219,12 @@ class Printer:
         asked = {vn.upper(): v for vn, v in values}
         if any(e.get("LOGGING_ENABLE") == "1" for e in self.find("EVENT_LOGGING")):
             self.events.append("%s %s" % (cmd, name) + "".join(" %s=%s" % (vn, v) for vn, v in values))
-        if cmd == "Set" and n == "IPINFORMATION":
-            for vn, key in (("ENABLEDHCP", "ENABLE_DHCP"), ("IPADDRESS", "IP_ADDRESS"),
-                            ("SUBNETMASK", "SUBNET_MASK"), ("GATEWAY", "GATEWAY")):
-                if vn in asked:
-                    self.store("NETWORK", key, asked[vn], True)
-            if asked.get("ENABLEDHCP") == "0" and "IPADDRESS" in asked:
-                self.move_to(asked["IPADDRESS"])
+        if cmd == "Set" and n == "NETWORK" and asked.get("ENABLE_DHCP") == "0" and "IP_ADDRESS" in asked:
+            self.move_to(asked["IP_ADDRESS"])
         elif cmd == "Action" and n == "CLEARLOG":
             self.events = []
-        elif cmd == "Get" and n == "LOGCONTENT":
-            text = "\n".join(self.events)[-(MAX_REPLY // 2):]
-            return [("Get", "EVENT_LOG_CONTENT", [["LOG_CONTENT", text]])]
+        elif cmd == "Get" and n == "EVENT_LOG_CONTENT":
+            self.store(name, "LOG_CONTENT", "\n".join(self.events)[-(MAX_REPLY // 2):])
         elif cmd == "Action" and n in ("UPDATEFIRMWARE", "UPDATEBOOTLOADER"):
             self.upload = {"size": int(asked.get("SIZE", "0")), "data": b"", "done": None}
         elif cmd == "Get" and n in ("UPDATEFIRMWARESTATUS", "UPDATEBOOTLOADERSTATUS"):

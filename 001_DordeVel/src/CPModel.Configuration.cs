@@ -18,7 +18,7 @@ namespace DordeVel
 		public void GetLog(string fileName)
 		{
 			m_logContent.SetCurrentValue("");
-			if(SendGet(ParameterNames.LogContent.ToString(), "", ""))
+			if(SendGet(ParameterNames.EVENT_LOG_CONTENT.ToString(), "", ""))
 			{
 				StreamWriter writer = new StreamWriter(fileName, false);
 				writer.Write(m_logContent.ToString());
@@ -33,7 +33,7 @@ namespace DordeVel
 		public void GetNVRAMFile(string fileName)
 		{
 			m_NVRAMSave = true;
-			if(SendGet(ParameterNames.NVRAMVersion.ToString(), "", ""))
+			if(SendGet(ParameterNames.NVRAM_VERSION.ToString(), "", ""))
 			{
 				StreamWriter writer = new StreamWriter(fileName, false);
 				writer.Write(GetNVRAMXML());
@@ -55,17 +55,17 @@ namespace DordeVel
 
 		public bool SendDHCPEnable()
 		{
-			return SendSet(ParameterNames.IPInformation.ToString(), ValueName.EnableDHCP.ToString(), "1");
+			return SendSet(ParameterNames.NETWORK.ToString(), ValueName.ENABLE_DHCP.ToString(), "1");
 		}
 
 		public bool SendDHCPDisable(string ip, string subnetMask, string gateway)
 		{
 			NameValueCollection vals = new NameValueCollection();
-			vals.Add(ValueName.EnableDHCP.ToString(), "0");
-			vals.Add(ValueName.IPAddress.ToString(), ip);
-			vals.Add(ValueName.SubnetMask.ToString(), subnetMask);
-			vals.Add(ValueName.Gateway.ToString(), gateway);
-			return SendSet(ParameterNames.IPInformation.ToString(), vals);
+			vals.Add(ValueName.ENABLE_DHCP.ToString(), "0");
+			vals.Add(ValueName.IP_ADDRESS.ToString(), ip);
+			vals.Add(ValueName.SUBNET_MASK.ToString(), subnetMask);
+			vals.Add(ValueName.GATEWAY.ToString(), gateway);
+			return SendSet(ParameterNames.NETWORK.ToString(), vals);
 		}
 
 		/// <summary>
