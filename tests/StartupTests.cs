@@ -38,7 +38,7 @@ namespace ControlPanel.Tests
 			}
 			ExeConfigurationFileMap map = new ExeConfigurationFileMap();
 			map.ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
-			Configuration config = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
+			System.Configuration.Configuration config = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
 			config.AppSettings.Settings["CONFIG_FILE"].Value = up + settings;
 			config.Save();
 			ConfigurationManager.RefreshSection("appSettings");

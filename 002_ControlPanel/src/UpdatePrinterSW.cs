@@ -64,13 +64,14 @@ namespace ControlPanel
 		}
 
 		/// <summary>
-		/// Shows CurrentProcess, CurrentSector and TotalSector; called from the status poller.
+		/// Shows CurrentProcess, CurrentSector and TotalSector on the dialog's own thread; called
+		/// from the status poller.
 		/// </summary>
 		public void UpdateGUI()
 		{
 			if(this.InvokeRequired)
 			{
-				this.Invoke(new UpdateGUIHandler(UpdateGUI));
+				this.BeginInvoke(new UpdateGUIHandler(UpdateGUI));
 				return;
 			}
 			long total = m_model.TotalSector;
@@ -79,6 +80,19 @@ namespace ControlPanel
 			this.pbSector.Maximum = (int)Math.Max(total, 1);
 			this.pbSector.Value = (int)Math.Max(current, 0);
 			this.lblSector.Text = current + " / " + total;
+		}
+
+		/// <summary>
+		/// Hides the dialog on its own thread; the status poller calls this from another.
+		/// </summary>
+		public new void Hide()
+		{
+			if(this.InvokeRequired)
+			{
+				this.BeginInvoke(new UpdateGUIHandler(base.Hide));
+				return;
+			}
+			base.Hide();
 		}
 
 		private void btnCancel_Click(object sender, EventArgs e)
