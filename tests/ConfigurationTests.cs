@@ -310,7 +310,7 @@ namespace ControlPanel.Tests
 		{
 			foreach (Form form in new ArrayList(Application.OpenForms))
 			{
-				if (form == host || !form.Visible)
+				if (form.GetType() == typeof(Form) || !form.Visible)
 					continue;
 				if (form is UpdatePrinterSW)
 				{
