@@ -206,6 +206,34 @@ namespace ControlPanel.Tests
 		}
 
 		[Fact]
+		public void FirmwareUploadCompletesAndThePrinterRestarts()
+		{
+			On(delegate
+			{
+				frmMain main = new frmMain();
+				main.Controls.Add(cfg);
+				main.Show();
+				fileName = Upload(5000);
+				bool restarted = false;
+				CPModel.ResumePeriodicQuery resumed = delegate { restarted = true; };
+				model.OnResumePeriodicQuery += resumed;
+
+				Handler("btnUpdateFirmware_Click", null);
+				Pump(() => restarted);
+				model.OnResumePeriodicQuery -= resumed;
+				main.Close();
+
+				string log = Log();
+				Assert.True(restarted);
+				Assert.Contains("Cmd=Action Name=UpdateFirmware Size=5000 XORResult=", log);
+				Assert.Contains("Cmd=File Name=bytes Length=5000", log);
+				Assert.Contains("Cmd=Get Name=UpdateFirmwareStatus", log);
+				Assert.Equal(UpdatingSWStatus.UPDATE_SW_IS_COMPLETED, model.CurrentProcessCode);
+				Assert.True(main.btnExit.Enabled);
+			});
+		}
+
+		[Fact]
 		public void BootLoaderUploadCompletesAndThePrinterRestarts()
 		{
 			On(delegate
