@@ -3,7 +3,8 @@
 
     python3 stubs/printer.py <port> <state.xml> [--log <file>]
 
-Listens on 127.0.0.1:<port> only and serves one connection after another. Framing (the wire
+Listens on 127.0.0.1:<port> (until the panel sets a static address: then there) and serves one
+connection after another. Framing (the wire
 contract with stubs/PrinterComm.c): the client sends a 4-byte big-endian length and the request
 XML, the printer answers "ACK" after the length; the printer sends the reply length as 4 bytes
 big-endian holding length+1, the client answers "ACKK", then the printer sends the reply.
@@ -13,6 +14,8 @@ Cmd and Name: a GET from the state of that name, a SET stored in the state (so l
 show it), an ACTION acknowledged and recorded. The state the screens read (the Get entries of
 the state file) is added to each reply. The state file is XML in the reply format. Each request
 received is logged as one line "Cmd=<cmd> Name=<name> <ValueName>=<Value> ..." to --log.
+The printer also keeps an event log of the requests (while EVENT_LOGGING is on), and takes a
+software upload: announced by an ACTION, then its bytes, then written to flash at FLASH_RATE.
 """
 import re
 import socket
