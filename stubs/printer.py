@@ -3,7 +3,8 @@
 
     python3 stubs/printer.py <port> <state.xml> [--log <file>]
 
-Listens on 127.0.0.1:<port> only and serves one connection after another. Framing (the wire
+Listens on 127.0.0.1:<port> (until the panel sets a static address: then there) and serves one
+connection after another. Framing (the wire
 contract with stubs/PrinterComm.c): the client sends a 4-byte big-endian length and the request
 XML, the printer answers "ACK" after the length; the printer sends the reply length as 4 bytes
 big-endian holding length+1, the client answers "ACKK", then the printer sends the reply.
@@ -13,16 +14,22 @@ Cmd and Name: a GET from the state of that name, a SET stored in the state (so l
 show it), an ACTION acknowledged and recorded. The state the screens read (the Get entries of
 the state file) is added to each reply. The state file is XML in the reply format. Each request
 received is logged as one line "Cmd=<cmd> Name=<name> <ValueName>=<Value> ..." to --log.
+The printer also keeps an event log of the requests (while EVENT_LOGGING is on), and takes a
+software upload: announced by an ACTION, then its bytes, then written to flash at FLASH_RATE.
 """
 import re
 import socket
 import struct
 import sys
 import copy
+import time
 import xml.etree.ElementTree as ET
 
 # The reply length must fit the 4 decimal digits of the client's size buffer (5 with the NUL).
 MAX_REPLY = 9998
+
+# How fast the printer writes an uploaded software image to its flash, in bytes per second.
+FLASH_RATE = 20000
 
 # SETs whose value the model reads back under another name (requested and parsed names differ).
 SET_ALIASES = {
@@ -117,6 +124,8 @@ class Printer:
         self.actions = []
         self.files = []
         self.factory = copy.deepcopy(self.entries)   # the state a factory reset returns to
+        self.events = []        # the printer's event log (Configuration tab)
+        self.upload = None      # the software upload in progress
         self.capturing = False
         self.log = open(log_file, "a") if log_file else None
 
@@ -138,6 +147,7 @@ class Printer:
             cmd = canonical_cmd(cmd_text, tag)
             self.write_log(cmd, name, values)
             responses.extend(self.test_adjust(cmd, name, values))
+            responses.extend(self.configuration(cmd, name, values))
             self.job_control(cmd, name, values)
             if cmd == "Set":
                 for vn, v in values:
@@ -239,12 +249,10 @@ class Printer:
 
     # -- transport -------------------------------------------------------------------------
     def serve(self, port):
-        srv = socket.socket(socket.AF_INET, socket.SOCK_STREAM)
-        srv.setsockopt(socket.SOL_SOCKET, socket.SO_REUSEADDR, 1)
-        srv.bind(("127.0.0.1", port))
-        srv.listen(5)
+        self.port = port
+        self.srv = listen("127.0.0.1", port)
         while True:
-            conn, _ = srv.accept()
+            conn, _ = self.srv.accept()
             try:
                 self.talk(conn)
             except (ConnectionError, OSError):
@@ -266,6 +274,7 @@ class Printer:
                 # print data (an overlay or a software upload): kept, not answered
                 self.files.append(request)
                 self.write_log("File", "bytes", [("Length", str(len(request)))])
+                self.upload_data(request)
                 self.job_control("File", "bytes", [])
                 continue
             reply = self.answer(request.decode("utf-8", "replace"))
@@ -275,6 +284,69 @@ class Printer:
                 return
             if ack == b"ACKK":
                 conn.sendall(reply)
+
+    # -- Configuration tab: network address, event log, software upload ----------------------
+    def configuration(self, cmd, name, values):
+        """What the Configuration tab's requests change besides the plain state, and the
+        replies the model parses under other names."""
+        n = name.upper()
+        asked = {vn.upper(): v for vn, v in values}
+        if any(e.get("LOGGING_ENABLE") == "1" for e in self.find("EVENT_LOGGING")):
+            self.events.append("%s %s" % (cmd, name) + "".join(" %s=%s" % (vn, v) for vn, v in values))
+        if cmd == "Set" and n == "NETWORK" and asked.get("ENABLE_DHCP") == "0" and "IP_ADDRESS" in asked:
+            self.move_to(asked["IP_ADDRESS"])
+        elif cmd == "Action" and n == "CLEARLOG":
+            self.events = []
+        elif cmd == "Get" and n == "EVENT_LOG_CONTENT":
+            self.store(name, "LOG_CONTENT", "\n".join(self.events)[-(MAX_REPLY // 2):])
+        elif cmd == "Action" and n in ("UPDATEFIRMWARE", "UPDATEBOOTLOADER"):
+            self.upload = {"size": int(asked.get("SIZE", "0")), "data": b"", "done": None}
+        elif cmd == "Get" and n in ("UPDATEFIRMWARESTATUS", "UPDATEBOOTLOADERSTATUS"):
+            code, sector, total = self.upload_progress()
+            return [("Get", "PRINTER", [["SOFTWARE_STATUS_CODE", str(code)],
+                                        ["CURRENT_SECTOR", str(sector)], ["TOTAL_SECTOR", str(total)]])]
+        elif cmd == "Action" and n == "CANCELSWUPLOAD":
+            cancelled = self.upload is not None and self.upload_progress()[0] != 4
+            if cancelled:
+                self.upload = None
+            return [("Action", "CANCELSTATUS", [["CANCELSTATUS", "1" if cancelled else "0"]])]
+        return []
+
+    def move_to(self, address):
+        """A static address takes effect at once: new connections are taken there only."""
+        try:
+            srv = listen(address, self.port)
+        except OSError as e:
+            sys.stderr.write("printer: cannot listen at %s: %s\n" % (address, e))
+            return
+        self.srv.close()
+        self.srv = srv
+
+    def upload_data(self, data):
+        u = self.upload
+        if u and u["done"] is None:
+            u["data"] += data
+            if len(u["data"]) >= u["size"]:
+                u["done"] = time.time()
+
+    def upload_progress(self):
+        """(SOFTWARE_STATUS_CODE, CURRENT_SECTOR, TOTAL_SECTOR): 1 announced, 3 receiving,
+        2 writing to flash at FLASH_RATE bytes/s, 4 completed; 0 with no upload."""
+        u = self.upload
+        if u is None:
+            return 0, 0, 0
+        if u["done"] is None:
+            return (3 if u["data"] else 1), len(u["data"]), u["size"]
+        written = min(u["size"], int((time.time() - u["done"]) * FLASH_RATE))
+        return (4 if written >= u["size"] else 2), written, u["size"]
+
+
+def listen(address, port):
+    srv = socket.socket(socket.AF_INET, socket.SOCK_STREAM)
+    srv.setsockopt(socket.SOL_SOCKET, socket.SO_REUSEADDR, 1)
+    srv.bind((address, port))
+    srv.listen(5)
+    return srv
 
 
 def recv_exact(conn, n):
@@ -335,7 +407,7 @@ def unescape(s):
 
 def escape(s):
     return (s.replace("&", "&amp;").replace("<", "&lt;").replace(">", "&gt;")
-            .replace("\"", "&quot;"))
+            .replace("\"", "&quot;").replace("\n", "&#10;"))
 
 
 def response_xml(cmd, name, values, error=("0", "")):
