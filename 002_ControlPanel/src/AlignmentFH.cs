@@ -1294,8 +1294,8 @@ namespace ControlPanel
 				// empty.
 				if (m_model.ShowPrintHead(i+1))
 				{
-					m_hori[i].Items.AddRange(item3);
-					m_vert[i].Items.AddRange(item);
+					m_hori[i].Items.AddRange(item);
+					m_vert[i].Items.AddRange(item3);
 					m_hori[i].Enabled = true;
 					m_vert[i].Enabled = true;
 				}
@@ -1347,13 +1347,13 @@ namespace ControlPanel
 				// A value is loaded only when both heads of the pair, n+1 and n+2, are shown.
 				if (m_model.ShowPrintHead(headNum+1) && m_model.ShowPrintHead(headNum+2))
 				{
-					m_vert[headNum].Text = m_model.GetHeadAlignHorizontalValue(headNum);
-					m_hori[headNum].Text = m_model.GetHeadAlignVerticalValue(headNum);
+					m_hori[headNum].Text = m_model.GetHeadAlignHorizontalValue(headNum);
+					m_vert[headNum].Text = m_model.GetHeadAlignVerticalValue(headNum);
 				}
 			}
 
             // model / Modx distance to sensor
-            if (m_model.GetUOMLabel() == (int)UOM.ENGLISH)
+            if (m_model.GetUOMLabel() == (int)CPXMLParser.UOM.Inch)
             {
                 this.txtM1Distance.Text = m_model.Module1DistanceToSensor;
                 this.txtM2Distance.Text = m_model.Module2DistanceToSensor;
@@ -1400,7 +1400,7 @@ namespace ControlPanel
 			// so the worker never sees a half-set state. It is released before the modal dialog,
 			// so the worker can proceed while the dialog is open.
 			m_model.objMutex.WaitOne();
-			m_mtStates.CurrentState = (int)(EstablishCP.ProcessJobState.PERFORM_ALIGN_FH);
+			m_mtStates.CurrentState = (int)(MTStates.StateDefinition.ALIGNMENT_PRINT);
 			PrinterCommW32.SetEvent(m_model.hevent);
 			m_model.objMutex.ReleaseMutex();
 			m_estCP.SetStatusMessage(rm_statusMess.GetString("PrintCaption.Text"),
@@ -1415,7 +1415,7 @@ namespace ControlPanel
 			// This uses the same hand-off as printing: lock, set the job state, signal, then
 			// unlock before showing the modal status dialog.
 			m_model.objMutex.WaitOne();
-			m_mtStates.CurrentState = (int)(EstablishCP.ProcessJobState.PERFORM_ALIGN_FH_VERIFY);
+			m_mtStates.CurrentState = (int)(MTStates.StateDefinition.ALIGNMENT_VERIFY);
 			PrinterCommW32.SetEvent(m_model.hevent);
 			m_model.objMutex.ReleaseMutex();
 			m_estCP.SetStatusMessage(rm_statusMess.GetString("PrintCaption.Text"),
@@ -1580,7 +1580,7 @@ namespace ControlPanel
             // This uses the same job state as the verification print and the same lock, signal and
             // unlock order as the print buttons.
             m_model.objMutex.WaitOne();
-            m_mtStates.CurrentState = (int)(EstablishCP.ProcessJobState.PERFORM_ALIGN_FH_VERIFY);
+            m_mtStates.CurrentState = (int)(MTStates.StateDefinition.ALIGNMENT_VERIFY);
             PrinterCommW32.SetEvent(m_model.hevent);
             m_model.objMutex.ReleaseMutex();
             m_estCP.SetStatusMessage(rm_statusMess.GetString("PrintCaption.Text"),
@@ -1595,7 +1595,7 @@ namespace ControlPanel
             // This matches the module 1 verify path: lock, set the job state, signal, then unlock
             // before the dialog.
             m_model.objMutex.WaitOne();
-            m_mtStates.CurrentState = (int)(EstablishCP.ProcessJobState.PERFORM_ALIGN_FH_VERIFY);
+            m_mtStates.CurrentState = (int)(MTStates.StateDefinition.ALIGNMENT_VERIFY);
             PrinterCommW32.SetEvent(m_model.hevent);
             m_model.objMutex.ReleaseMutex();
             m_estCP.SetStatusMessage(rm_statusMess.GetString("PrintCaption.Text"),
@@ -1612,7 +1612,7 @@ namespace ControlPanel
             rawinput = txtM1Distance.Text;
 
             //inch . . . cm conversion
-            if (m_model.GetUOMLabel() != (int)UOM.ENGLISH)      // standard uom
+            if (m_model.GetUOMLabel() != (int)CPXMLParser.UOM.Inch)      // standard uom
             {
                 if (rawinput.Length > 0)
                 {
@@ -1680,7 +1680,7 @@ namespace ControlPanel
             double english;
 
             //inch . . . cm conversion
-            if (m_model.GetUOMLabel() != (int)UOM.ENGLISH)      // standard uom
+            if (m_model.GetUOMLabel() != (int)CPXMLParser.UOM.Inch)      // standard uom
             {
                 if (rawinput.Length > 0)
                 {
