@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DordeVel;
+using CPXMLParser;
 using CPMultiThread;
 using IxroTo;
 using System.Resources;
@@ -1353,7 +1354,7 @@ namespace ControlPanel
 			}
 
             // model / Modx distance to sensor
-            if (m_model.GetUOMLabel() == (int)CPXMLParser.UOM.Inch)
+            if (m_model.GetUOMLabel() == (int)UOM.Inch)
             {
                 this.txtM1Distance.Text = m_model.Module1DistanceToSensor;
                 this.txtM2Distance.Text = m_model.Module2DistanceToSensor;
@@ -1612,7 +1613,7 @@ namespace ControlPanel
             rawinput = txtM1Distance.Text;
 
             //inch . . . cm conversion
-            if (m_model.GetUOMLabel() != (int)CPXMLParser.UOM.Inch)      // standard uom
+            if (m_model.GetUOMLabel() != (int)UOM.Inch)      // standard uom
             {
                 if (rawinput.Length > 0)
                 {
@@ -1680,7 +1681,7 @@ namespace ControlPanel
             double english;
 
             //inch . . . cm conversion
-            if (m_model.GetUOMLabel() != (int)CPXMLParser.UOM.Inch)      // standard uom
+            if (m_model.GetUOMLabel() != (int)UOM.Inch)      // standard uom
             {
                 if (rawinput.Length > 0)
                 {
