@@ -22,7 +22,7 @@ namespace DordeVel
 			// The value names run Align0_Horizontal, Align0_Vertical, Align1_Horizontal, ...
 			if (!m_alignHorizontal[headNumber].ToString().Equals(value))
 			{
-				if (SendSet(ParameterNames.AlignmentParameters.ToString(),
+				if (SendSet(ParameterNames.ALIGN_PRINTHEADS.ToString(),
 					((ValueName)((int)ValueName.Align0_Horizontal + 2 * headNumber)).ToString(), value))
 				{
 					m_alignHorizontal[headNumber].SetCurrentValue(value);
@@ -35,7 +35,7 @@ namespace DordeVel
 		{
 			if (!m_alignVertical[headNumber].ToString().Equals(value))
 			{
-				if (SendSet(ParameterNames.AlignmentParameters.ToString(),
+				if (SendSet(ParameterNames.ALIGN_PRINTHEADS.ToString(),
 					((ValueName)((int)ValueName.Align0_Vertical + 2 * headNumber)).ToString(), value))
 				{
 					m_alignVertical[headNumber].SetCurrentValue(value);
@@ -51,7 +51,7 @@ namespace DordeVel
 			{
 				if (!m_alignColorHorizontal.ToString().Equals(value))
 				{
-					if (SendSet(ParameterNames.AlignmentParameters.ToString(),
+					if (SendSet(ParameterNames.ALIGN_PRINTHEADS.ToString(),
 						ValueName.AlignC_Horizontal.ToString(), value))
 					{
 						m_alignColorHorizontal.SetCurrentValue(value);
@@ -68,7 +68,7 @@ namespace DordeVel
 			{
 				if (!m_alignColorVertical.ToString().Equals(value))
 				{
-					if (SendSet(ParameterNames.AlignmentParameters.ToString(),
+					if (SendSet(ParameterNames.ALIGN_PRINTHEADS.ToString(),
 						ValueName.AlignC_Vertical.ToString(), value))
 					{
 						m_alignColorVertical.SetCurrentValue(value);
