@@ -1,0 +1,303 @@
+using System;
+using System.Collections;
+using System.Collections.Concurrent;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using CPMultiThread;
+using CPXMLParser;
+using DordeVel;
+using Xunit;
+
+namespace ControlPanel.Tests
+{
+	/// <summary>
+	/// The Alignment tab's jobs (J28-J32) through the screens' own handlers against the printer
+	/// stand-in (a fixed-head 80F; J32 switches the stand-in's state to a shuttle head).
+	/// </summary>
+	public class AlignmentTests
+	{
+		[Fact]
+		public void PrintAlignmentPatternSendsLogoOption0()
+		{
+			Printer.Run(delegate
+			{
+				AlignmentFH fh = new AlignmentFH();
+				int before = Printer.Received("Cmd=Action Name=GetLogo LogoOption=0");
+
+				Click(fh, "btnPrint_Click");
+
+				Assert.Equal(before + 1, Printer.Received("Cmd=Action Name=GetLogo LogoOption=0"));
+			});
+		}
+
+		[Fact]
+		public void EachVerifyButtonPrintsTheVerificationPattern()
+		{
+			Printer.Run(delegate
+			{
+				AlignmentFH fh = new AlignmentFH();
+				int before = Printer.Received("Cmd=Action Name=GetLogo LogoOption=1");
+
+				Click(fh, "btnPrintVerify_Click");
+				Click(fh, "btnVerifyM1_Click");
+				Click(fh, "btnVerifyM2_Click");
+
+				Assert.Equal(before + 3, Printer.Received("Cmd=Action Name=GetLogo LogoOption=1"));
+			});
+		}
+
+		[Fact]
+		public void HeadAlignmentValuesAreSetAndReadBack()
+		{
+			Printer.Run(delegate
+			{
+				AlignmentFH fh = new AlignmentFH();
+				Click(fh, "Alignment_Load");
+				ComboBox horiz = Field<ComboBox>(fh, "cbbH2Horiz");
+				ComboBox vert = Field<ComboBox>(fh, "cbbH2Vert");
+				Assert.Equal("5", horiz.Text);
+				Assert.Equal("h", vert.Text);
+
+				horiz.SelectedItem = "7";
+				Click(fh, "cbbH2Horiz_Validated");
+				vert.SelectedItem = "c";
+				Click(fh, "cbbH2Vert_Validated");
+				CPModel.GetCPModel().SendGet(ParameterNames.ALIGNMENT.ToString(), "", "");
+				Click(fh, "UpdateGUI");
+
+				Assert.Equal(1, Printer.Received("Cmd=Set Name=ALIGN_PRINTHEADS Align1_Horizontal=7"));
+				Assert.Equal(1, Printer.Received("Cmd=Set Name=ALIGN_PRINTHEADS Align1_Vertical=c"));
+				Assert.Equal("7", horiz.Text);
+				Assert.Equal("c", vert.Text);
+			});
+		}
+
+		[Fact]
+		public void ModuleDistanceIsSetInsideTheModelsRangeAndRefusedOutside()
+		{
+			Printer.Run(delegate
+			{
+				CPModel model = CPModel.GetCPModel();
+				AlignmentFH fh = new AlignmentFH();
+				TextBox m1 = Field<TextBox>(fh, "txtM1Distance");
+				TextBox m2 = Field<TextBox>(fh, "txtM2Distance");
+
+				m1.Text = "1.5";
+				Click(fh, "txtM1Distance_Leave");
+				Assert.Equal(1, Printer.Received("Cmd=Set Name=REARSENSORTOPRINTHEAD FRONTREARSENSORTOPRINTHEAD=381000"));
+				Assert.Equal("1.500", m1.Text);
+
+				// 80F: module 1 from 0 to 1.77 in, module 2 has no range (0 to 0)
+				int sets = Printer.Received("Cmd=Set Name=REARSENSORTOPRINTHEAD");
+				m1.Text = "1.8";
+				string refused = Printer.AnswerMessageBox(delegate { Click(fh, "txtM1Distance_Leave"); });
+				m2.Text = "1";
+				string refused2 = Printer.AnswerMessageBox(delegate { Click(fh, "txtM2Distance_Leave"); });
+
+				Assert.Equal("Incorrect Input", refused);
+				Assert.Equal("Incorrect Input", refused2);
+				Assert.Equal(sets, Printer.Received("Cmd=Set Name=REARSENSORTOPRINTHEAD"));
+				Assert.Equal("1.500", model.Module1DistanceToSensor);
+				Assert.False(Field<Button>(fh, "btnVerifyM1").Enabled);
+			});
+		}
+
+		[Fact]
+		public void ShuttleAlignmentPrintsAndVerifiesBothPatterns()
+		{
+			Printer.Run(delegate
+			{
+				CPModel model = CPModel.GetCPModel();
+				model.SendSet(ParameterNames.PRINTER_CONFIG.ToString(), ValueName.IS_FIXED.ToString(), "0");
+				model.SendGet(ParameterNames.ALIGNMENT.ToString(), "", "");
+				try
+				{
+					Assert.True(model.ShuttlePrinter);
+					AlignmentSH sh = new AlignmentSH();
+
+					Click(sh, "btnHorPrint_Click");
+					Click(sh, "btnHorVerify_Click");
+					Click(sh, "btnVerPrint_Click");
+					Click(sh, "btnVerVerify_Click");
+					ComboBox horiz = Field<ComboBox>(sh, "cbbHoriz");
+					horiz.SelectedItem = "12";
+					Click(sh, "cbbHoriz_Validated");
+					model.SendGet(ParameterNames.ALIGNMENT.ToString(), "", "");
+					Click(sh, "UpdateGUI");
+
+					string log = Printer.Log();
+					int hp = log.LastIndexOf("Cmd=Action Name=GetLogo LogoOption=0 LogoPattern=0");
+					int hv = log.LastIndexOf("Cmd=Action Name=GetLogo LogoOption=1 LogoPattern=0");
+					int vp = log.LastIndexOf("Cmd=Action Name=GetLogo LogoOption=0 LogoPattern=1");
+					int vv = log.LastIndexOf("Cmd=Action Name=GetLogo LogoOption=1 LogoPattern=1");
+					Assert.True(0 <= hp && hp < hv && hv < vp && vp < vv);
+					Assert.Equal(1, Printer.Received("Cmd=Set Name=ALIGN_PRINTHEADS AlignC_Horizontal=12"));
+					Assert.Equal("12", horiz.Text);
+				}
+				finally
+				{
+					model.SendSet(ParameterNames.PRINTER_CONFIG.ToString(), ValueName.IS_FIXED.ToString(), "1");
+				}
+			});
+		}
+
+		private static void Click(object screen, string handler)
+		{
+			MethodInfo m = screen.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance);
+			m.Invoke(screen, m.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty });
+		}
+
+		private static T Field<T>(object screen, string name)
+		{
+			return (T)screen.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen);
+		}
+
+		/// <summary>
+		/// Until a shared stand-in helper exists: starts stubs/printer.py once with the fixed-head
+		/// state, runs EstablishCP.initialize on one UI thread with the connection dialog answered
+		/// as a user would (TCP/IP, 127.0.0.1, the stand-in's port; a start-up message box is
+		/// confirmed), and runs each test body on that thread.
+		/// </summary>
+		private static class Printer
+		{
+			private static string log;
+			private static Thread ui;
+			private static BlockingCollection<ThreadStart> work = new BlockingCollection<ThreadStart>();
+
+			public static void Run(ThreadStart test)
+			{
+				lock (work)
+				{
+					if (ui == null)
+					{
+						Start();
+					}
+					Exception error = null;
+					ManualResetEvent done = new ManualResetEvent(false);
+					work.Add(delegate
+					{
+						try { test(); }
+						catch (Exception e) { error = e; }
+						done.Set();
+					});
+					Assert.True(done.WaitOne(60000), "test body timed out");
+					if (error != null)
+					{
+						throw new TargetInvocationException(error);
+					}
+				}
+			}
+
+			public static string Log()
+			{
+				return File.ReadAllText(log);
+			}
+
+			public static int Received(string line)
+			{
+				int n = 0;
+				foreach (string l in File.ReadAllLines(log))
+				{
+					if (l == line || l.StartsWith(line + " "))
+					{
+						n++;
+					}
+				}
+				return n;
+			}
+
+			/// <summary>Runs a handler that shows a message box; returns the box's caption after
+			/// confirming it.</summary>
+			public static string AnswerMessageBox(ThreadStart handler)
+			{
+				string caption = null;
+				System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+				timer.Interval = 100;
+				timer.Tick += delegate
+				{
+					foreach (Form form in new ArrayList(Application.OpenForms))
+					{
+						if (form.Visible && form.GetType().Name.Contains("MessageBox"))
+						{
+							caption = form.Text;
+							form.Close();
+						}
+					}
+				};
+				timer.Start();
+				handler();
+				timer.Stop();
+				return caption;
+			}
+
+			private static void Start()
+			{
+				TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+				listener.Start();
+				int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+				listener.Stop();
+				log = Path.GetTempFileName();
+				string root = AppDomain.CurrentDomain.BaseDirectory;
+				while (!File.Exists(Path.Combine(root, "stubs/printer.py")))
+				{
+					root = Path.GetDirectoryName(root.TrimEnd('/'));
+				}
+				Process printer = Process.Start(new ProcessStartInfo("python3",
+					"stubs/printer.py " + port + " stubs/printer-state.xml --log " + log)
+					{ WorkingDirectory = root, UseShellExecute = false });
+				AppDomain.CurrentDomain.ProcessExit += delegate { printer.Kill(); };
+				for (int i = 0; i < 50; i++)
+				{
+					try
+					{
+						new TcpClient("127.0.0.1", port).Close();
+						break;
+					}
+					catch (SocketException)
+					{
+						Thread.Sleep(100);
+					}
+				}
+				ui = new Thread(delegate ()
+				{
+					System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+					timer.Interval = 100;
+					timer.Tick += delegate
+					{
+						foreach (Form form in new ArrayList(Application.OpenForms))
+						{
+							DlgCommProtocol dlg = form as DlgCommProtocol;
+							if (dlg != null && dlg.Visible)
+							{
+								dlg.rbTCPIP.Checked = true;
+								dlg.txtPrinterName.Text = "Mailroom";
+								dlg.txtIPAddress.Text = "127.0.0.1";
+								dlg.txtPortNo.Text = port.ToString();
+								dlg.btnOK.PerformClick();
+							}
+							else if (form.Visible && form.GetType().Name.Contains("MessageBox"))
+							{
+								form.Close();
+							}
+						}
+					};
+					timer.Start();
+					EstablishCP.GetThisInstance().initialize();
+					timer.Stop();
+					foreach (ThreadStart body in work.GetConsumingEnumerable())
+					{
+						body();
+					}
+				});
+				ui.SetApartmentState(ApartmentState.STA);
+				ui.IsBackground = true;
+				ui.Start();
+			}
+		}
+	}
+}
