@@ -166,6 +166,7 @@ namespace ControlPanel.Tests
 		private static class Printer
 		{
 			private static string log;
+			private static Process printer;
 			private static Thread ui;
 			private static BlockingCollection<ThreadStart> work = new BlockingCollection<ThreadStart>();
 
@@ -247,10 +248,10 @@ namespace ControlPanel.Tests
 				{
 					root = Path.GetDirectoryName(root.TrimEnd('/'));
 				}
-				Process printer = Process.Start(new ProcessStartInfo("python3",
-					"stubs/printer.py " + port + " stubs/printer-state.xml --log " + log)
-					{ WorkingDirectory = root, UseShellExecute = false });
-				AppDomain.CurrentDomain.ProcessExit += delegate { printer.Kill(); };
+				// The stand-in ends when this process's end closes the shell's stdin.
+				printer = Process.Start(new ProcessStartInfo("sh", "-c 'python3 stubs/printer.py " + port +
+					" stubs/printer-state.xml --log " + log + " & read x; kill $!'")
+					{ WorkingDirectory = root, UseShellExecute = false, RedirectStandardInput = true });
 				for (int i = 0; i < 50; i++)
 				{
 					try
