@@ -49,11 +49,19 @@ SET_ALIASES = {
     ("PRINTADJUST", "BOTTOMEDGE"): ("BOTTOM_EDGE", "BELOW_TOP_EDGE"),
     ("LEFTADJUST", "LEFTJUSTIFY"): ("LEFT_JUSTIFY_OFFSET", "OFFSET"),
     ("CURRENTJOB", "SAVE"): ("SELECTED_JOB", "NAME"),
+    ("REARSENSORTOPRINTHEAD", "FRONTREARSENSORTOPRINTHEAD"): ("ALIGN_PRINTHEADS", "DIST_TO_SENSOR"),
+    ("REARSENSORTOPRINTHEAD", "MIDDLESENSORTOPRINTHEAD"): ("ALIGN_PRINTHEADS", "DIST_TO_SENSOR_M2"),
+    ("ALIGN_PRINTHEADS", "ALIGNC_HORIZONTAL"): ("ALIGN_PRINTHEADS", "PRINTHEAD_ALIGN_HOR"),
+    ("ALIGN_PRINTHEADS", "ALIGNC_VERTICAL"): ("ALIGN_PRINTHEADS", "PRINTHEAD_ALIGN_H_LEFT"),
 }
 # Cartridge types set per head (SetPrintHeadType) are read back from CARTRIDGE.
 SET_ALIASES.update({("SET_DEVICE_OPTIONS", vn): ("CARTRIDGE", "CARTRIDGE_TYPE" + n) for vn, n in
                     [("COLOR_TYPE1", ""), ("COLOR_TYPE2", "2"), ("TYPE2", "2")] +
                     [("TYPE%d" % i, str(i)) for i in range(3, 9)]})
+# per-head alignment: ALIGN_PRINTHEADS Align<n>_Horizontal / _Vertical, read back per slot
+for n, (hor, ver) in enumerate([("M1_R", "K"), ("M2_R", "K_R"), ("M1_L", "K_L"), ("M2", "M1")]):
+    SET_ALIASES[("ALIGN_PRINTHEADS", "ALIGN%d_HORIZONTAL" % n)] = ("ALIGN_PRINTHEADS", "PRINTHEAD_ALIGN_" + hor)
+    SET_ALIASES[("ALIGN_PRINTHEADS", "ALIGN%d_VERTICAL" % n)] = ("ALIGN_PRINTHEADS", "PRINTHEAD_ALIGN_" + ver)
 
 # GETs whose answer the model parses under other names.
 GET_ALIASES = {

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DordeVel;
+using CPXMLParser;
 using CPMultiThread;
 using IxroTo;
 using System.Resources;
@@ -1294,8 +1295,8 @@ namespace ControlPanel
 				// empty.
 				if (m_model.ShowPrintHead(i+1))
 				{
-					m_hori[i].Items.AddRange(item3);
-					m_vert[i].Items.AddRange(item);
+					m_hori[i].Items.AddRange(item);
+					m_vert[i].Items.AddRange(item3);
 					m_hori[i].Enabled = true;
 					m_vert[i].Enabled = true;
 				}
@@ -1347,8 +1348,8 @@ namespace ControlPanel
 				// A value is loaded only when both heads of the pair, n+1 and n+2, are shown.
 				if (m_model.ShowPrintHead(headNum+1) && m_model.ShowPrintHead(headNum+2))
 				{
-					m_vert[headNum].Text = m_model.GetHeadAlignHorizontalValue(headNum);
-					m_hori[headNum].Text = m_model.GetHeadAlignVerticalValue(headNum);
+					m_hori[headNum].Text = m_model.GetHeadAlignHorizontalValue(headNum);
+					m_vert[headNum].Text = m_model.GetHeadAlignVerticalValue(headNum);
 				}
 			}
 
@@ -1400,7 +1401,7 @@ namespace ControlPanel
 			// so the worker never sees a half-set state. It is released before the modal dialog,
 			// so the worker can proceed while the dialog is open.
 			m_model.objMutex.WaitOne();
-			m_mtStates.CurrentState = (int)(EstablishCP.ProcessJobState.PERFORM_ALIGN_FH);
+			m_mtStates.CurrentState = (int)(MTStates.StateDefinition.ALIGNMENT_PRINT);
 			PrinterCommW32.SetEvent(m_model.hevent);
 			m_model.objMutex.ReleaseMutex();
 			m_estCP.SetStatusMessage(rm_statusMess.GetString("PrintCaption.Text"),
@@ -1415,7 +1416,7 @@ namespace ControlPanel
 			// This uses the same hand-off as printing: lock, set the job state, signal, then
 			// unlock before showing the modal status dialog.
 			m_model.objMutex.WaitOne();
-			m_mtStates.CurrentState = (int)(EstablishCP.ProcessJobState.PERFORM_ALIGN_FH_VERIFY);
+			m_mtStates.CurrentState = (int)(MTStates.StateDefinition.ALIGNMENT_VERIFY);
 			PrinterCommW32.SetEvent(m_model.hevent);
 			m_model.objMutex.ReleaseMutex();
 			m_estCP.SetStatusMessage(rm_statusMess.GetString("PrintCaption.Text"),
@@ -1580,7 +1581,7 @@ namespace ControlPanel
             // This uses the same job state as the verification print and the same lock, signal and
             // unlock order as the print buttons.
             m_model.objMutex.WaitOne();
-            m_mtStates.CurrentState = (int)(EstablishCP.ProcessJobState.PERFORM_ALIGN_FH_VERIFY);
+            m_mtStates.CurrentState = (int)(MTStates.StateDefinition.ALIGNMENT_VERIFY);
             PrinterCommW32.SetEvent(m_model.hevent);
             m_model.objMutex.ReleaseMutex();
             m_estCP.SetStatusMessage(rm_statusMess.GetString("PrintCaption.Text"),
@@ -1595,7 +1596,7 @@ namespace ControlPanel
             // This matches the module 1 verify path: lock, set the job state, signal, then unlock
             // before the dialog.
             m_model.objMutex.WaitOne();
-            m_mtStates.CurrentState = (int)(EstablishCP.ProcessJobState.PERFORM_ALIGN_FH_VERIFY);
+            m_mtStates.CurrentState = (int)(MTStates.StateDefinition.ALIGNMENT_VERIFY);
             PrinterCommW32.SetEvent(m_model.hevent);
             m_model.objMutex.ReleaseMutex();
             m_estCP.SetStatusMessage(rm_statusMess.GetString("PrintCaption.Text"),
