@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -42,8 +41,6 @@ namespace ControlPanel.Tests
 				foreach (string icon in new string[] { "Gray_Light.ico", "Green_Light.ico", "app.ico" })
 					if (!File.Exists(Path.Combine(Application.StartupPath, icon)))
 						File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, icon), Path.Combine(Application.StartupPath, icon));
-				// frmMain reads the first two letters of the culture's name, as on Windows.
-				Application.CurrentCulture = new CultureInfo("en-US");
 				main = new frmMain();
 				main.Show();
 				Application.DoEvents();

@@ -202,7 +202,7 @@ namespace ControlPanel {
 			m_CreateCP.LowInkHeadFoundHandler += new CPMultiThread.EstablishCP.LowInkHeadFound(LowInkHeadFoundHandler);
 			m_CreateCP.NoLowInkHeadFoundHandler += new CPMultiThread.EstablishCP.NoLowInkHeadFound(NoLowInkHeadFoundHandler);
 		   
-			if (System.Windows.Forms.Application.CurrentCulture.Name.Substring(0,2).ToUpper().Equals("JA")) // If Japanese
+			if (System.Windows.Forms.Application.CurrentCulture.Name.ToUpper().StartsWith("JA")) // If Japanese
 			{
 				tabMain.Font = new Font(SystemInformation.MenuFont.Name, 12);
 			}
