@@ -41,17 +41,30 @@ namespace ControlPanel.Tests
 				foreach (string icon in new string[] { "Gray_Light.ico", "Green_Light.ico", "app.ico" })
 					if (!File.Exists(Path.Combine(Application.StartupPath, icon)))
 						File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, icon), Path.Combine(Application.StartupPath, icon));
-				main = new frmMain();
-				main.Show();
-				Application.DoEvents();
+				// The window runs on a thread of its own, as in the program, which keeps taking its
+				// messages between the tests (other tests' model events reach its tabs too).
+				ManualResetEvent shown = new ManualResetEvent(false);
+				Thread ui = new Thread(delegate ()
+				{
+					main = new frmMain();
+					main.Shown += delegate { shown.Set(); };
+					Application.Run(main);
+				});
+				ui.IsBackground = true;
+				ui.SetApartmentState(ApartmentState.STA);
+				ui.Start();
+				Assert.True(shown.WaitOne(30000));
 			}
 		}
 
 		// frmMain's timers are left off between tests, so no poll runs inside another test.
 		public void Dispose()
 		{
-			((System.Windows.Forms.Timer)Field("timer1")).Enabled = false;
-			((System.Windows.Forms.Timer)Field("m_inkMonitorTimer")).Enabled = false;
+			On(delegate
+			{
+				((System.Windows.Forms.Timer)Field("timer1")).Enabled = false;
+				((System.Windows.Forms.Timer)Field("m_inkMonitorTimer")).Enabled = false;
+			});
 		}
 
 		[Fact]
@@ -133,14 +146,14 @@ namespace ControlPanel.Tests
 			Assert.Equal("7", model.MaintenanceCount);
 			long before = new FileInfo(starter.log).Length;
 
-			System.Windows.Forms.Timer timer1 = (System.Windows.Forms.Timer)Field("timer1");
-			timer1.Interval = 100;
-			timer1.Enabled = true;
-			for (int i = 0; i < 100 && model.MaintenanceCount == "7"; i++)
+			On(delegate
 			{
-				Application.DoEvents();
+				System.Windows.Forms.Timer timer1 = (System.Windows.Forms.Timer)Field("timer1");
+				timer1.Interval = 100;
+				timer1.Enabled = true;
+			});
+			for (int i = 0; i < 100 && model.MaintenanceCount == "7"; i++)
 				Thread.Sleep(50);
-			}
 
 			Assert.Equal("51230", model.MaintenanceCount);
 			Assert.Equal("51230", Text("lblMaintCount", Field("m_serviceTab")));
@@ -157,7 +170,8 @@ namespace ControlPanel.Tests
 		string Run(Action act, Func<Form, bool> answer)
 		{
 			long before = new FileInfo(starter.log).Length;
-			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+			System.Windows.Forms.Timer timer = null;
+			On(delegate { timer = new System.Windows.Forms.Timer(); });
 			timer.Interval = 50;
 			timer.Tick += delegate
 			{
@@ -165,16 +179,24 @@ namespace ControlPanel.Tests
 					if (form.Visible && answer != null)
 						answer(form);
 			};
-			timer.Start();
-			try
+			On(delegate
 			{
-				act();
-			}
-			finally
-			{
-				timer.Stop();
-			}
+				timer.Start();
+				try
+				{
+					act();
+				}
+				finally
+				{
+					timer.Stop();
+				}
+			});
 			return Read(before);
+		}
+
+		static void On(MethodInvoker action)
+		{
+			main.Invoke(action);
 		}
 
 		static string Read(long from)

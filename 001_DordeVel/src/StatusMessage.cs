@@ -28,6 +28,9 @@ namespace DordeVel
 		/// </summary>
 		public new DialogResult ShowDialog()
 		{
+			// A window made by another thread is made again by the one that shows it.
+			if (InvokeRequired)
+				DestroyHandle();
 			DialogResult result = base.ShowDialog();
 			CreateHandle();
 			return result;
