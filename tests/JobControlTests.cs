@@ -1,10 +1,7 @@
 using System;
 using System.Collections;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -351,129 +348,6 @@ namespace ControlPanel.Tests
 		private static void Click(Control parent, string text)
 		{
 			parent.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == text).PerformClick();
-		}
-
-		// -- the stand-in and the UI thread ------------------------------------------------
-
-		/// <summary>
-		/// Until a shared stand-in helper exists: starts stubs/printer.py once with its state file and
-		/// connects through EstablishCP.initialize, the connection dialog answered as a user would
-		/// (TCP/IP, 127.0.0.1, the stand-in's port); Mark/Since read what it received.
-		/// </summary>
-		private class PrinterStandIn
-		{
-			private static PrinterStandIn instance;
-			private string log;
-
-			public static PrinterStandIn Connected()
-			{
-				if (instance != null)
-					return instance;
-				instance = new PrinterStandIn();
-				TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-				listener.Start();
-				int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-				listener.Stop();
-				instance.log = Path.GetTempFileName();
-				string root = AppDomain.CurrentDomain.BaseDirectory;
-				while (!File.Exists(Path.Combine(root, "stubs/printer.py")))
-					root = Path.GetDirectoryName(root.TrimEnd('/'));
-				Process printer = Process.Start(new ProcessStartInfo("python3",
-					"stubs/printer.py " + port + " stubs/printer-state.xml --log " + instance.log)
-					{ WorkingDirectory = root, UseShellExecute = false });
-				AppDomain.CurrentDomain.ProcessExit += delegate { printer.Kill(); };
-				for (int i = 0; i < 50; i++)
-				{
-					try
-					{
-						new TcpClient("127.0.0.1", port).Close();
-						break;
-					}
-					catch (SocketException)
-					{
-						Thread.Sleep(100);
-					}
-				}
-				System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-				timer.Interval = 100;
-				timer.Tick += delegate
-				{
-					foreach (Form form in new ArrayList(Application.OpenForms))
-					{
-						DlgCommProtocol dlg = form as DlgCommProtocol;
-						if (dlg != null && dlg.Visible)
-						{
-							dlg.rbTCPIP.Checked = true;
-							dlg.txtPrinterName.Text = "Mailroom";
-							dlg.txtIPAddress.Text = "127.0.0.1";
-							dlg.txtPortNo.Text = port.ToString();
-							dlg.btnOK.PerformClick();
-						}
-					}
-				};
-				timer.Start();
-				Assert.True(EstablishCP.GetThisInstance().initialize());
-				timer.Stop();
-				return instance;
-			}
-
-			public long Mark()
-			{
-				return new FileInfo(log).Length;
-			}
-
-			public string Since(long mark)
-			{
-				using (FileStream f = new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-				{
-					f.Seek(mark, SeekOrigin.Begin);
-					return new StreamReader(f).ReadToEnd();
-				}
-			}
-		}
-
-		/// <summary>
-		/// The program's one UI thread: the singletons (EstablishCP's status dialog, the channel) keep
-		/// the thread that first made their windows, and the worker hides them through Invoke, so all
-		/// screen work of the tests runs on this one thread with its message loop.
-		/// </summary>
-		private static class UiThread
-		{
-			private static System.Collections.Concurrent.BlockingCollection<Action> work =
-				new System.Collections.Concurrent.BlockingCollection<Action>();
-			private static Thread thread;
-
-			public static void Run(Action body)
-			{
-				if (thread == null)
-				{
-					thread = new Thread(delegate ()
-					{
-						foreach (Action next in work.GetConsumingEnumerable())
-							next();
-					});
-					thread.IsBackground = true;
-					thread.SetApartmentState(ApartmentState.STA);
-					thread.Start();
-				}
-				Exception error = null;
-				ManualResetEvent done = new ManualResetEvent(false);
-				work.Add(delegate
-				{
-					try
-					{
-						body();
-					}
-					catch (Exception e)
-					{
-						error = e;
-					}
-					done.Set();
-				});
-				Assert.True(done.WaitOne(60000), "the test did not finish within a minute");
-				if (error != null)
-					System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
-			}
 		}
 	}
 }

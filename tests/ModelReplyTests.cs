@@ -23,15 +23,32 @@ namespace ControlPanel.Tests
 		[InlineData("7", "1")]
 		public void PrinterConfigReplyGivesTheHeadCountOfTheModel(string printerModel, string heads)
 		{
-			CPModel model = CPModel.GetCPModel();
-			Apply(model, "<PCL_DATA><Response Cmd=\"Get\" Name=\"PRINTER_CONFIG\">" +
-				"<Value ValueName=\"IS_FIXED\" Value=\"1\"/><Value ValueName=\"PRINTER_MODEL\" Value=\"" + printerModel + "\"/>" +
-				"<ERROR ErrorCode=\"0\" ErrorText=\"\"/></Response></PCL_DATA>");
-			model.GetParametersDone();
+			UiThread.Run(delegate
+			{
+				CPModel model = CPModel.GetCPModel();
+				try
+				{
+					Apply(model, PrinterConfig(printerModel));
+					model.GetParametersDone();
 
-			Assert.Equal(printerModel == "4", model.Is80F);
-			Assert.Equal(printerModel == "5", model.Is95F);
-			Assert.Equal(heads, model.NumberOfPrintHead);
+					Assert.Equal(printerModel == "4", model.Is80F);
+					Assert.Equal(printerModel == "5", model.Is95F);
+					Assert.Equal(heads, model.NumberOfPrintHead);
+				}
+				finally
+				{
+					// back to the stand-in's printer for the other tests
+					Apply(model, PrinterConfig("4"));
+					model.GetParametersDone();
+				}
+			});
+		}
+
+		static string PrinterConfig(string printerModel)
+		{
+			return "<PCL_DATA><Response Cmd=\"Get\" Name=\"PRINTER_CONFIG\">" +
+				"<Value ValueName=\"IS_FIXED\" Value=\"1\"/><Value ValueName=\"PRINTER_MODEL\" Value=\"" + printerModel + "\"/>" +
+				"<ERROR ErrorCode=\"0\" ErrorText=\"\"/></Response></PCL_DATA>";
 		}
 
 		// A channel that answers every exchange with one reply, as the printer would.
@@ -52,6 +69,11 @@ namespace ControlPanel.Tests
 
 		[Fact]
 		public void ErrorReplyRaisesPrinterErrorWithTextAndCode()
+		{
+			UiThread.Run(ErrorReply);
+		}
+
+		void ErrorReply()
 		{
 			CPModel model = CPModel.GetCPModel();
 			ReplyChannel channel = new ReplyChannel();

@@ -58,21 +58,14 @@ namespace CPMultiThread
     }
 
     /// <summary>
-    /// Starts the connection worker first so it is already waiting on hevent when the state is set
-    /// to START_MULTTHREAD. Then it starts the periodic-query and ink-monitor workers, which only
-    /// wait for their own start events. Returns false, and starts no further threads, when the
+    /// Starts the connection worker once the model has created hevent (the event stays set until
+    /// the worker waits on it) and sets the state to START_MULTTHREAD. Then it starts the
+    /// periodic-query and ink-monitor workers, which only wait for their own start events. Returns false, and starts no further threads, when the
     /// model fails to initialize.
     /// </summary>
     public bool initialize()
     {
       bool bInitSuccess = false;
-      //Set this thread as a background thread
-      //Start a thread 
-      Thread PrinterSetConn = new Thread( new ThreadStart ( PrinterCommEntryPoint ) );
-      // Background threads do not keep the process alive, so their endless loops end when the UI
-      // closes.
-      PrinterSetConn.IsBackground = true;
-      PrinterSetConn.Start();
 
       // These strings become the caption and message prefix for every status update while the full
       // parameter read runs.
@@ -82,6 +75,13 @@ namespace CPMultiThread
       if ( m_CPInstance.initialize() )
       {
         bInitSuccess = true;
+        //Set this thread as a background thread
+        //Start a thread 
+        Thread PrinterSetConn = new Thread( new ThreadStart ( PrinterCommEntryPoint ) );
+        // Background threads do not keep the process alive, so their endless loops end when the UI
+        // closes.
+        PrinterSetConn.IsBackground = true;
+        PrinterSetConn.Start();
         //State change START_MULTTHREAD
         m_CPInstance.objMutex.WaitOne();
         m_mtstate.CurrentState = (int) MTStates.StateDefinition.GET_PARAMS;
