@@ -85,6 +85,16 @@ namespace ControlPanel.Tests
 			string text = null, code = null;
 			CPModel.PrinterErrorOccured handler = delegate(string t, string c) { text = t; code = c; };
 			model.OnPrinterErrorOccured += handler;
+			// a screen that shows printer errors opens the error dialog: the user confirms it
+			System.Windows.Forms.Timer confirm = new System.Windows.Forms.Timer();
+			confirm.Interval = 50;
+			confirm.Tick += delegate
+			{
+				foreach (System.Windows.Forms.Form form in new ArrayList(System.Windows.Forms.Application.OpenForms))
+					if (form is ErrorMessage && form.Visible)
+						((ErrorMessage)form).btnOK.PerformClick();
+			};
+			confirm.Start();
 			try
 			{
 				XMLContent request = new XMLContent();
@@ -100,6 +110,7 @@ namespace ControlPanel.Tests
 			}
 			finally
 			{
+				confirm.Stop();
 				model.OnPrinterErrorOccured -= handler;
 				field.SetValue(model, saved);
 			}

@@ -15,29 +15,24 @@ namespace ControlPanel.Tests
 	/// Status tab, address recovery and simple view (J9-J18) through the screens' own handlers
 	/// against the printer stand-in: what the stand-in received and what the screens show.
 	/// </summary>
-	public class StatusTests : IClassFixture<StatusTests.StandIn>
+	public class StatusTests
 	{
-		/// <summary>One stand-in for the class, started by the start-up tests' helper.</summary>
-		public class StandIn : IDisposable
-		{
-			public StartupTests starter = new StartupTests();
-			public int port = StartupTests.FreePort();
-			public StandIn() { starter.StartPrinter(port); }
-			public void Dispose() { starter.Dispose(); }
-		}
-
 		static Form host;
 		static Status status;
-		StartupTests starter;
-		CPModel model = CPModel.GetCPModel();
-		EstablishCP estCP = EstablishCP.GetThisInstance();
+		PrinterStandIn printer;
+		CPModel model;
+		EstablishCP estCP;
 
-		public StatusTests(StandIn standIn)
+		public StatusTests()
 		{
-			starter = standIn.starter;
-			int port = standIn.port;
-			if (model.PrinterPort != port.ToString())
-				Assert.True(starter.RunWithDialogAnswered(estCP, port));
+			UiThread.Run(Setup);
+		}
+
+		void Setup()
+		{
+			printer = PrinterStandIn.Connected();
+			model = CPModel.GetCPModel();
+			estCP = EstablishCP.GetThisInstance();
 			model.Online = false;
 			if (status == null)
 			{
@@ -56,168 +51,201 @@ namespace ControlPanel.Tests
 		[InlineData("btnPrintTestEnv_Click", "TestPage")]
 		public void PrinterActionIsSentAndTheStatusDialogCloses(string handler, string action)
 		{
-			string sent = Run(delegate { Click(status, handler); }, null, true);
+			UiThread.Run(delegate
+			{
+				string sent = Run(delegate { Click(status, handler); }, null, true);
 
-			Assert.Contains("Cmd=Action Name=" + action + "\n", sent);
-			Assert.False(estCP.m_Status.Visible);
+				Assert.Contains("Cmd=Action Name=" + action + "\n", sent);
+				Assert.False(estCP.m_Status.Visible);
+			});
 		}
 
 		[Fact]
 		public void RecoverAddressesQueriesThePagesAndListsTheirAddresses()
 		{
-			string newest = null, group = null;
-			string sent = Run(delegate { Click(status, "btnRecoverAddress_Click"); }, delegate(Form form)
+			UiThread.Run(delegate
 			{
-				if (!(form is AddressRecovery)) return false;
-				newest = ((TextBox)Field(form, "txtAddrInd")).Text;
-				group = ((TextBox)Field(form, "txtAddrgroup")).Text;
-				((Button)Field(form, "btnClose")).PerformClick();
-				return true;
-			}, true);
+				string newest = null, group = null;
+				string sent = Run(delegate { Click(status, "btnRecoverAddress_Click"); }, delegate(Form form)
+				{
+					if (!(form is AddressRecovery)) return false;
+					newest = ((TextBox)Field(form, "txtAddrInd")).Text;
+					group = ((TextBox)Field(form, "txtAddrgroup")).Text;
+					((Button)Field(form, "btnClose")).PerformClick();
+					return true;
+				}, true);
 
-			Assert.Contains("Cmd=Get Name=REQUESTPAGELIST\n", sent);
-			Assert.Contains("Cmd=Get Name=ADDRECOVERY FIRSTPAGE=0 LASTPAGE=2\n", sent);
-			Assert.Equal("E. Fox, 90 High Street, Lakeside", newest);
-			Assert.Equal("A. Baker, 12 Mill Lane, Springfield", group);
+				Assert.Contains("Cmd=Get Name=REQUESTPAGELIST\n", sent);
+				Assert.Contains("Cmd=Get Name=ADDRECOVERY FIRSTPAGE=0 LASTPAGE=2\n", sent);
+				Assert.Equal("E. Fox, 90 High Street, Lakeside", newest);
+				Assert.Equal("A. Baker, 12 Mill Lane, Springfield", group);
+			});
 		}
 
 		[Fact]
 		public void RecoverOneAddressPrintsTheNewestPageAndOffersTheOneBefore()
 		{
-			AddressRecovery dlg = OpenAddressRecovery();
+			UiThread.Run(delegate
+			{
+				AddressRecovery dlg = OpenAddressRecovery();
 
-			string sent = Run(delegate { Click(dlg, "btnRecover_Click"); }, null, true);
+				string sent = Run(delegate { Click(dlg, "btnRecover_Click"); }, null, true);
 
-			Assert.Contains("Cmd=Action Name=RecoverPages FIRSTPAGE=3 LASTPAGE=-1 RecoverIndividual=1\n", sent);
-			Assert.Equal("C. Dyer, 4 Oak Road, Riverton", ((TextBox)Field(dlg, "txtAddrInd")).Text);
-			dlg.Close();
+				Assert.Contains("Cmd=Action Name=RecoverPages FIRSTPAGE=3 LASTPAGE=-1 RecoverIndividual=1\n", sent);
+				Assert.Equal("C. Dyer, 4 Oak Road, Riverton", ((TextBox)Field(dlg, "txtAddrInd")).Text);
+				dlg.Close();
+			});
 		}
 
 		[Fact]
 		public void RecoverAGroupPrintsEachPageWithProgress()
 		{
-			AddressRecovery dlg = OpenAddressRecovery();
-			((NumericUpDown)Field(dlg, "numericUpDownAddresses")).Value = 2;
+			UiThread.Run(delegate
+			{
+				AddressRecovery dlg = OpenAddressRecovery();
+				((NumericUpDown)Field(dlg, "numericUpDownAddresses")).Value = 2;
 
-			string sent = Run(delegate { Click(dlg, "btnStartRecovery_Click"); }, null, true);
+				string sent = Run(delegate { Click(dlg, "btnStartRecovery_Click"); }, null, true);
 
-			Assert.Contains("Cmd=Action Name=RecoverPages FIRSTPAGE=2 LASTPAGE=-1 RecoverIndividual=0\n", sent);
-			Assert.Contains("Cmd=Action Name=RecoverPages FIRSTPAGE=3 LASTPAGE=-1 RecoverIndividual=0\n", sent);
-			Assert.Equal(DialogResult.OK, estCP.m_addrrecMess.DialogResult);
-			Assert.Equal(string.Format(new System.Resources.ResourceManager(typeof(PrinterQueryResources)).GetString("PrintRecAddr.Text"), 2, 2),
-				estCP.m_addrrecMess.lblAddrMess.Text.TrimEnd());
-			dlg.Close();
+				Assert.Contains("Cmd=Action Name=RecoverPages FIRSTPAGE=2 LASTPAGE=-1 RecoverIndividual=0\n", sent);
+				Assert.Contains("Cmd=Action Name=RecoverPages FIRSTPAGE=3 LASTPAGE=-1 RecoverIndividual=0\n", sent);
+				Assert.Equal(DialogResult.OK, estCP.m_addrrecMess.DialogResult);
+				Assert.Equal(string.Format(new System.Resources.ResourceManager(typeof(PrinterQueryResources)).GetString("PrintRecAddr.Text"), 2, 2),
+					estCP.m_addrrecMess.lblAddrMess.Text.TrimEnd());
+				dlg.Close();
+			});
 		}
 
 		[Fact]
 		public void CancelStopsAGroupRecoveryBeforeTheNextPage()
 		{
-			AddressRecovery dlg = OpenAddressRecovery();
-
-			string sent = Run(delegate { Click(dlg, "btnStartRecovery_Click"); }, delegate(Form form)
+			UiThread.Run(delegate
 			{
-				if (!(form is AddrRecoverMsg)) return false;
-				((AddrRecoverMsg)form).btnCancel.PerformClick();
-				return true;
-			}, true);
+				AddressRecovery dlg = OpenAddressRecovery();
 
-			Assert.True(Count(sent, "Name=RecoverPages ") <= 1);
-			Assert.Equal(DialogResult.Cancel, estCP.m_addrrecMess.DialogResult);
-			dlg.Close();
+				string sent = Run(delegate { Click(dlg, "btnStartRecovery_Click"); }, delegate(Form form)
+				{
+					if (!(form is AddrRecoverMsg)) return false;
+					((AddrRecoverMsg)form).btnCancel.PerformClick();
+					return true;
+				}, true);
+
+				Assert.True(Count(sent, "Name=RecoverPages ") <= 1);
+				Assert.Equal(DialogResult.Cancel, estCP.m_addrrecMess.DialogResult);
+				dlg.Close();
+			});
 		}
 
 		[Fact]
 		public void ClearMemoryIsSentAndConfirmed()
 		{
-			string shown = null;
-			string sent = Run(delegate { Click(status, "btnClearMemory_Click"); }, delegate(Form form)
+			UiThread.Run(delegate
 			{
-				if (!(form is StatusMessageBox)) return false;
-				shown = TextOf(form);
-				((StatusMessageBox)form).btnOK.PerformClick();
-				return true;
-			}, false);
+				string shown = null;
+				string sent = Run(delegate { Click(status, "btnClearMemory_Click"); }, delegate(Form form)
+				{
+					if (!(form is StatusMessageBox)) return false;
+					shown = TextOf(form);
+					((StatusMessageBox)form).btnOK.PerformClick();
+					return true;
+				}, false);
 
-			Assert.Contains("Cmd=Action Name=ClearBuffer\n", sent);
-			Assert.Contains(new System.Resources.ResourceManager(typeof(PrinterQueryResources)).GetString("ClearDataMess.Text"), shown);
+				Assert.Contains("Cmd=Action Name=ClearBuffer\n", sent);
+				Assert.Contains(new System.Resources.ResourceManager(typeof(PrinterQueryResources)).GetString("ClearDataMess.Text"), shown);
+			});
 		}
 
 		[Fact]
 		public void ResetBatchCountSendsTheNewCountAndShowsIt()
 		{
-			string sent = Run(delegate { Click(status, "btnResetBatchCount_Click"); }, delegate(Form form)
+			UiThread.Run(delegate
 			{
-				if (!(form is SetBatchCount)) return false;
-				((SetBatchCount)form).Count = "0";
-				((Button)form.AcceptButton).PerformClick();
-				return true;
-			}, false);
+				string sent = Run(delegate { Click(status, "btnResetBatchCount_Click"); }, delegate(Form form)
+				{
+					if (!(form is SetBatchCount)) return false;
+					((SetBatchCount)form).Count = "0";
+					((Button)form.AcceptButton).PerformClick();
+					return true;
+				}, false);
 
-			Assert.Contains("Cmd=Set Name=PRINTSCALE BATCHCOUNT=0\n", sent);
-			Assert.Equal("0", model.BatchCount);
-			Assert.Equal("0", ((TextBox)Field(status, "txtBatchCount")).Text);
+				Assert.Contains("Cmd=Set Name=PRINTSCALE BATCHCOUNT=0\n", sent);
+				Assert.Equal("0", model.BatchCount);
+				Assert.Equal("0", ((TextBox)Field(status, "txtBatchCount")).Text);
+			});
 		}
 
 		[Fact]
 		public void PrinterErrorReplyOpensTheErrorDialogWithTheCodesText()
 		{
-			string code = null, detail = null;
-			RefuseClearMemory(delegate(ErrorMessage err) { code = err.ErrCode.Text; detail = err.errDetail.Text; });
+			UiThread.Run(delegate
+			{
+				string code = null, detail = null;
+				RefuseClearMemory(delegate(ErrorMessage err) { code = err.ErrCode.Text; detail = err.errDetail.Text; });
 
-			Assert.Equal("30", code);
-			Assert.Equal(model.GetErrorTextFromCode(30), detail);
+				Assert.Equal("30", code);
+				Assert.Equal(model.GetErrorTextFromCode(30), detail);
+			});
 		}
 
 		[Fact]
 		public void ClearErrorEmptiesTheErrorList()
 		{
-			RefuseClearMemory(null);
-			model.CallUpdatePrinterEvent();
-			ListBox list = (ListBox)Field(status, "lstErrorStatus");
-			Assert.StartsWith(model.GetErrorTextFromCode(30), (string)list.Items[0]);
+			UiThread.Run(delegate
+			{
+				RefuseClearMemory(null);
+				model.CallUpdatePrinterEvent();
+				ListBox list = (ListBox)Field(status, "lstErrorStatus");
+				Assert.StartsWith(model.GetErrorTextFromCode(30), (string)list.Items[0]);
 
-			Click(status, "btnClearError_Click");
+				Click(status, "btnClearError_Click");
 
-			Assert.Empty(list.Items);
-			model.CallUpdatePrinterEvent();
-			Assert.Equal("", string.Concat(model.ErrorStatus));
+				Assert.Empty(list.Items);
+				model.CallUpdatePrinterEvent();
+				Assert.Equal("", string.Concat(model.ErrorStatus));
+			});
 		}
 
 		[Fact]
 		public void SimpleViewShowsTheStatusAndSwitchesBack()
 		{
-			StatusLess less = new StatusLess();
-			host.Controls.Add(less);
-			less.Hide();
-			status.SwitchToLessHandler = delegate { status.Hide(); less.Show(); };
-			less.SwitchToRegularStatusHandler = delegate { less.Hide(); status.Show(); };
+			UiThread.Run(delegate
+			{
+				StatusLess less = new StatusLess();
+				host.Controls.Add(less);
+				less.Hide();
+				status.SwitchToLessHandler = delegate { status.Hide(); less.Show(); };
+				less.SwitchToRegularStatusHandler = delegate { less.Hide(); status.Show(); };
 
-			Click(status, "btnViewSimple_Click");
+				Click(status, "btnViewSimple_Click");
 
-			Assert.True(less.Visible);
-			Assert.False(status.Visible);
-			Assert.Equal("Offline", ((Label)Field(less, "lblStatus")).Text);
-			Assert.Equal(model.BatchCount, ((Label)Field(less, "lblBatchCount")).Text);
+				Assert.True(less.Visible);
+				Assert.False(status.Visible);
+				Assert.Equal("Offline", ((Label)Field(less, "lblStatus")).Text);
+				Assert.Equal(model.BatchCount, ((Label)Field(less, "lblBatchCount")).Text);
 
-			Click(less, "btnViewDetailed_Click");
+				Click(less, "btnViewDetailed_Click");
 
-			Assert.True(status.Visible);
-			Assert.False(less.Visible);
-			host.Controls.Remove(less);
+				Assert.True(status.Visible);
+				Assert.False(less.Visible);
+				host.Controls.Remove(less);
+			});
 		}
 
 		[Fact]
 		public void InkBarsShowTheCartridgesThePrinterReports()
 		{
-			model.CallUpdatePrinterEvent();
+			UiThread.Run(delegate
+			{
+				model.CallUpdatePrinterEvent();
 
-			EvrivexProgressBar head1 = (EvrivexProgressBar)Field(status, "PH1");
-			Assert.True(head1.display);
-			Assert.Equal(36, head1.Value);
-			Assert.Equal(42, head1.CartML);
-			Assert.Equal(Color.Green, head1.ProgressBarColor);
-			Assert.Equal(27, ((EvrivexProgressBar)Field(status, "PH2")).Value);
-			Assert.False(((EvrivexProgressBar)Field(status, "PH4")).display);
+				EvrivexProgressBar head1 = (EvrivexProgressBar)Field(status, "PH1");
+				Assert.True(head1.display);
+				Assert.Equal(36, head1.Value);
+				Assert.Equal(42, head1.CartML);
+				Assert.Equal(Color.Green, head1.ProgressBarColor);
+				Assert.Equal(27, ((EvrivexProgressBar)Field(status, "PH2")).Value);
+				Assert.False(((EvrivexProgressBar)Field(status, "PH4")).display);
+			});
 		}
 
 		// -- helpers --------------------------------------------------------------------------
@@ -264,7 +292,7 @@ namespace ControlPanel.Tests
 		/// </summary>
 		string Run(Action act, Func<Form, bool> answer, bool hold)
 		{
-			long before = new FileInfo(starter.log).Length;
+			long before = printer.Mark();
 			if (hold) model.sendMutex.WaitOne();
 			Timer timer = new Timer();
 			timer.Interval = 50;
@@ -294,11 +322,7 @@ namespace ControlPanel.Tests
 				timer.Stop();
 				if (hold) model.sendMutex.ReleaseMutex();
 			}
-			using (FileStream stream = new FileStream(starter.log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-			{
-				stream.Seek(before, SeekOrigin.Begin);
-				return new StreamReader(stream).ReadToEnd();
-			}
+			return printer.Since(before);
 		}
 
 		static void Click(object screen, string handler)
