@@ -150,6 +150,12 @@ namespace ControlPanel.Tests
 		{
 			MethodInfo m = screen.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance);
 			m.Invoke(screen, m.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty });
+			// a user's next click comes after the screen has settled
+			for (int i = 0; i < 10; i++)
+			{
+				Application.DoEvents();
+				Thread.Sleep(10);
+			}
 		}
 
 		private static T Field<T>(object screen, string name)
@@ -186,7 +192,8 @@ namespace ControlPanel.Tests
 						catch (Exception e) { error = e; }
 						done.Set();
 					});
-					Assert.True(done.WaitOne(60000), "test body timed out");
+					Assert.True(done.WaitOne(60000), "test body timed out, worker state " +
+						MTStates.GetStateMachine().CurrentState);
 					if (error != null)
 					{
 						throw new TargetInvocationException(error);
@@ -290,6 +297,12 @@ namespace ControlPanel.Tests
 					timer.Start();
 					EstablishCP.GetThisInstance().initialize();
 					timer.Stop();
+					// Its ticks bound this thread's wait in the message loop, so a worker's Invoke
+					// whose wake-up went to another thread is still taken up.
+					System.Windows.Forms.Timer wake = new System.Windows.Forms.Timer();
+					wake.Interval = 50;
+					wake.Tick += delegate { };
+					wake.Start();
 					foreach (ThreadStart body in work.GetConsumingEnumerable())
 					{
 						body();
