@@ -40,11 +40,16 @@ SET_ALIASES = {
     ("FEEDGAPDISTANCE", "GAPTYPE"): ("FEED_GAP", "FEED_GAP_TYPE"),
     ("PRINTADJUST", "BOTTOMEDGE"): ("BOTTOM_EDGE", "BELOW_TOP_EDGE"),
     ("LEFTADJUST", "LEFTJUSTIFY"): ("LEFT_JUSTIFY_OFFSET", "OFFSET"),
+    ("CURRENTJOB", "SAVE"): ("SELECTED_JOB", "NAME"),
     ("REARSENSORTOPRINTHEAD", "FRONTREARSENSORTOPRINTHEAD"): ("ALIGN_PRINTHEADS", "DIST_TO_SENSOR"),
     ("REARSENSORTOPRINTHEAD", "MIDDLESENSORTOPRINTHEAD"): ("ALIGN_PRINTHEADS", "DIST_TO_SENSOR_M2"),
     ("ALIGN_PRINTHEADS", "ALIGNC_HORIZONTAL"): ("ALIGN_PRINTHEADS", "PRINTHEAD_ALIGN_HOR"),
     ("ALIGN_PRINTHEADS", "ALIGNC_VERTICAL"): ("ALIGN_PRINTHEADS", "PRINTHEAD_ALIGN_H_LEFT"),
 }
+# Cartridge types set per head (SetPrintHeadType) are read back from CARTRIDGE.
+SET_ALIASES.update({("SET_DEVICE_OPTIONS", vn): ("CARTRIDGE", "CARTRIDGE_TYPE" + n) for vn, n in
+                    [("COLOR_TYPE1", ""), ("COLOR_TYPE2", "2"), ("TYPE2", "2")] +
+                    [("TYPE%d" % i, str(i)) for i in range(3, 9)]})
 # per-head alignment: ALIGN_PRINTHEADS Align<n>_Horizontal / _Vertical, read back per slot
 for n, (hor, ver) in enumerate([("M1_R", "K"), ("M2_R", "K_R"), ("M1_L", "K_L"), ("M2", "M1")]):
     SET_ALIASES[("ALIGN_PRINTHEADS", "ALIGN%d_HORIZONTAL" % n)] = ("ALIGN_PRINTHEADS", "PRINTHEAD_ALIGN_" + hor)
@@ -68,6 +73,12 @@ GET_ALIASES = {
 ON_REQUEST = {"ADDRESS", "SELECTED_JOB", "JOB", "EVENT_LOG_CONTENT"}
 
 REQUEST_TAGS = ("REQUEST", "YES_RESPONSE_REQUIRED", "PARAMETER")
+
+# ACTIONs the printer runs only while offline (purge, feed, test page, clear memory, recover
+# pages): online it refuses them with error 30 (invalid printer state), which becomes its last
+# error (ERRORS, with the next tick count).
+OFFLINE_ONLY = {"ACTION", "FEED", "TESTPAGE", "CLEARBUFFER", "RECOVERPAGES"}
+INVALID_STATE = ("30", "Invalid printer state")
 
 
 class Entry:
@@ -102,6 +113,7 @@ class Printer:
             self.entries.append(Entry(cmd, el.get("Name", ""), values, True))
         self.actions = []
         self.files = []
+        self.capturing = False
         self.log = open(log_file, "a") if log_file else None
 
     def find(self, name, cmd="Get"):
@@ -121,6 +133,7 @@ class Printer:
         for tag, cmd_text, name, values in parse_requests(request_xml):
             cmd = canonical_cmd(cmd_text, tag)
             self.write_log(cmd, name, values)
+            self.job_control(cmd, name, values)
             if cmd == "Set":
                 for vn, v in values:
                     self.store(name, vn, v)
@@ -128,6 +141,13 @@ class Printer:
                     if alias:
                         self.store(alias[0], alias[1], v, True)
                 responses.append(("Set", name, []))
+            elif cmd == "Action" and name.upper() in OFFLINE_ONLY and self.online():
+                errors = self.find("ERRORS")
+                ticks = int(errors[0].get("FWTICKS") or 0) if errors else 0
+                self.store("ERRORS", "CODE", INVALID_STATE[0], True)
+                self.store("ERRORS", "DESCRIPTION", INVALID_STATE[1])
+                self.store("ERRORS", "FWTICKS", str(ticks + 1))
+                responses.append(("Action", name, [], INVALID_STATE))
             elif cmd == "Action":
                 self.actions.append((name, values))
                 result = self.find(name, "Action")
@@ -141,7 +161,7 @@ class Printer:
                         if id(e) not in shown:
                             responses.append(("Get", e.name, e.values))
                             shown.add(id(e))
-        parts = [response_xml(c, n, v) for c, n, v in responses]
+        parts = [response_xml(*r) for r in responses]
         base = len("<PCL_DATA></PCL_DATA>") + sum(len(p) for p in parts)
         for e in self.entries:
             if (e.polled and e.cmd == "Get" and id(e) not in shown
@@ -153,6 +173,28 @@ class Printer:
                 parts.append(part)
                 base += len(part)
         return ("<PCL_DATA>" + "".join(parts) + "</PCL_DATA>").encode("ascii", "xmlcharrefreplace")
+
+    def online(self):
+        status = self.find("PRINTER_STATUS")
+        return bool(status) and status[0].get("STATUS") == "1"
+
+    def job_control(self, cmd, name, values):
+        """What the Job Control tab's requests change besides their own state: a saved job
+        (JOBNAME "number~name") takes its number's place in the job list; a capture
+        (PrintOverlaySample) makes the next print data the overlay."""
+        n = name.upper()
+        if cmd == "Set" and n == "SETSAVEDJOB":
+            for vn, v in values:
+                if vn.upper() == "JOBNAME" and "~" in v:
+                    number = v.split("~", 1)[0]
+                    jobs = [j for j in (self.find("AVAIL_JOBS")[0].get("JOBS") or "").split(",")
+                            if j and j.split("~", 1)[0] != number] + [v]
+                    self.store("AVAIL_JOBS", "JOBS", ",".join(jobs))
+        elif cmd == "Action" and n == "PRINTOVERLAYSAMPLE":
+            self.capturing = True
+        elif cmd == "File" and self.capturing:
+            self.capturing = False
+            self.store("OVERLAY_PRINT", "ENABLE", "1")
 
     def select(self, name, values):
         """State entries of a name; ADDRESS limited to the pages asked for (FIRSTPAGE/LASTPAGE,
@@ -204,6 +246,7 @@ class Printer:
                 # print data (an overlay or a software upload): kept, not answered
                 self.files.append(request)
                 self.write_log("File", "bytes", [("Length", str(len(request)))])
+                self.job_control("File", "bytes", [])
                 continue
             reply = self.answer(request.decode("utf-8", "replace"))
             conn.sendall(struct.pack(">I", len(reply) + 1))
@@ -275,11 +318,11 @@ def escape(s):
             .replace("\"", "&quot;"))
 
 
-def response_xml(cmd, name, values):
+def response_xml(cmd, name, values, error=("0", "")):
     body = "".join('<Value ValueName="%s" Value="%s" />' % (escape(vn), escape(v))
                    for vn, v in values)
-    return '<Response Cmd="%s" Name="%s">%s<ERROR ErrorCode="0" ErrorText="" /></Response>' % (
-        cmd, escape(name), body)
+    return '<Response Cmd="%s" Name="%s">%s<ERROR ErrorCode="%s" ErrorText="%s" /></Response>' % (
+        cmd, escape(name), body, error[0], escape(error[1]))
 
 
 def main(argv):
