@@ -23,6 +23,7 @@ namespace ControlPanel.Tests
 	{
 		private static PrinterStandIn instance;
 		private string log;
+		private Process process;
 		public int Port;
 		public string Settings;
 		public string DialogError;
@@ -35,25 +36,7 @@ namespace ControlPanel.Tests
 			instance.PointSettingsFile();
 			instance.Port = FreePort();
 			instance.log = Path.GetTempFileName();
-			string root = AppDomain.CurrentDomain.BaseDirectory;
-			while (!File.Exists(Path.Combine(root, "stubs/printer.py")))
-				root = Path.GetDirectoryName(root.TrimEnd('/'));
-			Process printer = Process.Start(new ProcessStartInfo("python3",
-				"stubs/printer.py " + instance.Port + " stubs/printer-state.xml --log " + instance.log)
-				{ WorkingDirectory = root, UseShellExecute = false });
-			AppDomain.CurrentDomain.ProcessExit += delegate { printer.Kill(); };
-			for (int i = 0; i < 50; i++)
-			{
-				try
-				{
-					new TcpClient("127.0.0.1", instance.Port).Close();
-					break;
-				}
-				catch (SocketException)
-				{
-					Thread.Sleep(100);
-				}
-			}
+			instance.Start(null, null);
 			Assert.True(instance.StartProgram(instance.Port));
 			return instance;
 		}
@@ -66,6 +49,46 @@ namespace ControlPanel.Tests
 			PrinterStandIn refused = new PrinterStandIn();
 			refused.PointSettingsFile();
 			return refused;
+		}
+
+		/// <summary>
+		/// (Re)starts the stand-in on its port, from the state file as shipped or with one text
+		/// replaced (the printer in another state).
+		/// </summary>
+		public void Start(string from, string to)
+		{
+			if (process != null)
+			{
+				process.Kill();
+				process.WaitForExit();
+			}
+			string root = AppDomain.CurrentDomain.BaseDirectory;
+			while (!File.Exists(Path.Combine(root, "stubs/printer.py")))
+				root = Path.GetDirectoryName(root.TrimEnd('/'));
+			string state = Path.Combine(root, "stubs/printer-state.xml");
+			if (from != null)
+			{
+				string changed = Path.GetTempFileName();
+				File.WriteAllText(changed, File.ReadAllText(state).Replace(from, to));
+				state = changed;
+			}
+			else
+				AppDomain.CurrentDomain.ProcessExit += delegate { process.Kill(); };
+			process = Process.Start(new ProcessStartInfo("python3",
+				"stubs/printer.py " + Port + " " + state + " --log " + log)
+				{ WorkingDirectory = root, UseShellExecute = false });
+			for (int i = 0; i < 50; i++)
+			{
+				try
+				{
+					new TcpClient("127.0.0.1", Port).Close();
+					return;
+				}
+				catch (SocketException)
+				{
+					Thread.Sleep(100);
+				}
+			}
 		}
 
 		public static int FreePort()
@@ -176,6 +199,11 @@ namespace ControlPanel.Tests
 
 		public static void Run(Action body)
 		{
+			if (Thread.CurrentThread == thread)
+			{
+				body();
+				return;
+			}
 			if (thread == null)
 			{
 				thread = new Thread(delegate ()

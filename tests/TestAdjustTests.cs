@@ -1,9 +1,6 @@
 using System;
 using System.Collections;
-using System.Diagnostics;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -294,145 +291,51 @@ namespace ControlPanel.Tests
 
 		// -- the UI thread, the stand-in and the connection -----------------------------------
 
-		static Thread ui;
 		static Form host;
 		static TestAdjust screen;
-		static Process printer;
-		static int port;
-		static string log;
-		static string stateFile;
+		static PrinterStandIn printer;
 
 		/// <summary>
 		/// Runs an action on the one UI thread (where EstablishCP's dialogs and the screen live),
-		/// starting it, the stand-in and the connection on first use.
+		/// with the screen made on first use.
 		/// </summary>
 		static void Ui(MethodInvoker action)
 		{
-			lock (typeof(TestAdjustTests))
+			UiThread.Run(delegate
 			{
-				if (ui == null)
-				{
-					ManualResetEvent ready = new ManualResetEvent(false);
-					ui = new Thread(delegate()
-					{
-						host = new Form();
-						IntPtr handle = host.Handle;
-						ready.Set();
-						Application.Run(host);
-					});
-					ui.IsBackground = true;
-					ui.SetApartmentState(ApartmentState.STA);
-					ui.Start();
-					ready.WaitOne();
-					Exception failed = null;
-					host.Invoke((MethodInvoker)delegate
-					{
-						try { Connect(); } catch (Exception e) { failed = e; }
-					});
-					if (failed != null)
-						throw failed;
-				}
-			}
-			Exception error = null;
-			host.Invoke((MethodInvoker)delegate
-			{
-				try { action(); } catch (Exception e) { error = e; }
+				if (screen == null)
+					Connect();
+				action();
 			});
-			if (error != null)
-				throw new Exception("on the UI thread", error is TargetInvocationException ? error.InnerException : error);
 		}
 
 		/// <summary>The requests the stand-in logged while action ran.</summary>
 		static string Log(MethodInvoker action)
 		{
 			Ui(delegate { });
-			long start = new FileInfo(log).Length;
+			long start = printer.Mark();
 			action();
-			using (FileStream stream = new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-			{
-				stream.Seek(start, SeekOrigin.Begin);
-				return new StreamReader(stream).ReadToEnd();
-			}
+			return printer.Since(start);
 		}
 
 		static void Connect()
 		{
-			TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-			listener.Start();
-			port = ((IPEndPoint)listener.LocalEndpoint).Port;
-			listener.Stop();
-			log = Path.GetTempFileName();
-			Restart(null, null);
-
-			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-			timer.Interval = 100;
-			timer.Tick += delegate
-			{
-				foreach (Form form in new ArrayList(Application.OpenForms))
-				{
-					DlgCommProtocol dlg = form as DlgCommProtocol;
-					if (dlg != null && dlg.Visible)
-					{
-						dlg.rbTCPIP.Checked = true;
-						dlg.txtIPAddress.Text = "127.0.0.1";
-						dlg.txtPortNo.Text = port.ToString();
-						dlg.btnOK.PerformClick();
-					}
-				}
-			};
-			timer.Start();
-			bool started = EstablishCP.GetThisInstance().initialize();
-			timer.Stop();
-			Assert.True(started);
-
+			printer = PrinterStandIn.Connected();
 			// as the Login dialog and the Online button would: a service login, printer offline
 			Model.ServiceLoggedIn = true;
 			Model.Online = false;
 			// the settings file's restart wait, short for the tests
 			Model.m_ApplConfig.Set("RESTART_TIME", "300");
 
+			host = new Form();
 			screen = new TestAdjust();
 			host.Controls.Add(screen);
+			host.Show();
 		}
 
-		/// <summary>
-		/// (Re)starts the stand-in on the same port, from the state file with one text replaced
-		/// (the printer in another state) or as shipped.
-		/// </summary>
 		static void Restart(string from, string to)
 		{
-			if (printer != null)
-			{
-				printer.Kill();
-				printer.WaitForExit();
-			}
-			string root = AppDomain.CurrentDomain.BaseDirectory;
-			while (!File.Exists(Path.Combine(root, "stubs/printer.py")))
-				root = Path.GetDirectoryName(root.TrimEnd('/'));
-			string state = Path.Combine(root, "stubs/printer-state.xml");
-			if (from != null)
-			{
-				stateFile = Path.GetTempFileName();
-				File.WriteAllText(stateFile, File.ReadAllText(state).Replace(from, to));
-				state = stateFile;
-			}
-			if (printer == null)
-				AppDomain.CurrentDomain.DomainUnload += delegate { printer.Kill(); };
-			printer = Process.Start(new ProcessStartInfo("python3",
-				"stubs/printer.py " + port + " " + state + " --log " + log)
-				{ WorkingDirectory = root, UseShellExecute = false });
-			for (int i = 0; i < 50; i++)
-			{
-				try
-				{
-					new TcpClient("127.0.0.1", port).Close();
-					return;
-				}
-				catch (SocketException)
-				{
-					Thread.Sleep(100);
-				}
-			}
+			printer.Start(from, to);
 		}
 	}
 }
