@@ -113,7 +113,7 @@ namespace ControlPanel.Tests
 				up += "/..";
 			ExeConfigurationFileMap map = new ExeConfigurationFileMap();
 			map.ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
-			Configuration config = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
+			System.Configuration.Configuration config = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
 			config.AppSettings.Settings["CONFIG_FILE"].Value = up + Settings;
 			config.Save();
 			ConfigurationManager.RefreshSection("appSettings");
@@ -165,9 +165,7 @@ namespace ControlPanel.Tests
 		/// </summary>
 		public void Reconnect()
 		{
-			CPModel model = CPModel.GetCPModel();
-			model.PrinterIP = "127.0.0.1";
-			model.PrinterPort = Port.ToString();
+			CPModel.GetCPModel().PrinterPort = Port.ToString();
 			Assert.Equal(0, new PrinterCommChannel().SetTCPIPConnection());
 		}
 

@@ -101,7 +101,9 @@ namespace ControlPanel {
 		/// </summary>
 		public frmMain() {
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
-            BackColor = Color.Transparent;
+            // A transparent form with no parent is painted in the control colour by Windows and
+            // black by Mono, so the control colour is set directly.
+            BackColor = SystemColors.Control;
 
 
 			// Required for Windows Form Designer support
@@ -200,7 +202,7 @@ namespace ControlPanel {
 			m_CreateCP.LowInkHeadFoundHandler += new CPMultiThread.EstablishCP.LowInkHeadFound(LowInkHeadFoundHandler);
 			m_CreateCP.NoLowInkHeadFoundHandler += new CPMultiThread.EstablishCP.NoLowInkHeadFound(NoLowInkHeadFoundHandler);
 		   
-			if (System.Windows.Forms.Application.CurrentCulture.Name.Substring(0,2).ToUpper().Equals("JA")) // If Japanese
+			if (System.Windows.Forms.Application.CurrentCulture.Name.ToUpper().StartsWith("JA")) // If Japanese
 			{
 				tabMain.Font = new Font(SystemInformation.MenuFont.Name, 12);
 			}
