@@ -1,14 +1,8 @@
 using System;
 using System.Collections;
-using System.Collections.Concurrent;
-using System.Diagnostics;
-using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using CPMultiThread;
 using CPXMLParser;
 using DordeVel;
 using Xunit;
@@ -24,38 +18,42 @@ namespace ControlPanel.Tests
 		[Fact]
 		public void PrintAlignmentPatternSendsLogoOption0()
 		{
-			Printer.Run(delegate
+			UiThread.Run(delegate
 			{
+				PrinterStandIn printer = PrinterStandIn.Connected();
+				long mark = printer.Mark();
 				AlignmentFH fh = new AlignmentFH();
-				int before = Printer.Received("Cmd=Action Name=GetLogo LogoOption=0");
 
 				Click(fh, "btnPrint_Click");
 
-				Assert.Equal(before + 1, Printer.Received("Cmd=Action Name=GetLogo LogoOption=0"));
+				Assert.Equal(1, Count(printer.Since(mark), "Cmd=Action Name=GetLogo LogoOption=0"));
 			});
 		}
 
 		[Fact]
 		public void EachVerifyButtonPrintsTheVerificationPattern()
 		{
-			Printer.Run(delegate
+			UiThread.Run(delegate
 			{
+				PrinterStandIn printer = PrinterStandIn.Connected();
+				long mark = printer.Mark();
 				AlignmentFH fh = new AlignmentFH();
-				int before = Printer.Received("Cmd=Action Name=GetLogo LogoOption=1");
 
 				Click(fh, "btnPrintVerify_Click");
 				Click(fh, "btnVerifyM1_Click");
 				Click(fh, "btnVerifyM2_Click");
 
-				Assert.Equal(before + 3, Printer.Received("Cmd=Action Name=GetLogo LogoOption=1"));
+				Assert.Equal(3, Count(printer.Since(mark), "Cmd=Action Name=GetLogo LogoOption=1"));
 			});
 		}
 
 		[Fact]
 		public void HeadAlignmentValuesAreSetAndReadBack()
 		{
-			Printer.Run(delegate
+			UiThread.Run(delegate
 			{
+				PrinterStandIn printer = PrinterStandIn.Connected();
+				long mark = printer.Mark();
 				AlignmentFH fh = new AlignmentFH();
 				Click(fh, "Alignment_Load");
 				ComboBox horiz = Field<ComboBox>(fh, "cbbH2Horiz");
@@ -70,8 +68,8 @@ namespace ControlPanel.Tests
 				CPModel.GetCPModel().SendGet(ParameterNames.ALIGNMENT.ToString(), "", "");
 				Click(fh, "UpdateGUI");
 
-				Assert.Equal(1, Printer.Received("Cmd=Set Name=ALIGN_PRINTHEADS Align1_Horizontal=7"));
-				Assert.Equal(1, Printer.Received("Cmd=Set Name=ALIGN_PRINTHEADS Align1_Vertical=c"));
+				Assert.Equal(1, Count(printer.Since(mark), "Cmd=Set Name=ALIGN_PRINTHEADS Align1_Horizontal=7"));
+				Assert.Equal(1, Count(printer.Since(mark), "Cmd=Set Name=ALIGN_PRINTHEADS Align1_Vertical=c"));
 				Assert.Equal("7", horiz.Text);
 				Assert.Equal("c", vert.Text);
 			});
@@ -80,8 +78,10 @@ namespace ControlPanel.Tests
 		[Fact]
 		public void ModuleDistanceIsSetInsideTheModelsRangeAndRefusedOutside()
 		{
-			Printer.Run(delegate
+			UiThread.Run(delegate
 			{
+				PrinterStandIn printer = PrinterStandIn.Connected();
+				long mark = printer.Mark();
 				CPModel model = CPModel.GetCPModel();
 				AlignmentFH fh = new AlignmentFH();
 				TextBox m1 = Field<TextBox>(fh, "txtM1Distance");
@@ -89,19 +89,19 @@ namespace ControlPanel.Tests
 
 				m1.Text = "1.5";
 				Click(fh, "txtM1Distance_Leave");
-				Assert.Equal(1, Printer.Received("Cmd=Set Name=REARSENSORTOPRINTHEAD FRONTREARSENSORTOPRINTHEAD=381000"));
+				Assert.Equal(1, Count(printer.Since(mark), "Cmd=Set Name=REARSENSORTOPRINTHEAD FRONTREARSENSORTOPRINTHEAD=381000"));
 				Assert.Equal("1.500", m1.Text);
 
 				// 80F: module 1 from 0 to 1.77 in, module 2 has no range (0 to 0)
-				int sets = Printer.Received("Cmd=Set Name=REARSENSORTOPRINTHEAD");
+				int sets = Count(printer.Since(mark), "Cmd=Set Name=REARSENSORTOPRINTHEAD");
 				m1.Text = "1.8";
-				string refused = Printer.AnswerMessageBox(delegate { Click(fh, "txtM1Distance_Leave"); });
+				string refused = AnswerMessageBox(delegate { Click(fh, "txtM1Distance_Leave"); });
 				m2.Text = "1";
-				string refused2 = Printer.AnswerMessageBox(delegate { Click(fh, "txtM2Distance_Leave"); });
+				string refused2 = AnswerMessageBox(delegate { Click(fh, "txtM2Distance_Leave"); });
 
 				Assert.Equal("Incorrect Input", refused);
 				Assert.Equal("Incorrect Input", refused2);
-				Assert.Equal(sets, Printer.Received("Cmd=Set Name=REARSENSORTOPRINTHEAD"));
+				Assert.Equal(sets, Count(printer.Since(mark), "Cmd=Set Name=REARSENSORTOPRINTHEAD"));
 				Assert.Equal("1.500", model.Module1DistanceToSensor);
 				Assert.False(Field<Button>(fh, "btnVerifyM1").Enabled);
 			});
@@ -110,8 +110,10 @@ namespace ControlPanel.Tests
 		[Fact]
 		public void ShuttleAlignmentPrintsAndVerifiesBothPatterns()
 		{
-			Printer.Run(delegate
+			UiThread.Run(delegate
 			{
+				PrinterStandIn printer = PrinterStandIn.Connected();
+				long mark = printer.Mark();
 				CPModel model = CPModel.GetCPModel();
 				model.SendSet(ParameterNames.PRINTER_CONFIG.ToString(), ValueName.IS_FIXED.ToString(), "0");
 				model.SendGet(ParameterNames.ALIGNMENT.ToString(), "", "");
@@ -130,13 +132,13 @@ namespace ControlPanel.Tests
 					model.SendGet(ParameterNames.ALIGNMENT.ToString(), "", "");
 					Click(sh, "UpdateGUI");
 
-					string log = Printer.Log();
+					string log = printer.Since(mark);
 					int hp = log.LastIndexOf("Cmd=Action Name=GetLogo LogoOption=0 LogoPattern=0");
 					int hv = log.LastIndexOf("Cmd=Action Name=GetLogo LogoOption=1 LogoPattern=0");
 					int vp = log.LastIndexOf("Cmd=Action Name=GetLogo LogoOption=0 LogoPattern=1");
 					int vv = log.LastIndexOf("Cmd=Action Name=GetLogo LogoOption=1 LogoPattern=1");
 					Assert.True(0 <= hp && hp < hv && hv < vp && vp < vv);
-					Assert.Equal(1, Printer.Received("Cmd=Set Name=ALIGN_PRINTHEADS AlignC_Horizontal=12"));
+					Assert.Equal(1, Count(printer.Since(mark), "Cmd=Set Name=ALIGN_PRINTHEADS AlignC_Horizontal=12"));
 					Assert.Equal("12", horiz.Text);
 				}
 				finally
@@ -150,6 +152,12 @@ namespace ControlPanel.Tests
 		{
 			MethodInfo m = screen.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance);
 			m.Invoke(screen, m.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty });
+			// a user's next click comes after the screen has settled
+			for (int i = 0; i < 10; i++)
+			{
+				Application.DoEvents();
+				Thread.Sleep(10);
+			}
 		}
 
 		private static T Field<T>(object screen, string name)
@@ -157,148 +165,41 @@ namespace ControlPanel.Tests
 			return (T)screen.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen);
 		}
 
-		/// <summary>
-		/// Until a shared stand-in helper exists: starts stubs/printer.py once with the fixed-head
-		/// state, runs EstablishCP.initialize on one UI thread with the connection dialog answered
-		/// as a user would (TCP/IP, 127.0.0.1, the stand-in's port; a start-up message box is
-		/// confirmed), and runs each test body on that thread.
-		/// </summary>
-		private static class Printer
+		/// <summary>Runs a handler that shows a message box; returns the box's caption after
+		/// confirming it.</summary>
+		private static string AnswerMessageBox(ThreadStart handler)
 		{
-			private static string log;
-			private static Process printer;
-			private static Thread ui;
-			private static BlockingCollection<ThreadStart> work = new BlockingCollection<ThreadStart>();
-
-			public static void Run(ThreadStart test)
+			string caption = null;
+			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+			timer.Interval = 100;
+			timer.Tick += delegate
 			{
-				lock (work)
+				foreach (Form form in new ArrayList(Application.OpenForms))
 				{
-					if (ui == null)
+					if (form.Visible && form.GetType().Name == "MessageBoxForm")
 					{
-						Start();
-					}
-					Exception error = null;
-					ManualResetEvent done = new ManualResetEvent(false);
-					work.Add(delegate
-					{
-						try { test(); }
-						catch (Exception e) { error = e; }
-						done.Set();
-					});
-					Assert.True(done.WaitOne(60000), "test body timed out");
-					if (error != null)
-					{
-						throw new TargetInvocationException(error);
+						caption = form.Text;
+						form.Close();
 					}
 				}
-			}
+			};
+			timer.Start();
+			handler();
+			timer.Stop();
+			return caption;
+		}
 
-			public static string Log()
+		private static int Count(string log, string line)
+		{
+			int n = 0;
+			foreach (string l in log.Split('\n'))
 			{
-				return File.ReadAllText(log);
-			}
-
-			public static int Received(string line)
-			{
-				int n = 0;
-				foreach (string l in File.ReadAllLines(log))
+				if (l == line || l.StartsWith(line + " "))
 				{
-					if (l == line || l.StartsWith(line + " "))
-					{
-						n++;
-					}
+					n++;
 				}
-				return n;
 			}
-
-			/// <summary>Runs a handler that shows a message box; returns the box's caption after
-			/// confirming it.</summary>
-			public static string AnswerMessageBox(ThreadStart handler)
-			{
-				string caption = null;
-				System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-				timer.Interval = 100;
-				timer.Tick += delegate
-				{
-					foreach (Form form in new ArrayList(Application.OpenForms))
-					{
-						if (form.Visible && form.GetType().Name.Contains("MessageBox"))
-						{
-							caption = form.Text;
-							form.Close();
-						}
-					}
-				};
-				timer.Start();
-				handler();
-				timer.Stop();
-				return caption;
-			}
-
-			private static void Start()
-			{
-				TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-				listener.Start();
-				int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-				listener.Stop();
-				log = Path.GetTempFileName();
-				string root = AppDomain.CurrentDomain.BaseDirectory;
-				while (!File.Exists(Path.Combine(root, "stubs/printer.py")))
-				{
-					root = Path.GetDirectoryName(root.TrimEnd('/'));
-				}
-				// The stand-in ends when this process's end closes the shell's stdin.
-				printer = Process.Start(new ProcessStartInfo("sh", "-c 'python3 stubs/printer.py " + port +
-					" stubs/printer-state.xml --log " + log + " & read x; kill $!'")
-					{ WorkingDirectory = root, UseShellExecute = false, RedirectStandardInput = true });
-				for (int i = 0; i < 50; i++)
-				{
-					try
-					{
-						new TcpClient("127.0.0.1", port).Close();
-						break;
-					}
-					catch (SocketException)
-					{
-						Thread.Sleep(100);
-					}
-				}
-				ui = new Thread(delegate ()
-				{
-					System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-					timer.Interval = 100;
-					timer.Tick += delegate
-					{
-						foreach (Form form in new ArrayList(Application.OpenForms))
-						{
-							DlgCommProtocol dlg = form as DlgCommProtocol;
-							if (dlg != null && dlg.Visible)
-							{
-								dlg.rbTCPIP.Checked = true;
-								dlg.txtPrinterName.Text = "Mailroom";
-								dlg.txtIPAddress.Text = "127.0.0.1";
-								dlg.txtPortNo.Text = port.ToString();
-								dlg.btnOK.PerformClick();
-							}
-							else if (form.Visible && form.GetType().Name.Contains("MessageBox"))
-							{
-								form.Close();
-							}
-						}
-					};
-					timer.Start();
-					EstablishCP.GetThisInstance().initialize();
-					timer.Stop();
-					foreach (ThreadStart body in work.GetConsumingEnumerable())
-					{
-						body();
-					}
-				});
-				ui.SetApartmentState(ApartmentState.STA);
-				ui.IsBackground = true;
-				ui.Start();
-			}
+			return n;
 		}
 	}
 }

@@ -21,7 +21,6 @@ namespace ControlPanel.Tests
 	/// </summary>
 	public class ConfigurationTests
 	{
-		static string log;
 
 		CPModel model;
 		Configuration cfg;
@@ -72,7 +71,7 @@ namespace ControlPanel.Tests
 		{
 			On(delegate
 			{
-				string ip = model.PrinterIP == "127.0.0.2" ? "127.0.0.3" : "127.0.0.2";
+				string ip = "127.0.0.2";
 				Text("txtDNS", ip);
 				Text("txtSubnet", "255.0.0.0");
 				Text("txtGateway", "127.0.0.1");
@@ -86,6 +85,10 @@ namespace ControlPanel.Tests
 				Assert.Equal(ip, model.m_ApplConfig.Get("IP_ADDRESS"));
 				// the next exchange goes to the printer at its new address
 				Assert.True(model.SendGet("PRINTER_STATUS", "", ""));
+				// and back, for the other tests
+				Text("txtDNS", "127.0.0.1");
+				Handler("btnSet_Click", null);
+				Assert.Equal("127.0.0.1", model.PrinterIP);
 			});
 		}
 
@@ -392,7 +395,7 @@ namespace ControlPanel.Tests
 
 		static string Log()
 		{
-			return File.ReadAllText(log);
+			return printer.Since(mark);
 		}
 
 		static int Count(string text)
@@ -416,82 +419,21 @@ namespace ControlPanel.Tests
 		}
 
 		/// <summary>
-		/// Until a shared stand-in helper exists: starts stubs/printer.py once, runs
-		/// EstablishCP.initialize on one UI thread with the connection dialog answered as a user
-		/// would (TCP/IP, 127.0.0.1, the stand-in's port), and runs each test on that thread with
-		/// the screen open.
+		/// Runs each test on the one UI thread with the screen open, against the shared stand-in.
 		/// </summary>
 		void On(ThreadStart test)
 		{
-			lock (work)
+			UiThread.Run(delegate
 			{
-				if (ui == null)
-					Start();
-				Exception error = null;
-				ManualResetEvent done = new ManualResetEvent(false);
-				work.Add(delegate
-				{
-					try { Open(); test(); }
-					catch (Exception e) { error = e; }
-					finally { if (host != null) host.Close(); }
-					done.Set();
-				});
-				Assert.True(done.WaitOne(60000), "test body timed out");
-				if (error != null)
-					throw new TargetInvocationException(error);
-			}
-		}
-
-		static Thread ui;
-		static BlockingCollection<ThreadStart> work = new BlockingCollection<ThreadStart>();
-
-		static void Start()
-		{
-			TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-			listener.Start();
-			int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-			listener.Stop();
-			log = Path.GetTempFileName();
-			string root = AppDomain.CurrentDomain.BaseDirectory;
-			while (!File.Exists(Path.Combine(root, "stubs/printer.py")))
-				root = Path.GetDirectoryName(root.TrimEnd('/'));
-			Process printer = Process.Start(new ProcessStartInfo("python3",
-				"stubs/printer.py " + port + " stubs/printer-state.xml --log " + log)
-				{ WorkingDirectory = root, UseShellExecute = false });
-			AppDomain.CurrentDomain.ProcessExit += delegate { printer.Kill(); };
-			Thread.Sleep(700);
-			ui = new Thread(delegate ()
-			{
-				System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-				timer.Interval = 100;
-				timer.Tick += delegate
-				{
-					foreach (Form form in new ArrayList(Application.OpenForms))
-					{
-						DlgCommProtocol dlg = form as DlgCommProtocol;
-						if (dlg != null && dlg.Visible)
-						{
-							dlg.rbTCPIP.Checked = true;
-							dlg.txtPrinterName.Text = "Mailroom";
-							dlg.txtIPAddress.Text = "127.0.0.1";
-							dlg.txtPortNo.Text = port.ToString();
-							dlg.btnOK.PerformClick();
-						}
-						else if (form.Visible && form.GetType().Name.Contains("MessageBox"))
-						{
-							form.Close();
-						}
-					}
-				};
-				timer.Start();
-				EstablishCP.GetThisInstance().initialize();
-				timer.Stop();
-				foreach (ThreadStart body in work.GetConsumingEnumerable())
-					body();
+				printer = PrinterStandIn.Connected();
+				mark = printer.Mark();
+				Open();
+				try { test(); }
+				finally { host.Close(); }
 			});
-			ui.SetApartmentState(ApartmentState.STA);
-			ui.IsBackground = true;
-			ui.Start();
 		}
+
+		static PrinterStandIn printer;
+		static long mark;
 	}
 }

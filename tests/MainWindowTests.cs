@@ -18,22 +18,19 @@ namespace ControlPanel.Tests
 	/// </summary>
 	public class MainWindowTests : IDisposable
 	{
-		static StartupTests starter;	// the stand-in helper of the start-up tests
-		static int port;
+		static PrinterStandIn printer;
 		static frmMain main;
-		CPModel model = CPModel.GetCPModel();
+		CPModel model;
 
 		public MainWindowTests()
 		{
-			if (starter == null)
-			{
-				starter = new StartupTests();
-				port = StartupTests.FreePort();
-				starter.StartPrinter(port);
-				AppDomain.CurrentDomain.ProcessExit += delegate { starter.Dispose(); };
-			}
-			if (model.PrinterPort != port.ToString())
-				Assert.True(starter.RunWithDialogAnswered(EstablishCP.GetThisInstance(), port));
+			UiThread.Run(Setup);
+		}
+
+		void Setup()
+		{
+			printer = PrinterStandIn.Connected();
+			model = CPModel.GetCPModel();
 			if (main == null)
 			{
 				// frmMain loads its light icons from beside the program, which under the test host
@@ -41,26 +38,16 @@ namespace ControlPanel.Tests
 				foreach (string icon in new string[] { "Gray_Light.ico", "Green_Light.ico", "app.ico" })
 					if (!File.Exists(Path.Combine(Application.StartupPath, icon)))
 						File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, icon), Path.Combine(Application.StartupPath, icon));
-				// The window runs on a thread of its own, as in the program, which keeps taking its
-				// messages between the tests (other tests' model events reach its tabs too).
-				ManualResetEvent shown = new ManualResetEvent(false);
-				Thread ui = new Thread(delegate ()
-				{
-					main = new frmMain();
-					main.Shown += delegate { shown.Set(); };
-					Application.Run(main);
-				});
-				ui.IsBackground = true;
-				ui.SetApartmentState(ApartmentState.STA);
-				ui.Start();
-				Assert.True(shown.WaitOne(30000));
+				main = new frmMain();
+				main.Show();
+				Application.DoEvents();
 			}
 		}
 
 		// frmMain's timers are left off between tests, so no poll runs inside another test.
 		public void Dispose()
 		{
-			On(delegate
+			UiThread.Run(delegate
 			{
 				((System.Windows.Forms.Timer)Field("timer1")).Enabled = false;
 				((System.Windows.Forms.Timer)Field("m_inkMonitorTimer")).Enabled = false;
@@ -70,40 +57,46 @@ namespace ControlPanel.Tests
 		[Fact]
 		public void StartShowsThePrintersStateInEveryTab()
 		{
-			SetOnline(true);
+			UiThread.Run(delegate
+			{
+				SetOnline(true);
 
-			Assert.Equal(" - Mailroom", main.Text);
-			Assert.Equal("Place Offline", Text("btnPrinterStatus"));
-			Assert.Equal(model.PrinterStatus, Text("lblOnline"));
-			Assert.True(Visible("picOnline"));
-			Assert.False(Visible("picOffline"));
-			Assert.Equal("2.31", Text("lblFirmware", Field("m_pref")));
-			Assert.Equal("51230", Text("lblMaintCount", Field("m_serviceTab")));
-			Assert.Equal(7, ((TabControl)Field("tabMain")).TabPages.Count);
+				Assert.Equal(" - Mailroom", main.Text);
+				Assert.Equal("Place Offline", Text("btnPrinterStatus"));
+				Assert.Equal(model.PrinterStatus, Text("lblOnline"));
+				Assert.True(Visible("picOnline"));
+				Assert.False(Visible("picOffline"));
+				Assert.Equal("2.31", Text("lblFirmware", Field("m_pref")));
+				Assert.Equal("51230", Text("lblMaintCount", Field("m_serviceTab")));
+				Assert.Equal(7, ((TabControl)Field("tabMain")).TabPages.Count);
+			});
 		}
 
 		[Fact]
 		public void PlaceOfflineAndOnlineSetsThePrinterAndTheWindowFollows()
 		{
-			SetOnline(true);
+			UiThread.Run(delegate
+			{
+				SetOnline(true);
 
-			string sent = Run(delegate { Click("btnPrinterStatus_Click"); }, null);
+				string sent = Run(delegate { Click("btnPrinterStatus_Click"); }, null);
 
-			Assert.Contains("Cmd=Set Name=Control Online=0\n", sent);
-			Assert.False(model.Online);
-			Assert.Equal("Place Online", Text("btnPrinterStatus"));
-			Assert.True(Visible("picOffline"));
-			Assert.True(((Button)Field("btnUpdate")).Enabled);
-			Assert.True(((Control)Field("m_pref")).Enabled);
+				Assert.Contains("Cmd=Set Name=Control Online=0\n", sent);
+				Assert.False(model.Online);
+				Assert.Equal("Place Online", Text("btnPrinterStatus"));
+				Assert.True(Visible("picOffline"));
+				Assert.True(((Button)Field("btnUpdate")).Enabled);
+				Assert.True(((Control)Field("m_pref")).Enabled);
 
-			sent = Run(delegate { Click("btnPrinterStatus_Click"); }, null);
+				sent = Run(delegate { Click("btnPrinterStatus_Click"); }, null);
 
-			Assert.Contains("Cmd=Set Name=Control Online=1\n", sent);
-			Assert.True(model.Online);
-			Assert.Equal("Place Offline", Text("btnPrinterStatus"));
-			Assert.True(Visible("picOnline"));
-			Assert.False(((Button)Field("btnUpdate")).Enabled);
-			Assert.False(((Control)Field("m_pref")).Enabled);
+				Assert.Contains("Cmd=Set Name=Control Online=1\n", sent);
+				Assert.True(model.Online);
+				Assert.Equal("Place Offline", Text("btnPrinterStatus"));
+				Assert.True(Visible("picOnline"));
+				Assert.False(((Button)Field("btnUpdate")).Enabled);
+				Assert.False(((Control)Field("m_pref")).Enabled);
+			});
 		}
 
 		[Theory]
@@ -111,53 +104,62 @@ namespace ControlPanel.Tests
 		[InlineData("rbSupervisor", false)]
 		public void LoginOpensTheServiceTabForServiceOnlyAndLogoutClearsIt(string who, bool service)
 		{
-			SetOnline(false);
-			Control serviceTab = (Control)Field("m_serviceTab");
-
-			Run(delegate { Click("btnLog_Click"); }, delegate(Form form)
+			UiThread.Run(delegate
 			{
-				if (!(form is Login)) return false;
-				((RadioButton)Field(who, form)).Checked = true;
-				((Button)Field("btnOK", form)).PerformClick();
-				return true;
+				SetOnline(false);
+				// nobody logged in (another screen's tests log in through the model)
+				model.ServiceLoggedIn = false;
+				model.SupervisorLoggedIn = false;
+				Control serviceTab = (Control)Field("m_serviceTab");
+
+				Run(delegate { Click("btnLog_Click"); }, delegate(Form form)
+				{
+					if (!(form is Login)) return false;
+					((RadioButton)Field(who, form)).Checked = true;
+					((Button)Field("btnOK", form)).PerformClick();
+					return true;
+				});
+
+				Assert.Equal(service, model.ServiceLoggedIn);
+				Assert.Equal(!service, model.SupervisorLoggedIn);
+				Assert.Equal("Log Out", Text("btnLog"));
+				Assert.Equal(service, serviceTab.Enabled);
+				Assert.True(model.EnableTestAdjust());
+
+				Run(delegate { Click("btnLog_Click"); }, null);
+
+				Assert.False(model.ServiceLoggedIn);
+				Assert.False(model.SupervisorLoggedIn);
+				Assert.Equal("Log In", Text("btnLog"));
+				Assert.False(serviceTab.Enabled);
 			});
-
-			Assert.Equal(service, model.ServiceLoggedIn);
-			Assert.Equal(!service, model.SupervisorLoggedIn);
-			Assert.Equal("Log Out", Text("btnLog"));
-			Assert.Equal(service, serviceTab.Enabled);
-			Assert.True(model.EnableTestAdjust());
-
-			Run(delegate { Click("btnLog_Click"); }, null);
-
-			Assert.False(model.ServiceLoggedIn);
-			Assert.False(model.SupervisorLoggedIn);
-			Assert.Equal("Log In", Text("btnLog"));
-			Assert.False(serviceTab.Enabled);
 		}
 
 		[Fact]
 		public void TimerPollBringsThePrintersStateToTheModelAndTheTabs()
 		{
-			SetOnline(true);
-			// The model is given another maintenance count than the printer holds.
-			Apply("<PCL_DATA><Response Cmd=\"Get\" Name=\"MAINTENANCE_PRINT_COUNT\">" +
-				"<Value ValueName=\"COUNT\" Value=\"7\"/><ERROR ErrorCode=\"0\" ErrorText=\"\"/></Response></PCL_DATA>");
-			Assert.Equal("7", model.MaintenanceCount);
-			long before = new FileInfo(starter.log).Length;
-
-			On(delegate
+			UiThread.Run(delegate
 			{
+				SetOnline(true);
+				// The model is given another maintenance count than the printer holds.
+				Apply("<PCL_DATA><Response Cmd=\"Get\" Name=\"MAINTENANCE_PRINT_COUNT\">" +
+					"<Value ValueName=\"COUNT\" Value=\"7\"/><ERROR ErrorCode=\"0\" ErrorText=\"\"/></Response></PCL_DATA>");
+				Assert.Equal("7", model.MaintenanceCount);
+				long before = printer.Mark();
+
 				System.Windows.Forms.Timer timer1 = (System.Windows.Forms.Timer)Field("timer1");
 				timer1.Interval = 100;
 				timer1.Enabled = true;
-			});
-			for (int i = 0; i < 100 && model.MaintenanceCount == "7"; i++)
-				Thread.Sleep(50);
+				for (int i = 0; i < 100 && model.MaintenanceCount == "7"; i++)
+				{
+					Application.DoEvents();
+					Thread.Sleep(50);
+				}
 
-			Assert.Equal("51230", model.MaintenanceCount);
-			Assert.Equal("51230", Text("lblMaintCount", Field("m_serviceTab")));
-			Assert.Contains("Cmd=Get Name=SERVICE_LIMIT\n", Read(before));
+				Assert.Equal("51230", model.MaintenanceCount);
+				Assert.Equal("51230", Text("lblMaintCount", Field("m_serviceTab")));
+				Assert.Contains("Cmd=Get Name=SERVICE_LIMIT\n", Read(before));
+			});
 		}
 
 		void SetOnline(bool online)
@@ -169,9 +171,8 @@ namespace ControlPanel.Tests
 		// Runs a handler; a timer answers the dialogs it opens as a user would.
 		string Run(Action act, Func<Form, bool> answer)
 		{
-			long before = new FileInfo(starter.log).Length;
-			System.Windows.Forms.Timer timer = null;
-			On(delegate { timer = new System.Windows.Forms.Timer(); });
+			long before = printer.Mark();
+			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
 			timer.Interval = 50;
 			timer.Tick += delegate
 			{
@@ -179,33 +180,21 @@ namespace ControlPanel.Tests
 					if (form.Visible && answer != null)
 						answer(form);
 			};
-			On(delegate
+			timer.Start();
+			try
 			{
-				timer.Start();
-				try
-				{
-					act();
-				}
-				finally
-				{
-					timer.Stop();
-				}
-			});
+				act();
+			}
+			finally
+			{
+				timer.Stop();
+			}
 			return Read(before);
-		}
-
-		static void On(MethodInvoker action)
-		{
-			main.Invoke(action);
 		}
 
 		static string Read(long from)
 		{
-			using (FileStream stream = new FileStream(starter.log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-			{
-				stream.Seek(from, SeekOrigin.Begin);
-				return new StreamReader(stream).ReadToEnd();
-			}
+			return printer.Since(from);
 		}
 
 		// Applies a printer reply to the model the way CPModel.Send does.

@@ -23,15 +23,32 @@ namespace ControlPanel.Tests
 		[InlineData("7", "1")]
 		public void PrinterConfigReplyGivesTheHeadCountOfTheModel(string printerModel, string heads)
 		{
-			CPModel model = CPModel.GetCPModel();
-			Apply(model, "<PCL_DATA><Response Cmd=\"Get\" Name=\"PRINTER_CONFIG\">" +
-				"<Value ValueName=\"IS_FIXED\" Value=\"1\"/><Value ValueName=\"PRINTER_MODEL\" Value=\"" + printerModel + "\"/>" +
-				"<ERROR ErrorCode=\"0\" ErrorText=\"\"/></Response></PCL_DATA>");
-			model.GetParametersDone();
+			UiThread.Run(delegate
+			{
+				CPModel model = CPModel.GetCPModel();
+				try
+				{
+					Apply(model, PrinterConfig(printerModel));
+					model.GetParametersDone();
 
-			Assert.Equal(printerModel == "4", model.Is80F);
-			Assert.Equal(printerModel == "5", model.Is95F);
-			Assert.Equal(heads, model.NumberOfPrintHead);
+					Assert.Equal(printerModel == "4", model.Is80F);
+					Assert.Equal(printerModel == "5", model.Is95F);
+					Assert.Equal(heads, model.NumberOfPrintHead);
+				}
+				finally
+				{
+					// back to the stand-in's printer for the other tests
+					Apply(model, PrinterConfig("4"));
+					model.GetParametersDone();
+				}
+			});
+		}
+
+		static string PrinterConfig(string printerModel)
+		{
+			return "<PCL_DATA><Response Cmd=\"Get\" Name=\"PRINTER_CONFIG\">" +
+				"<Value ValueName=\"IS_FIXED\" Value=\"1\"/><Value ValueName=\"PRINTER_MODEL\" Value=\"" + printerModel + "\"/>" +
+				"<ERROR ErrorCode=\"0\" ErrorText=\"\"/></Response></PCL_DATA>";
 		}
 
 		// A channel that answers every exchange with one reply, as the printer would.
@@ -53,6 +70,11 @@ namespace ControlPanel.Tests
 		[Fact]
 		public void ErrorReplyRaisesPrinterErrorWithTextAndCode()
 		{
+			UiThread.Run(ErrorReply);
+		}
+
+		void ErrorReply()
+		{
 			CPModel model = CPModel.GetCPModel();
 			ReplyChannel channel = new ReplyChannel();
 			channel.Reply = "<PCL_DATA><Response Cmd=\"Get\" Name=\"CPERROR\">" +
@@ -63,6 +85,16 @@ namespace ControlPanel.Tests
 			string text = null, code = null;
 			CPModel.PrinterErrorOccured handler = delegate(string t, string c) { text = t; code = c; };
 			model.OnPrinterErrorOccured += handler;
+			// a screen that shows printer errors opens the error dialog: the user confirms it
+			System.Windows.Forms.Timer confirm = new System.Windows.Forms.Timer();
+			confirm.Interval = 50;
+			confirm.Tick += delegate
+			{
+				foreach (System.Windows.Forms.Form form in new ArrayList(System.Windows.Forms.Application.OpenForms))
+					if (form is ErrorMessage && form.Visible)
+						((ErrorMessage)form).btnOK.PerformClick();
+			};
+			confirm.Start();
 			try
 			{
 				XMLContent request = new XMLContent();
@@ -78,6 +110,7 @@ namespace ControlPanel.Tests
 			}
 			finally
 			{
+				confirm.Stop();
 				model.OnPrinterErrorOccured -= handler;
 				field.SetValue(model, saved);
 			}
