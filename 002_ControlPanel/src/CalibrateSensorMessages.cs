@@ -68,15 +68,15 @@ namespace ControlPanel
 	}
 
 	/// <summary>
-	/// Feeder sensor calibration: the steps, then Start (DialogResult.Yes) or Cancel.
+	/// A sensor calibration's steps, then Start (DialogResult.Yes) or Cancel.
 	/// </summary>
-	public class CalibrateFeederSensorMessage : System.Windows.Forms.Form
+	public class CalibrateStepsMessage : System.Windows.Forms.Form
 	{
 		private System.Windows.Forms.Label lblSteps;
 		private System.Windows.Forms.Button btnOK;
 		private System.Windows.Forms.Button btnCancel;
 
-		public CalibrateFeederSensorMessage()
+		protected CalibrateStepsMessage(string title, string name, string steps)
 		{
 			this.lblSteps = new Label();
 			this.btnOK = new Button();
@@ -84,7 +84,7 @@ namespace ControlPanel
 
 			this.lblSteps.Location = new Point(12, 12);
 			this.lblSteps.Size = new Size(376, 60);
-			this.lblSteps.Text = "1. Remove all paper from the feeder.\n2. Make sure the feeder sensor is clean and uncovered.\n3. Click Start to calibrate the feeder sensor.";
+			this.lblSteps.Text = steps;
 			this.lblSteps.Name = "lblSteps";
 			this.btnOK.Location = new Point(120, 84);
 			this.btnOK.Size = new Size(75, 24);
@@ -108,54 +108,26 @@ namespace ControlPanel
 			this.MinimizeBox = false;
 			this.ShowInTaskbar = false;
 			this.StartPosition = FormStartPosition.CenterParent;
-			this.Text = "Feeder Sensor Calibration";
-			this.Name = "CalibrateFeederSensorMessage";
+			this.Text = title;
+			this.Name = name;
 		}
 	}
 
-	/// <summary>
-	/// Exit sensor calibration: the steps, then Start (DialogResult.Yes) or Cancel.
-	/// </summary>
-	public class CalibrateExitSensorMessage : System.Windows.Forms.Form
+	public class CalibrateFeederSensorMessage : CalibrateStepsMessage
 	{
-		private System.Windows.Forms.Label lblSteps;
-		private System.Windows.Forms.Button btnOK;
-		private System.Windows.Forms.Button btnCancel;
-
-		public CalibrateExitSensorMessage()
+		public CalibrateFeederSensorMessage()
+			: base("Feeder Sensor Calibration", "CalibrateFeederSensorMessage",
+				"1. Remove all paper from the feeder.\n2. Make sure the feeder sensor is clean and uncovered.\n3. Click Start to calibrate the feeder sensor.")
 		{
-			this.lblSteps = new Label();
-			this.btnOK = new Button();
-			this.btnCancel = new Button();
+		}
+	}
 
-			this.lblSteps.Location = new Point(12, 12);
-			this.lblSteps.Size = new Size(376, 60);
-			this.lblSteps.Text = "1. Remove all paper from the exit.\n2. Make sure the exit sensor is clean and uncovered.\n3. Click Start to calibrate the exit sensor.";
-			this.lblSteps.Name = "lblSteps";
-			this.btnOK.Location = new Point(120, 84);
-			this.btnOK.Size = new Size(75, 24);
-			this.btnOK.Text = "Start";
-			this.btnOK.Name = "btnOK";
-			this.btnOK.DialogResult = DialogResult.Yes;
-			this.btnCancel.Location = new Point(205, 84);
-			this.btnCancel.Size = new Size(75, 24);
-			this.btnCancel.Text = "Cancel";
-			this.btnCancel.Name = "btnCancel";
-			this.btnCancel.DialogResult = DialogResult.No;
-
-			this.ClientSize = new Size(400, 120);
-			this.Controls.Add(this.lblSteps);
-			this.Controls.Add(this.btnOK);
-			this.Controls.Add(this.btnCancel);
-			this.AcceptButton = this.btnOK;
-			this.CancelButton = this.btnCancel;
-			this.FormBorderStyle = FormBorderStyle.FixedDialog;
-			this.MaximizeBox = false;
-			this.MinimizeBox = false;
-			this.ShowInTaskbar = false;
-			this.StartPosition = FormStartPosition.CenterParent;
-			this.Text = "Exit Sensor Calibration";
-			this.Name = "CalibrateExitSensorMessage";
+	public class CalibrateExitSensorMessage : CalibrateStepsMessage
+	{
+		public CalibrateExitSensorMessage()
+			: base("Exit Sensor Calibration", "CalibrateExitSensorMessage",
+				"1. Remove all paper from the exit.\n2. Make sure the exit sensor is clean and uncovered.\n3. Click Start to calibrate the exit sensor.")
+		{
 		}
 	}
 }
