@@ -33,11 +33,6 @@ namespace ControlPanel.Tests
 			model = CPModel.GetCPModel();
 			if (main == null)
 			{
-				// frmMain loads its light icons from beside the program, which under the test host
-				// is the host's folder: they are put there as they are put beside ControlPanel.exe.
-				foreach (string icon in new string[] { "Gray_Light.ico", "Green_Light.ico", "app.ico" })
-					if (!File.Exists(Path.Combine(Application.StartupPath, icon)))
-						File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, icon), Path.Combine(Application.StartupPath, icon));
 				main = new frmMain();
 				main.Show();
 				Application.DoEvents();

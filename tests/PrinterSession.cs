@@ -34,6 +34,11 @@ namespace ControlPanel.Tests
 				return instance;
 			instance = new PrinterStandIn();
 			instance.PointSettingsFile();
+			// The screens load their icons from beside the program, which under the test host is
+			// the host's folder: they are put there as they are put beside ControlPanel.exe.
+			foreach (string icon in new string[] { "Gray_Light.ico", "Green_Light.ico", "app.ico" })
+				if (!File.Exists(Path.Combine(Application.StartupPath, icon)))
+					File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, icon), Path.Combine(Application.StartupPath, icon));
 			instance.Port = FreePort();
 			instance.log = Path.GetTempFileName();
 			instance.Start(null, null);
