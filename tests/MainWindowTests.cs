@@ -140,17 +140,31 @@ namespace ControlPanel.Tests
 				Apply("<PCL_DATA><Response Cmd=\"Get\" Name=\"MAINTENANCE_PRINT_COUNT\">" +
 					"<Value ValueName=\"COUNT\" Value=\"7\"/><ERROR ErrorCode=\"0\" ErrorText=\"\"/></Response></PCL_DATA>");
 				Assert.Equal("7", model.MaintenanceCount);
+				// Head 1 low on ink in the model; the user chose not to see the warning again, so
+				// the ink check (J6) only records the head.
+				Apply("<PCL_DATA><Response Cmd=\"Get\" Name=\"CARTRIDGE_STAT\">" +
+					"<Value ValueName=\"CARTRIDGE_MAJORVER_MINORVER\" Value=\"3\"/><ERROR ErrorCode=\"0\" ErrorText=\"\"/></Response></PCL_DATA>");
+				LowInkWarningLink lowInk = (LowInkWarningLink)Field("m_lowInkWarningDlg");
+				CheckBox dontShow = (CheckBox)Field("chkDontShow", lowInk);
+				dontShow.Checked = true;
+				lowInk.LowInkHeadNumber = 0;
 				long before = printer.Mark();
 
+				// Both timers on, the ink check asked for sooner than the poll: each must come round.
+				System.Windows.Forms.Timer inkTimer = (System.Windows.Forms.Timer)Field("m_inkMonitorTimer");
 				System.Windows.Forms.Timer timer1 = (System.Windows.Forms.Timer)Field("timer1");
-				timer1.Interval = 100;
+				inkTimer.Interval = 100;
+				inkTimer.Enabled = true;
+				timer1.Interval = 300;
 				timer1.Enabled = true;
-				for (int i = 0; i < 100 && model.MaintenanceCount == "7"; i++)
+				for (int i = 0; i < 100 && (model.MaintenanceCount == "7" || lowInk.LowInkHeadNumber == 0); i++)
 				{
 					Application.DoEvents();
 					Thread.Sleep(50);
 				}
+				dontShow.Checked = false;
 
+				Assert.Equal(1, lowInk.LowInkHeadNumber);
 				Assert.Equal("51230", model.MaintenanceCount);
 				Assert.Equal("51230", Text("lblMaintCount", Field("m_serviceTab")));
 				Assert.Contains("Cmd=Get Name=SERVICE_LIMIT\n", Read(before));

@@ -27,6 +27,7 @@ namespace ControlPanel.Tests
 		public int Port;
 		public string Settings;
 		public string DialogError;
+		public string DialogCode;
 
 		public static PrinterStandIn Connected()
 		{
@@ -150,6 +151,7 @@ namespace ControlPanel.Tests
 					else if (err != null && err.Visible)
 					{
 						DialogError = err.Errbrief.Text;
+						DialogCode = err.ErrCode.Text;
 						err.btnOK.PerformClick();
 					}
 				}

@@ -39,6 +39,8 @@ namespace ControlPanel.Tests
 
 				Assert.False(printer.StartProgram(PrinterStandIn.FreePort()));
 				Assert.NotNull(printer.DialogError);
+				// The transport's own code: the stand-in library returns errno, ECONNREFUSED.
+				Assert.Equal("111", printer.DialogCode);
 				Assert.Equal(before, File.ReadAllText(printer.Settings));
 			});
 		}

@@ -119,6 +119,7 @@ namespace DordeVel
 			else
 			{
                 m_Status.Hide();
+                m_model.m_connErr = nRetVal;
                 m_model.errMess.ErrCode.Text = m_model.m_connErr.ToString();
                 m_model.errMess.Errbrief.Text = rm_PrinterQuery.GetString("label26.Text");
                 m_model.errMess.errDetail.Text = rm_PrinterQuery.GetString("label25.Text");

@@ -1511,9 +1511,9 @@ namespace ControlPanel {
 		
 		public void InkMonitorTimer_Tick(object sender, System.EventArgs e)
 		{
-			// Both timers stop before the blocking wait below. Re-enabling them at the end
-			// restarts each interval from when the wait finished, so one query never directly
-			// follows another.
+			// Both timers stop before the blocking wait below. Only the periodic query's timer is
+			// re-enabled at the end, so its interval starts from when the wait finished, one query
+			// never directly follows another, and the two timers take turns.
 			this.timer1.Enabled = false;
 			this.m_inkMonitorTimer.Enabled = false;
 
@@ -1537,7 +1537,6 @@ namespace ControlPanel {
 					throw new Exception("WaitforSingleObject abandoned");
 			}
 		
-			this.m_inkMonitorTimer.Enabled = true;
 			this.timer1.Enabled = true;
 		}
 
@@ -1661,7 +1660,8 @@ namespace ControlPanel {
 		private void timer1_Tick(object sender, System.EventArgs e)
 		{
 			// Same pattern as InkMonitorTimer_Tick: both timers are off while the periodic query
-			// runs. This handler blocks the UI thread until PeriodicQueryEnd is signalled.
+			// runs, and only the ink monitor's timer is re-enabled at the end. This handler blocks
+			// the UI thread until PeriodicQueryEnd is signalled.
 			this.timer1.Enabled = false;
 			this.m_inkMonitorTimer.Enabled = false;
 			// Send event to query printer parameters from printer		
@@ -1692,8 +1692,7 @@ namespace ControlPanel {
 					throw new Exception("WaitforSingleObject abandoned");
 			}
 			
-			// resume the timer thread.
-			this.timer1.Enabled = true;
+			// resume the ink monitor's timer.
 			this.m_inkMonitorTimer.Enabled = true;
 		}
 		#endregion
