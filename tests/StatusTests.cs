@@ -79,6 +79,7 @@ namespace ControlPanel.Tests
 				Assert.Contains("Cmd=Get Name=ADDRECOVERY FIRSTPAGE=0 LASTPAGE=2\n", sent);
 				Assert.Equal("E. Fox, 90 High Street, Lakeside", newest);
 				Assert.Equal("A. Baker, 12 Mill Lane, Springfield", group);
+				Assert.True(host.Enabled);
 			});
 		}
 
@@ -102,17 +103,22 @@ namespace ControlPanel.Tests
 		{
 			UiThread.Run(delegate
 			{
-				AddressRecovery dlg = OpenAddressRecovery();
-				((NumericUpDown)Field(dlg, "numericUpDownAddresses")).Value = 2;
-
-				string sent = Run(delegate { Click(dlg, "btnStartRecovery_Click"); }, null, true);
+				bool started = false;
+				string sent = Run(delegate { Click(status, "btnRecoverAddress_Click"); }, delegate(Form form)
+				{
+					if (!(form is AddressRecovery) || started) return false;
+					started = true;
+					((NumericUpDown)Field(form, "numericUpDownAddresses")).Value = 2;
+					((Button)Field(form, "btnStartRecovery")).PerformClick();
+					return true;
+				}, true);
 
 				Assert.Contains("Cmd=Action Name=RecoverPages FIRSTPAGE=2 LASTPAGE=-1 RecoverIndividual=0\n", sent);
 				Assert.Contains("Cmd=Action Name=RecoverPages FIRSTPAGE=3 LASTPAGE=-1 RecoverIndividual=0\n", sent);
 				Assert.Equal(DialogResult.OK, estCP.m_addrrecMess.DialogResult);
 				Assert.Equal(string.Format(new System.Resources.ResourceManager(typeof(PrinterQueryResources)).GetString("PrintRecAddr.Text"), 2, 2),
 					estCP.m_addrrecMess.lblAddrMess.Text.TrimEnd());
-				dlg.Close();
+				Assert.True(host.Enabled);
 			});
 		}
 

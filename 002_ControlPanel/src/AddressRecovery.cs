@@ -632,7 +632,9 @@ namespace ControlPanel
 			m_model.m_ApplConfig.Set("ADDR_REC_TAB", selIndex.ToString());
 			m_model.WriteToConfigFile();
 
-			// Hide keeps this instance and addrInd for the next time the dialog is shown.
+			// Hide keeps this instance and addrInd for the next time the dialog is shown; the
+			// result ends ShowDialog as a hidden dialog does, which gives the owner back.
+			DialogResult = DialogResult.Cancel;
 			Hide();
 		}
 		#endregion
@@ -790,6 +792,7 @@ namespace ControlPanel
 			m_model.m_ApplConfig.Set("ADDR_REC_TAB", selIndex.ToString());
 			m_model.WriteToConfigFile();
 
+			DialogResult = DialogResult.Cancel;
 			Hide();
 		}
 		#endregion

@@ -83,15 +83,17 @@ namespace ControlPanel
 		}
 
 		/// <summary>
-		/// Hides the dialog on its own thread; the status poller calls this from another.
+		/// Hides the dialog on its own thread; the status poller calls this from another. The
+		/// result ends ShowDialog as a hidden dialog does, which gives the owner back.
 		/// </summary>
 		public new void Hide()
 		{
 			if(this.InvokeRequired)
 			{
-				this.BeginInvoke(new UpdateGUIHandler(base.Hide));
+				this.BeginInvoke(new UpdateGUIHandler(Hide));
 				return;
 			}
+			this.DialogResult = DialogResult.Cancel;
 			base.Hide();
 		}
 
