@@ -11,7 +11,8 @@ big-endian holding length+1, the client answers "ACKK", then the printer sends t
 
 Every child of the request's PCL_DATA is one request, answered with one Response of the same
 Cmd and Name: a GET from the state of that name, a SET stored in the state (so later replies
-show it), an ACTION acknowledged and recorded. The state the screens read (the Get entries of
+show it; a decimal sent for a value held as a whole number is kept rounded to a whole number),
+an ACTION acknowledged and recorded. The state the screens read (the Get entries of
 the state file) is added to each reply. The state file is XML in the reply format. Each request
 received is logged as one line "Cmd=<cmd> Name=<name> <ValueName>=<Value> ..." to --log.
 The printer also keeps an event log of the requests (while EVENT_LOGGING is on), and takes a
@@ -109,6 +110,9 @@ class Entry:
     def set(self, value_name, value):
         for pair in self.values:
             if pair[0].upper() == value_name.upper():
+                # a value held as a whole number is kept in whole units
+                if re.match(r"-?\d+$", pair[1]) and re.match(r"-?\d*\.\d+$", value):
+                    value = str(int(round(float(value))))
                 pair[1] = value
                 return
         self.values.append([value_name, value])

@@ -91,6 +91,10 @@ namespace ControlPanel.Tests
 				Click(fh, "txtM1Distance_Leave");
 				Assert.Equal(1, Count(printer.Since(mark), "Cmd=Set Name=REARSENSORTOPRINTHEAD FRONTREARSENSORTOPRINTHEAD=381000"));
 				Assert.Equal("1.500", m1.Text);
+				m1.Text = ".1234";
+				Click(fh, "txtM1Distance_Leave");
+				Assert.Equal(1, Count(printer.Since(mark), "Cmd=Set Name=REARSENSORTOPRINTHEAD FRONTREARSENSORTOPRINTHEAD=31343.6"));
+				Assert.Equal("0.123", m1.Text);
 
 				// 80F: module 1 from 0 to 1.77 in, module 2 has no range (0 to 0)
 				int sets = Count(printer.Since(mark), "Cmd=Set Name=REARSENSORTOPRINTHEAD");
@@ -102,7 +106,7 @@ namespace ControlPanel.Tests
 				Assert.Equal("Incorrect Input", refused);
 				Assert.Equal("Incorrect Input", refused2);
 				Assert.Equal(sets, Count(printer.Since(mark), "Cmd=Set Name=REARSENSORTOPRINTHEAD"));
-				Assert.Equal("1.500", model.Module1DistanceToSensor);
+				Assert.Equal("0.123", model.Module1DistanceToSensor);
 				Assert.False(Field<Button>(fh, "btnVerifyM1").Enabled);
 			});
 		}

@@ -50,7 +50,16 @@ namespace ControlPanel.Tests
 		{
 			On(delegate
 			{
+				// A poll rebuilds the tree under a selected setting; a wheel turn over the tree then
+				// shows no editor for the setting that went with the old tree.
 				TreeView tree = (TreeView)Field("tvPeripheral");
+				tree.SelectedNode = tree.Nodes[1].LastNode;
+				Control pulseTime = (Control)Field("txtPulseTime");
+				Assert.True(pulseTime.Visible);
+				typeof(Configuration).GetMethod("UpdateConfigurationTab", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cfg, null);
+				typeof(Configuration).GetMethod("tvPeripheral_MouseWheel", BindingFlags.NonPublic | BindingFlags.Instance)
+					.Invoke(cfg, new object[] { tree, new MouseEventArgs(MouseButtons.None, 0, 0, 0, 1) });
+				Assert.False(pulseTime.Visible);
 				TreeNode misc = tree.Nodes[tree.Nodes.Count - 1];
 				tree.SelectedNode = misc.Nodes[0];
 				ComboBox editor = (ComboBox)Field("ccbEnable");
@@ -224,10 +233,12 @@ namespace ControlPanel.Tests
 				Handler("btnUpdateFirmware_Click", null);
 				Pump(() => restarted);
 				model.OnResumePeriodicQuery -= resumed;
+				bool usable = main.Enabled;
 				main.Close();
 
 				string log = Log();
 				Assert.True(restarted);
+				Assert.True(usable);
 				Assert.Contains("Cmd=Action Name=UpdateFirmware Size=5000 XORResult=", log);
 				Assert.Contains("Cmd=File Name=bytes Length=5000", log);
 				Assert.Contains("Cmd=Get Name=UpdateFirmwareStatus", log);
@@ -254,6 +265,7 @@ namespace ControlPanel.Tests
 				string log = Log();
 				Assert.Equal(UpdatingSWStatus.UPDATE_SW_IS_COMPLETED, model.CurrentProcessCode);
 				Assert.False(UpdatePrinterSW.GetDialog().Visible);
+				Assert.True(host.Enabled);
 				Assert.Contains("Cmd=Action Name=UpdateBootloader Size=3000 XORResult=", log);
 				Assert.Contains("Cmd=File Name=bytes Length=3000", log);
 				Assert.Contains("Cmd=Get Name=UpdateBootLoaderStatus", log);
@@ -277,6 +289,7 @@ namespace ControlPanel.Tests
 
 				Assert.NotEqual(UpdatingSWStatus.UPDATE_SW_IS_COMPLETED, model.CurrentProcessCode);
 				Assert.False(EstablishCP.GetThisInstance().m_Status.Visible);
+				Assert.True(host.Enabled);
 				model.GetSWUpdateStatus(SWUpdatingType.UPDATE_BOOTLOADER);
 				Assert.Equal(0, model.CurrentProcessCode);
 			});

@@ -1049,7 +1049,7 @@ namespace DordeVel
                     if ( SendSet(ParameterNames.REARSENSORTOPRINTHEAD.ToString(), 
 					ValueName.FRONTREARSENSORTOPRINTHEAD.ToString(), iValue.ToString() ))
 					{
-                        m_M1DistToSensor.SetCurrentValue(iValue.ToString());
+                        m_M1DistToSensor.SetCurrentValue((long)Math.Round(iValue));
 					}
 				}
 			}
@@ -1075,7 +1075,7 @@ namespace DordeVel
                     if ( SendSet(ParameterNames.REARSENSORTOPRINTHEAD.ToString(), 
 					ValueName.MIDDLESENSORTOPRINTHEAD.ToString(), iValue.ToString() ))
 					{
-                        m_M2DistToSensor.SetCurrentValue(iValue.ToString());
+                        m_M2DistToSensor.SetCurrentValue((long)Math.Round(iValue));
 					}
 				}
 			}

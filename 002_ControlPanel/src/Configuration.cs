@@ -1151,7 +1151,8 @@ namespace ControlPanel
 			}
 
 			// The tree is emptied before the node list is rebuilt, so LoadTreeView, which only
-			// adds nodes, does not create duplicates.
+			// adds nodes, does not create duplicates; the selection goes with it.
+			this.tvPeripheral.SelectedNode = null;
 			this.tvPeripheral.Nodes.Clear();
 
 			m_ConfigNodes = new System.Collections.ArrayList();

@@ -230,7 +230,8 @@ namespace ControlPanel
             }
 
             // Tree nodes are cleared along with the data so that tree positions and list positions
-            // still match when the tree is filled again.
+            // still match when the tree is filled again; the selection goes with them.
+            tvJob.SelectedNode = null;
             tvJob.Nodes.Clear();
 
             // The order of entries in this list has to match the order of the top-level tree
