@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -178,7 +177,7 @@ namespace ControlPanel.Tests
 			timer.Interval = 100;
 			timer.Tick += delegate
 			{
-				foreach (Form form in new ArrayList(Application.OpenForms))
+				foreach (Form form in UiThread.OpenForms())
 				{
 					if (form.Visible && form.GetType().Name == "MessageBoxForm")
 					{

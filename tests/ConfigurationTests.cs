@@ -352,7 +352,7 @@ namespace ControlPanel.Tests
 
 		void Answer()
 		{
-			foreach (Form form in new ArrayList(Application.OpenForms))
+			foreach (Form form in UiThread.OpenForms())
 			{
 				if (form.GetType() == typeof(Form) || !form.Visible)
 					continue;

@@ -335,7 +335,7 @@ namespace ControlPanel.Tests
 			bool done = false;
 			answerer.Tick += delegate
 			{
-				foreach (Form form in new ArrayList(Application.OpenForms))
+				foreach (Form form in UiThread.OpenForms())
 				{
 					if (!done && form.Visible && form.GetType().Name == formType)
 					{

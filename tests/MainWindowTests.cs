@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Threading;
@@ -184,7 +183,7 @@ namespace ControlPanel.Tests
 			timer.Interval = 50;
 			timer.Tick += delegate
 			{
-				foreach (Form form in new ArrayList(Application.OpenForms))
+				foreach (Form form in UiThread.OpenForms())
 					if (form.Visible && answer != null)
 						answer(form);
 			};

@@ -90,7 +90,7 @@ namespace ControlPanel.Tests
 			confirm.Interval = 50;
 			confirm.Tick += delegate
 			{
-				foreach (System.Windows.Forms.Form form in new ArrayList(System.Windows.Forms.Application.OpenForms))
+				foreach (System.Windows.Forms.Form form in UiThread.OpenForms())
 					if (form is ErrorMessage && form.Visible)
 						((ErrorMessage)form).btnOK.PerformClick();
 			};

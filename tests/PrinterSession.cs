@@ -136,7 +136,7 @@ namespace ControlPanel.Tests
 			timer.Interval = 100;
 			timer.Tick += delegate
 			{
-				foreach (Form form in new ArrayList(Application.OpenForms))
+				foreach (Form form in UiThread.OpenForms())
 				{
 					DlgCommProtocol dlg = form as DlgCommProtocol;
 					ErrorMessage err = form as ErrorMessage;
@@ -201,6 +201,27 @@ namespace ControlPanel.Tests
 		private static System.Collections.Concurrent.BlockingCollection<Action> work =
 			new System.Collections.Concurrent.BlockingCollection<Action>();
 		private static Thread thread;
+
+		/// <summary>
+		/// The open forms; a dialog on another thread (the upload progress, the low-ink warning)
+		/// may open or close while they are copied, so the copy is taken again until it holds.
+		/// </summary>
+		public static Form[] OpenForms()
+		{
+			while (true)
+			{
+				try
+				{
+					Form[] forms = new Form[Application.OpenForms.Count];
+					((ICollection)Application.OpenForms).CopyTo(forms, 0);
+					if (Array.IndexOf(forms, null) < 0)
+						return forms;
+				}
+				catch (ArgumentException)
+				{
+				}
+			}
+		}
 
 		public static void Run(Action body)
 		{

@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Drawing;
 using System.IO;
 using System.Reflection;
@@ -304,7 +303,7 @@ namespace ControlPanel.Tests
 			timer.Interval = 50;
 			timer.Tick += delegate
 			{
-				foreach (Form form in new ArrayList(Application.OpenForms))
+				foreach (Form form in UiThread.OpenForms())
 				{
 					if (!form.Visible) continue;
 					if (answer != null && answer(form)) { }

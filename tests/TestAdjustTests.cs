@@ -218,7 +218,7 @@ namespace ControlPanel.Tests
 					timer.Interval = 100;
 					timer.Tick += delegate
 					{
-						foreach (Form form in new ArrayList(Application.OpenForms))
+						foreach (Form form in UiThread.OpenForms())
 							if (form != host && form.Visible && !answered.Contains(form) && answer(form))
 								answered.Add(form);
 					};
