@@ -230,11 +230,19 @@ namespace ControlPanel.Tests
 				CPModel.ResumePeriodicQuery resumed = delegate { restarted = true; };
 				model.OnResumePeriodicQuery += resumed;
 
-				Handler("btnUpdateFirmware_Click", null);
-				Pump(() => restarted);
-				model.OnResumePeriodicQuery -= resumed;
-				bool usable = main.Enabled;
-				main.Close();
+				bool usable;
+				try
+				{
+					Handler("btnUpdateFirmware_Click", null);
+					Pump(() => restarted);
+					usable = main.Enabled;
+				}
+				finally
+				{
+					// the window goes even when the upload fails, so the next test finds no stray form
+					model.OnResumePeriodicQuery -= resumed;
+					main.Close();
+				}
 
 				string log = Log();
 				Assert.True(restarted);
