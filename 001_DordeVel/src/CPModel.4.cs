@@ -417,9 +417,8 @@ namespace DordeVel
                 int intValue = 0;
                 if(m_leftOffset.UnitOfMeasurement == UOM.PIXELS)
                 {
-                    // The unit branch converts from the currently stored LeftOffset, not from the
-                    // incoming value, so the value passed in is never used here.
-                    double dValue = System.Convert.ToDouble(LeftOffset);
+                    // The unit branch converts from the incoming value.
+                    double dValue = System.Convert.ToDouble(value);
                     dValue /= 25.4;
                     string temp = dValue.ToString("N4");
                     // The value is rounded to four decimals through its text form before scaling
