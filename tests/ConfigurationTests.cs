@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Concurrent;
+using System.Configuration;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
@@ -9,6 +10,7 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml;
 using CPMultiThread;
 using DordeVel;
 using Xunit;
@@ -300,6 +302,23 @@ namespace ControlPanel.Tests
 				Assert.True(host.Enabled);
 				model.GetSWUpdateStatus(SWUpdatingType.UPDATE_BOOTLOADER);
 				Assert.Equal(0, model.CurrentProcessCode);
+			});
+		}
+
+		[Fact]
+		public void LogSavedInAFolderWithAnAmpersandLeavesTheSettingsReadable()
+		{
+			On(delegate
+			{
+				string folder = Path.Combine(Path.GetTempPath(), "R&D " + Guid.NewGuid().ToString("N"));
+				Directory.CreateDirectory(folder);
+				fileName = Path.Combine(folder, "printer.log");
+
+				Handler("btnGetLog_Click", null);
+
+				XmlDocument settings = new XmlDocument();
+				settings.Load(Application.StartupPath + ConfigurationManager.AppSettings["CONFIG_FILE"]);
+				Assert.Equal(folder, ((XmlElement)settings.SelectSingleNode("//add[@key='LOG_SAVE_FILE']")).GetAttribute("value"));
 			});
 		}
 

@@ -81,16 +81,16 @@ namespace DordeVel
 			// add the appSettings element
 			writer.WriteStartElement("appSettings");
 
-			// Keys and values are written raw with no escaping, so a character like '&' or '"' in
-			// a setting would produce an invalid config file.
+			// Keys and values are written as escaped attribute text, so a character like '&' or
+			// '"' in a setting still gives a valid config file.
 			for(int i=0; i<m_ApplConfig.Count; i++)
 			{
 				writer.WriteStartElement("add");
 				writer.WriteStartAttribute("key", string.Empty);
-				writer.WriteRaw(m_ApplConfig.GetKey(i));
+				writer.WriteString(m_ApplConfig.GetKey(i));
 				writer.WriteEndAttribute();
 				writer.WriteStartAttribute("value", string.Empty);
-				writer.WriteRaw(m_ApplConfig.Get(i));
+				writer.WriteString(m_ApplConfig.Get(i));
 				writer.WriteEndAttribute();
 				writer.WriteEndElement();
 			}
@@ -440,7 +440,7 @@ namespace DordeVel
 
 			string tempFileName = System.IO.Path.GetTempPath() + "Test1MB.prn";
 
-			FileStream tempFilestream = File.OpenWrite(tempFileName);
+			FileStream tempFilestream = File.Create(tempFileName);
 			if(tempFilestream==null)
 				return false;
 
@@ -462,14 +462,13 @@ namespace DordeVel
 			sendBytes2[0]=27;
 			sendBytes2[1]=43;
 			sendBytes2[2]=116;
-			writer.Write(sendBytes2);
-			// BinaryWriter.Write(string) puts a length prefix in front of the string, and
-			// Write(int) writes four bytes. So the length fields are not plain ASCII digits.
+			writer.Write(sendBytes2, 0, 3);
+			// The length fields are written as plain ASCII digits.
 			int length = fileLength.ToString().Length;
-			writer.Write(length.ToString());
+			writer.Write(Encoding.ASCII.GetBytes(length.ToString()));
 			sendBytes2[3]=90;
 			writer.Write(sendBytes2[3]);
-			writer.Write(fileLength.ToString());
+			writer.Write(Encoding.ASCII.GetBytes(fileLength.ToString()));
 
 			Byte[] sendBytes1 = new Byte[1001];
 			sendBytes2=null;
@@ -479,8 +478,8 @@ namespace DordeVel
 			sendBytes2[2]=116;
 			for(int i=0;i<chunkCount;i++)
 			{
-				writer.Write(sendBytes2);
-				writer.Write(CHUNK_SIZE.ToString().Length);
+				writer.Write(sendBytes2, 0, 3);
+				writer.Write(Encoding.ASCII.GetBytes(CHUNK_SIZE.ToString()));
 				writer.Write((byte)70);
 				sendBytes1 = reader.ReadBytes(CHUNK_SIZE);
 				writer.Write(sendBytes1);
@@ -489,8 +488,8 @@ namespace DordeVel
 			sendBytes1 = new Byte[1001];
 			if(remainder>0)
 			{
-				writer.Write(sendBytes2);
-				writer.Write(remainder.ToString().Length);
+				writer.Write(sendBytes2, 0, 3);
+				writer.Write(Encoding.ASCII.GetBytes(remainder.ToString()));
 				writer.Write((byte)70);
 				sendBytes1 = reader.ReadBytes(Convert.ToInt32(remainder));
 				writer.Write(sendBytes1);
@@ -658,6 +657,8 @@ namespace DordeVel
 		public bool Send(ArrayList xmlList)
 		{
 			sendMutex.WaitOne();
+			try
+			{
 			bool sendRecvRet = false;
 			string sendXML = m_parser.GetXML(xmlList);	
 			string recvXML = "";
@@ -777,10 +778,8 @@ namespace DordeVel
 				int token_posn1 = recvXML.IndexOf(endToken,0,recvXML.Length); // Position of the PCL_DATA string
 				int token_posn2 = token_posn1 + endToken.Length;		// The length of the part of the string we are interested in
 				int token_posn3 = recvXML.Length - token_posn2;		// The length of the rest of the string
-				// If the end tag is missing, token_posn1 is -1, so token_posn3 is the length minus
-				// 10. For replies longer than 10 characters that removes all but the first 10
-				// characters.
-				if(token_posn3 > 0)
+				// If the end tag is missing, token_posn1 is -1 and the reply is left as it is.
+				if(token_posn1 >= 0 && token_posn3 > 0)
 				{
 					recvXML = recvXML.Remove(recvXML.Length-token_posn3,token_posn3);
 				}
@@ -833,10 +832,13 @@ namespace DordeVel
 				sendRecvRet=false;
 			}		
 		}
-			// The mutex is released only on this normal path. If anything above throws, for
-			// example the parse or ExtractValues, the mutex stays held by this thread.
-			sendMutex.ReleaseMutex();
+			// The mutex is released in the finally block, also when anything above throws.
 			return sendRecvRet;
+			}
+			finally
+			{
+				sendMutex.ReleaseMutex();
+			}
 		}
 	}
 }
