@@ -170,10 +170,18 @@ namespace DordeVel
 
         public override void SetCurrentValue(string input)
         {
-            // Text is matched against fixed upper-case literals, not the resource strings Verify
-            // uses. A localized display text that differs from these literals passes Verify but
-            // leaves m_current unchanged here.
-            switch (input.ToUpper())
+            // The resource display texts that Verify uses are mapped to their digits first. The
+            // fixed upper-case literals are still accepted as well.
+            string str = input.ToUpper();
+            if (str.Equals(m_strPresentations[(int)PurgeTypes.Pieces].ToUpper()))
+            {
+                str = "0";
+            }
+            else if (str.Equals(m_strPresentations[(int)PurgeTypes.Seconds].ToUpper()))
+            {
+                str = "1";
+            }
+            switch (str)
             {
                 case "0":
                 case "NUMBER OF PIECES":
@@ -548,9 +556,9 @@ namespace DordeVel
 			{
 				bRet = true;
             }
-            // The pattern lists only 0 and 1, though SetCurrentValue below also takes "2". Any
-            // input containing 0 or 1 passes.
-            Regex rg = new Regex("0|1");
+            // The pattern lists 0, 1 and 2, matching SetCurrentValue below. Any input containing
+            // 0, 1 or 2 passes.
+            Regex rg = new Regex("0|1|2");
             if (rg.IsMatch(input.ToUpper()))
             {
                 bRet = true;
