@@ -115,12 +115,11 @@ namespace DordeVel
 			else
 				newCurrent = 0;
 
-			Regex bolRegx = new Regex("YES|NO|TRUE|FALSE|1|0|ENABLE|DISABLE|AUTOMATIC|MANUAL|PRESENT|MISSING");
+			Regex bolRegx = new Regex("^(YES|NO|TRUE|FALSE|1|0|ENABLE|DISABLE|AUTOMATIC|MANUAL|PRESENT|MISSING|ONLINE|OFFLINE)$");
 
 
-			// newCurrent is always "1" or "0" here, and both match the pattern, so this method
-			// returns true for any input that does not throw.
-			if (bolRegx.IsMatch(newCurrent.ToString().ToUpper()) == true)
+			// The input itself, ignoring case, must be one of the words in the pattern.
+			if (bolRegx.IsMatch(input.ToUpper()) == true)
 				bolVerify = true;
 
 			return bolVerify;
