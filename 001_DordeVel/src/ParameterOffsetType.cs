@@ -26,7 +26,7 @@ namespace DordeVel
 		{
 			// Input that fails Verify is ignored, and the current value stays as it was.
 			if (Verify(input))
-				m_current = Convert.ToInt32(input); 
+				m_current = Convert.ToInt64(Convert.ToDouble(input)); 
 		}
 
 		public override bool Verify(string input)
