@@ -595,11 +595,12 @@ namespace ControlPanel
 				numericUpDownAddresses.Maximum=(decimal)MaxRecoverAddr;
 				numericUpDownAddresses.Value=(decimal)MaxRecoverAddr;
 					txtAddrgroup.Text = m_model.GetAddress(1);
+				numericUpDownAddresses.Enabled=true;
+				btnStartRecovery.Enabled=true;
 			}
 			else 
 			{
-				// Nothing in this class re-enables these controls, so once disabled they stay
-				// disabled for this instance.
+				// These controls are enabled again once recoverable pages become available.
 				numericUpDownAddresses.Enabled=false;
 				txtAddrgroup.Text = rm_controlPanelRes.GetString("TextNot.Text");
 				txtAddrInd.Text = rm_controlPanelRes.GetString("TextNot.Text");
@@ -620,6 +621,10 @@ namespace ControlPanel
 			if (m_model.Online)
 			{
 				btnRecover.Enabled=false;
+			}
+			else if (MaxRecoverAddr > 0 && addrInd > 0)
+			{
+				btnRecover.Enabled=true;
 			}
 	
 		}
