@@ -306,6 +306,23 @@ namespace ControlPanel.Tests
 		}
 
 		[Fact]
+		public void UploadWithNoFileChosenResumesPolling()
+		{
+			On(delegate
+			{
+				bool resumed = false;
+				CPModel.ResumePeriodicQuery onResume = delegate { resumed = true; };
+				model.OnResumePeriodicQuery += onResume;
+
+				Handler("btnUpdateBootloader_Click", null);
+				model.OnResumePeriodicQuery -= onResume;
+
+				Assert.True(resumed);
+				Assert.DoesNotContain("Name=UpdateBootloader", Log());
+			});
+		}
+
+		[Fact]
 		public void LogSavedInAFolderWithAnAmpersandLeavesTheSettingsReadable()
 		{
 			On(delegate
@@ -405,7 +422,7 @@ namespace ControlPanel.Tests
 					foreach (Control c in All(form))
 						if (c.GetType() == typeof(ComboBox) && !c.Text.Contains("(*."))
 							c.Text = fileName;
-					(Button(form, "Save") ?? Button(form, "Open")).PerformClick();
+					(fileName == null ? Button(form, "Cancel") : Button(form, "Save") ?? Button(form, "Open")).PerformClick();
 				}
 				else
 				{

@@ -1442,10 +1442,14 @@ namespace ControlPanel
 				MessageBox.Show(strMessage, m_rmconfig.GetString("ConfigCaption.Text"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
 
 				// This is reached when the text is not a valid integer, or is outside 0 to 1000.
-				// Convert.ToInt32 is called on text that is not a plain integer. Values above 1000
+				// Text that is not a plain integer is left as it is. Values above 1000
 				// are clamped to "1000" and values below 0 to "0". Setting Text raises TextChanged
 				// again and checks the clamped value.
-				int intValue = (Int32)System.Convert.ToInt32(dataString);
+				if(!InputValidation.isInteger(dataString))
+				{
+					return;
+				}
+				int intValue = Int32.Parse(dataString, NumberStyles.Any, System.Globalization.NumberFormatInfo.InvariantInfo);
 				if(intValue>1000)
 				{
 					this.txtPulseTime.Text = "1000";
@@ -2153,11 +2157,16 @@ namespace ControlPanel
 				{
 					MessageBox.Show(this.m_rmCPRes.GetString("label6.Text"), this.m_rmconfig.GetString("ConfigCaption.Text"),MessageBoxButtons.OK,MessageBoxIcon.Stop);        
 					main.btnExit.Enabled = true;
+					m_model.ResumeQueryThread();
 					return;
 				}
 
 				this.m_model.m_ApplConfig.Set("FIRMWARE_FILE", directoryName);
 				this.m_model.WriteToConfigFile();
+			}
+			else
+			{
+				m_model.ResumeQueryThread();
 			}
 			main.btnExit.Enabled = true;
 		}
@@ -2216,11 +2225,16 @@ namespace ControlPanel
 				else
 				{
 					MessageBox.Show(this.m_rmCPRes.GetString("label6.Text"), this.m_rmconfig.GetString("ConfigCaption.Text"),MessageBoxButtons.OK,MessageBoxIcon.Stop);
+					m_model.ResumeQueryThread();
 					return;
 				}
 
 				this.m_model.m_ApplConfig.Set("BOOTLOADER_FILE", directoryName);
 				this.m_model.WriteToConfigFile();
+			}
+			else
+			{
+				m_model.ResumeQueryThread();
 			}
 		}
 
@@ -2336,7 +2350,11 @@ namespace ControlPanel
 				string strMessage=m_rmJobControl.GetString("EnterIntRange.Text") + " 0 " + m_rmJobControl.GetString("And.Text") +  " 1000";
 				MessageBox.Show(strMessage, m_rmconfig.GetString("ConfigCaption.Text"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
 
-				int intValue = (Int32)System.Convert.ToInt32(dataString);
+				if(!InputValidation.isInteger(dataString))
+				{
+					return;
+				}
+				int intValue = Int32.Parse(dataString, NumberStyles.Any, System.Globalization.NumberFormatInfo.InvariantInfo);
 				if(intValue>1000)
 				{
 					this.txtPulseTime.Text = "1000";
