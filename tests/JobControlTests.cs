@@ -175,7 +175,7 @@ namespace ControlPanel.Tests
 						edited++;
 					}
 				}
-				Assert.Equal(7, edited);
+				Assert.Equal(11, edited);
 			});
 		}
 

@@ -487,6 +487,7 @@ namespace ControlPanel
             DelayNode.EditControl = numBreakDelay;
             DelayNode.ParemeterType = (int)JobControlParemeterType.BB_DELAY;
             BundleNode.ChildNodes.Add(DelayNode);
+            JobControlNodes.Add(BundleNode);
             /* End Bundle break */
 
             /* Begin tray break */
@@ -542,6 +543,7 @@ namespace ControlPanel
             DelayNode2.EditControl = numBreakDelay;
             DelayNode2.ParemeterType = (int)JobControlParemeterType.TB_DELAY;
             TrayBreakNode.ChildNodes.Add(DelayNode2);
+            JobControlNodes.Add(TrayBreakNode);
             /* End Tray Break */
 
             if (!m_model.ShuttlePrinter) 
