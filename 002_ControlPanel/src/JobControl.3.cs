@@ -582,10 +582,11 @@ namespace ControlPanel
 			if(strValue.Length == 0)
 				return;
 
-			double convNumber = Convert.ToDouble(strValue);
+			double convNumber;
 
 			// invalid numbers shouldn't show as valid in the tree
-			if (!InputValidation.isValidInclusive(0.0, 31.75, convNumber) || convNumber % 0.25 != 0)
+			if (!double.TryParse(strValue, out convNumber) ||
+				!InputValidation.isValidInclusive(0.0, 31.75, convNumber) || convNumber % 0.25 != 0)
 			{
 				MessageBox.Show(this, m_rmCPRes.GetString("label5.Text"), m_rm.GetString("JobContCaption.Text"),
 					MessageBoxButtons.OK, MessageBoxIcon.Error);
