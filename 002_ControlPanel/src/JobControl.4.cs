@@ -267,7 +267,7 @@ namespace ControlPanel
             {//inch
                 dValue = System.Convert.ToDouble(value);
                 dValue = dValue / 25.4;
-                m_model.FeedGapDistance = dValue.ToString("N2");
+                m_model.FeedGapDistance = dValue.ToString("F2", NumberFormatInfo.InvariantInfo);
             }
             else
             {
