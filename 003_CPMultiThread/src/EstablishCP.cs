@@ -291,9 +291,8 @@ namespace CPMultiThread
                   m_mtstate.CurrentState = (int) MTStates.StateDefinition.IDLE;
                   m_CPInstance.objMutex.ReleaseMutex();
                 }
-                // Hides the dialog directly from this worker thread. The network branch below uses
-                // Invoke instead.
-                PrinterCommChannel.m_Status.Hide ();
+                // Invoke runs HideStatus on the dialog's UI thread and blocks until it returns.
+                PrinterCommChannel.m_Status.Invoke(new PrinterCommChannel.HideStatusDlg(m_commChannel.HideStatus));
                 break;
               }
               case (int) MTStates.StateDefinition.SET_CONNECTION:
@@ -1433,8 +1432,8 @@ namespace CPMultiThread
       }
       else
       {
-        // On failure the dialog is hidden directly from the calling thread, not through Invoke.
-        this.m_Status.Hide();
+        // On failure the dialog is hidden through Invoke as well.
+        this.m_Status.Invoke( delegHideDlg );
       }
       return true;
     }
