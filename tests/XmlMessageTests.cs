@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Xml;
 using CPXMLParser;
 using Xunit;
 
@@ -41,6 +42,25 @@ namespace ControlPanel.Tests
 			// A Parameter element without Cmd is a Set request.
 			Assert.Equal(CommandType.Set, ((XMLContent)reply[1]).XMLCommandType);
 			Assert.Equal(MessageType.Request, ((XMLContent)reply[1]).XMLMessageType);
+		}
+
+		[Fact]
+		public void ValueWithMarkupCharactersIsSentAsWellFormedXml()
+		{
+			ExcalXMLParser parser = new ExcalXMLParser();
+			XMLContent request = new XMLContent();
+			request.XMLMessageType = MessageType.Request;
+			request.XMLCommandType = CommandType.Set;
+			request.ParameterName = "SETSAVEDJOB";
+			request.AddValue("JOBNAME", "R&D \"<1>\"");
+			ArrayList list = new ArrayList();
+			list.Add(request);
+
+			// the printer reads the request as XML
+			XmlDocument sent = new XmlDocument();
+			sent.LoadXml(parser.GetXML(list));
+
+			Assert.Equal("R&D \"<1>\"", ((XmlElement)sent.SelectSingleNode("//Value")).GetAttribute("Value"));
 		}
 	}
 }

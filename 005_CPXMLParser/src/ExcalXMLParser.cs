@@ -223,9 +223,9 @@ namespace CPXMLParser
 					outxml.WriteStartElement("Value");
 					outxml.WriteAttributeString("ValueName",xmlInfo.GetValueName(j));
 					outxml.WriteStartAttribute("Value",string.Empty);
-					// Written raw, so characters such as & or " in a value are not escaped and go
-					// into the output as they are.
-					outxml.WriteRaw(xmlInfo.GetValue(j));
+					// Written as a string, so characters such as & or " in a value are escaped
+					// in the output.
+					outxml.WriteString(xmlInfo.GetValue(j));
 					outxml.WriteEndAttribute();
 					outxml.WriteEndElement();
 				}
