@@ -731,8 +731,8 @@ namespace ControlPanel
 			// doIndividualRecovery
 			m_model.objMutex.WaitOne(); 
 			// The state change and SetEvent are done while holding objMutex, so the printer-state
-			// thread wakes with state 8 already set.
-			m_StateMachineInst.CurrentState = 8;
+			// thread wakes with PERFORM_ADDRESS_RECOVER_IND already set.
+			m_StateMachineInst.CurrentState = (int)MTStates.StateDefinition.PERFORM_ADDRESS_RECOVER_IND;
 			PrinterCommW32.SetEvent(m_model.hevent);//This call sets the event object's state to signaled, thereby activating the GetPrinterState
 			m_model.objMutex.ReleaseMutex();
 			//
@@ -775,7 +775,7 @@ namespace ControlPanel
 			m_estCP.FirstPage = MaxRecoverAddr - numAddr + 1;	// Printer's address will also be set during recovery
 
 			m_model.objMutex.WaitOne(); 
-			m_StateMachineInst.CurrentState = 9;//By setting the current state, your queueing the instruction into the 
+			m_StateMachineInst.CurrentState = (int)MTStates.StateDefinition.PERFORM_ADDRESS_RECOVER_GRP;//By setting the current state, your queueing the instruction into the 
 																//FIFO buffer on the control panel that will in turn be executed during PreformState()
 			PrinterCommW32.SetEvent(m_model.hevent);//This call sets the event object's state to signaled,
 													//thereby activating the GetPrinterState thread in CPModel Class

@@ -1184,14 +1184,14 @@ namespace ControlPanel
 				// ParemeterType values 0 to 8 form a single numbering shared by all Leave
 				// handlers. A node that uses a shared edit control needs a value that matches a
 				// case in that control's handler.
-				FeederActPolarity.ParemeterType = 4;
+				FeederActPolarity.ParemeterType = (int)ConfigurationParameterType.FEEDER_ACTIVATION_POLARITY;
 				FeederNode.ChildNodes.Add(FeederActPolarity);
 
 				NodeInfo FeederPulseTime = new NodeInfo();
 				FeederPulseTime.NodeText = m_rmconfig.GetString("PulseTime.Text");
 				FeederPulseTime.NodeValue = m_model.FeederPulseTime;
 				FeederPulseTime.EditControl = this.txtPulseTime;
-				FeederPulseTime.ParemeterType = 5;
+				FeederPulseTime.ParemeterType = (int)ConfigurationParameterType.FEEDER_PULSE_TIME;
 				FeederNode.ChildNodes.Add(FeederPulseTime);			
 				
 				this.m_ConfigNodes.Add(FeederNode);
@@ -1206,7 +1206,7 @@ namespace ControlPanel
 				ConveyerEnable.NodeText = m_rmconfig.GetString("UseConveyer.Text");
 				ConveyerEnable.NodeValue = m_model.EnableConveyer;
 				ConveyerEnable.EditControl = this.ccbEnable;
-				ConveyerEnable.ParemeterType = 0;
+				ConveyerEnable.ParemeterType = (int)ConfigurationParameterType.USE_CONVEYER;
 				ConveyerNode.ChildNodes.Add(ConveyerEnable);
 
 				NodeInfo ConveyerType = new NodeInfo();
@@ -1219,14 +1219,14 @@ namespace ControlPanel
 				ConveyerActPolarity.NodeText = m_rmconfig.GetString("ActPolarity.Text");
 				ConveyerActPolarity.NodeValue = m_model.ConveryerActivationPolarity;
 				ConveyerActPolarity.EditControl = this.ccbActivationPolarity;
-				ConveyerActPolarity.ParemeterType = 7;
+				ConveyerActPolarity.ParemeterType = (int)ConfigurationParameterType.CONVEYER_ACTIVATION_POLARITY;
 				ConveyerNode.ChildNodes.Add(ConveyerActPolarity);
 
 				NodeInfo ConveyerPulseTime = new NodeInfo();
 				ConveyerPulseTime.NodeText = m_rmconfig.GetString("PulseTime.Text");
 				ConveyerPulseTime.NodeValue = m_model.ConveyerPulseTime;
 				ConveyerPulseTime.EditControl = this.txtPulseTime;
-				ConveyerPulseTime.ParemeterType = 6;
+				ConveyerPulseTime.ParemeterType = (int)ConfigurationParameterType.CONVEYER_PULSE_TIME;
 				ConveyerNode.ChildNodes.Add(ConveyerPulseTime);			
 				
 				this.m_ConfigNodes.Add(ConveyerNode);
@@ -1241,7 +1241,7 @@ namespace ControlPanel
 			InkEnable.NodeText = m_rmconfig.GetString("LowInkWarning.Text");
 			InkEnable.NodeValue = m_model.EnableLowInkWarning;
 			InkEnable.EditControl = this.ccbEnable;
-			InkEnable.ParemeterType = 1;
+			InkEnable.ParemeterType = (int)ConfigurationParameterType.LOW_INK_WARNING;
 			InkNodes.ChildNodes.Add(InkEnable);
 
 			NodeInfo InkThreshold = new NodeInfo();
@@ -1256,7 +1256,7 @@ namespace ControlPanel
 			InkStopOnLowInk.NodeText = m_rmconfig.GetString("StopWhenEmpty.Text");
 			InkStopOnLowInk.NodeValue = m_model.StopOnLowInk;
 			InkStopOnLowInk.EditControl = this.ccbEnable;
-			InkStopOnLowInk.ParemeterType = 2;
+			InkStopOnLowInk.ParemeterType = (int)ConfigurationParameterType.STOP_ON_LOW_INK;
 			InkNodes.ChildNodes.Add(InkStopOnLowInk);
 
 			this.m_ConfigNodes.Add(InkNodes);
@@ -1270,7 +1270,7 @@ namespace ControlPanel
 			HexDump.NodeText = m_rmconfig.GetString("HexDump.Text");
 			HexDump.NodeValue = m_model.HexDumpMode;
 			HexDump.EditControl = this.ccbEnable;
-			HexDump.ParemeterType = 3;
+			HexDump.ParemeterType = (int)ConfigurationParameterType.HEX_DUMP_MODE;
 			MiscNode.ChildNodes.Add(HexDump);
 			this.m_ConfigNodes.Add(MiscNode);
 			}
@@ -1677,28 +1677,28 @@ namespace ControlPanel
 			switch(childnodeinfo.ParemeterType)
 			{
 				// update low ink warning
-				case 1:
+				case (int)ConfigurationParameterType.LOW_INK_WARNING:
 					this.Cursor = Cursors.WaitCursor;
 					m_model.EnableLowInkWarning = strValue;
 					this.Cursor = Cursors.Default;
 					this.UpdateNodeValue(m_model.EnableLowInkWarning);
 					break;
 					// update stop on low ink warning
-				case 2:
+				case (int)ConfigurationParameterType.STOP_ON_LOW_INK:
 					this.Cursor = Cursors.WaitCursor;
 					m_model.StopOnLowInk= strValue;
 					this.Cursor = Cursors.Default;
 					this.UpdateNodeValue(m_model.StopOnLowInk);
 					break;
 					// update enable conveyer
-				case 0:
+				case (int)ConfigurationParameterType.USE_CONVEYER:
 					this.Cursor = Cursors.WaitCursor;
 					m_model.EnableConveyer = strValue;
 					this.Cursor = Cursors.Default;
 					this.UpdateNodeValue(m_model.EnableConveyer);
 					break;
 					// enable hex dump
-				case 3:
+				case (int)ConfigurationParameterType.HEX_DUMP_MODE:
 					this.Cursor = Cursors.WaitCursor;
 					m_model.HexDumpMode = strValue;
 					this.Cursor = Cursors.Default;
@@ -1757,13 +1757,13 @@ namespace ControlPanel
 			// on the selected node decides which setting is written.
 			switch(childnodeinfo.ParemeterType)
 			{
-				case 4:
+				case (int)ConfigurationParameterType.FEEDER_ACTIVATION_POLARITY:
 					this.Cursor = Cursors.WaitCursor;
 					m_model.FeederActivationPolarity = strValue;
 					this.Cursor = Cursors.Default;
 					this.UpdateNodeValue(m_model.FeederActivationPolarity);
 					break;
-				case 7:
+				case (int)ConfigurationParameterType.CONVEYER_ACTIVATION_POLARITY:
 					this.Cursor = Cursors.WaitCursor;
 					m_model.ConveryerActivationPolarity = strValue;
 					this.Cursor = Cursors.Default;					
@@ -2373,13 +2373,13 @@ namespace ControlPanel
 			// node's ParemeterType picks which one is written.
 			switch(childnodeinfo.ParemeterType)
 			{
-				case 5:
+				case (int)ConfigurationParameterType.FEEDER_PULSE_TIME:
 					this.Cursor = Cursors.WaitCursor;
 					m_model.FeederPulseTime = dataString;
 					this.Cursor = Cursors.Default;
 					UpdateNodeValue(m_model.FeederPulseTime);
 					break;
-				case 6:
+				case (int)ConfigurationParameterType.CONVEYER_PULSE_TIME:
 					this.Cursor = Cursors.WaitCursor;
 					m_model.ConveyerPulseTime= dataString;
 					this.Cursor = Cursors.Default;
@@ -2409,9 +2409,9 @@ namespace ControlPanel
 			int paratype = childnodeinfo.ParemeterType;
 			switch(paratype)
 			{
-				// Only type 8 is handled here. No node built in InitTreeViewNodesInformation uses
+				// Only STOP_ON_ERROR is handled here. No node built in InitTreeViewNodesInformation uses
 				// cbbYesNo, so this path runs only if such a node is added.
-				case 8:
+				case (int)ConfigurationParameterType.STOP_ON_ERROR:
 					this.Cursor = Cursors.WaitCursor;
 					m_model.StopOnError = dataString;
 					this.Cursor = Cursors.Default;

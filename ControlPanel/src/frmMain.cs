@@ -1620,7 +1620,7 @@ namespace ControlPanel {
 			// The state is written and hevent is set while objMutex is held, so the worker sees
 			// the new state together with the signal. The query thread is already suspended at
 			// this point.
-			m_mtStates.CurrentState = 4;
+			m_mtStates.CurrentState = (int)MTStates.StateDefinition.GET_PARAMS;
 			PrinterCommW32.SetEvent(m_model.hevent);
 			m_model.objMutex.ReleaseMutex();
 

@@ -446,41 +446,41 @@ namespace DordeVel
 
 			BinaryWriter writer = new BinaryWriter(tempFilestream);
 			Byte[] sendBytes2 = new Byte[5];
-			sendBytes2[0]=27;
-			sendBytes2[1]=43;
-			sendBytes2[2]=116;
+			sendBytes2[0]=ESC;
+			sendBytes2[1]=PLUS;
+			sendBytes2[2]=t_VALUE;
 			// filetype is compared with the characters '1' and '2', not the numbers 1 and 2. Any
 			// other value leaves byte 3 as zero.
 			if(filetype == '1')
-				sendBytes2[3]=49;
+				sendBytes2[3]=BOOT_LOADER;
 			else if(filetype=='2')
-				sendBytes2[3]=50;
-			sendBytes2[4]=84;
+				sendBytes2[3]=NK_BIN;
+			sendBytes2[4]=T_VALUE;
 			writer.Write(sendBytes2);
 			sendBytes2=null;
 			sendBytes2 = new Byte[5];
-			sendBytes2[0]=27;
-			sendBytes2[1]=43;
-			sendBytes2[2]=116;
+			sendBytes2[0]=ESC;
+			sendBytes2[1]=PLUS;
+			sendBytes2[2]=t_VALUE;
 			writer.Write(sendBytes2, 0, 3);
 			// The length fields are written as plain ASCII digits.
 			int length = fileLength.ToString().Length;
 			writer.Write(Encoding.ASCII.GetBytes(length.ToString()));
-			sendBytes2[3]=90;
+			sendBytes2[3]=Z_VALUE;
 			writer.Write(sendBytes2[3]);
 			writer.Write(Encoding.ASCII.GetBytes(fileLength.ToString()));
 
 			Byte[] sendBytes1 = new Byte[1001];
 			sendBytes2=null;
 			sendBytes2 = new Byte[5];
-			sendBytes2[0]=27;
-			sendBytes2[1]=43;
-			sendBytes2[2]=116;
+			sendBytes2[0]=ESC;
+			sendBytes2[1]=PLUS;
+			sendBytes2[2]=t_VALUE;
 			for(int i=0;i<chunkCount;i++)
 			{
 				writer.Write(sendBytes2, 0, 3);
 				writer.Write(Encoding.ASCII.GetBytes(CHUNK_SIZE.ToString()));
-				writer.Write((byte)70);
+				writer.Write(F_VALUE);
 				sendBytes1 = reader.ReadBytes(CHUNK_SIZE);
 				writer.Write(sendBytes1);
 			}
@@ -490,18 +490,18 @@ namespace DordeVel
 			{
 				writer.Write(sendBytes2, 0, 3);
 				writer.Write(Encoding.ASCII.GetBytes(remainder.ToString()));
-				writer.Write((byte)70);
+				writer.Write(F_VALUE);
 				sendBytes1 = reader.ReadBytes(Convert.ToInt32(remainder));
 				writer.Write(sendBytes1);
 			}
 			/*ESC + t 1 D*/
 			sendBytes2=null;
 			sendBytes2 = new Byte[5];
-			sendBytes2[0]=27;
-			sendBytes2[1]=43;
-			sendBytes2[2]=116;
-			sendBytes2[3]=49;
-			sendBytes2[4]=68;
+			sendBytes2[0]=ESC;
+			sendBytes2[1]=PLUS;
+			sendBytes2[2]=t_VALUE;
+			sendBytes2[3]=ONE_VALUE;
+			sendBytes2[4]=D_VALUE;
 			writer.Write(sendBytes2);
 			filestream.Close();
 			writer.Close();
