@@ -9,8 +9,8 @@ using Xunit;
 namespace ControlPanel.Tests
 {
 	/// <summary>
-	/// The Alignment tab's jobs (J28-J32) through the screens' own handlers against the printer
-	/// stand-in (a fixed-head 80F; J32 switches the stand-in's state to a shuttle head).
+	/// The Alignment tab's jobs through the screens' own handlers against the printer
+	/// stand-in (a fixed-head 80F; the shuttle test switches the stand-in's state to a shuttle head).
 	/// </summary>
 	public class AlignmentTests
 	{

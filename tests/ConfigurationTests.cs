@@ -18,7 +18,7 @@ using Xunit;
 namespace ControlPanel.Tests
 {
 	/// <summary>
-	/// The Configuration tab's jobs (J33-J43) through the screen's handlers against the printer
+	/// The Configuration tab's jobs through the screen's handlers against the printer
 	/// stand-in; dialogs are answered as a user would.
 	/// </summary>
 	public class ConfigurationTests
@@ -268,7 +268,7 @@ namespace ControlPanel.Tests
 				model.OnResumePeriodicQuery += resumed;
 
 				Handler("btnUpdateBootloader_Click", null);
-				// the restart (J43) ends once the worker has reconnected, then polling resumes
+				// the restart ends once the worker has reconnected, then polling resumes
 				Pump(() => restarted);
 				model.OnResumePeriodicQuery -= resumed;
 

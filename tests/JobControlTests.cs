@@ -13,7 +13,7 @@ using Xunit;
 namespace ControlPanel.Tests
 {
 	/// <summary>
-	/// Job Control tab (J19-J27) against the printer stand-in: each test drives the screen's own
+	/// Job Control tab against the printer stand-in: each test drives the screen's own
 	/// handler, answers the dialogs it opens as a user would, and checks what the stand-in
 	/// received and what the screen and the model show after.
 	/// </summary>
@@ -55,7 +55,7 @@ namespace ControlPanel.Tests
 		}
 
 		[Fact]
-		public void J19_LoadJobSelectsTheStoredJob()
+		public void LoadJobSelectsTheStoredJob()
 		{
 			UiThread.Run(delegate
 			{
@@ -73,7 +73,7 @@ namespace ControlPanel.Tests
 		}
 
 		[Fact]
-		public void J20_SaveJobSendsEverySettingInOneSet()
+		public void SaveJobSendsEverySettingInOneSet()
 		{
 			UiThread.Run(delegate
 			{
@@ -96,7 +96,7 @@ namespace ControlPanel.Tests
 		}
 
 		[Fact]
-		public void J21_EditedSettingIsSentAndShownInTheTree()
+		public void EditedSettingIsSentAndShownInTheTree()
 		{
 			UiThread.Run(delegate
 			{
@@ -124,7 +124,7 @@ namespace ControlPanel.Tests
 		}
 
 		[Fact]
-		public void J21_ValueOutOfRangeIsRefusedAndNotSent()
+		public void ValueOutOfRangeIsRefusedAndNotSent()
 		{
 			UiThread.Run(delegate
 			{
@@ -146,7 +146,7 @@ namespace ControlPanel.Tests
 		}
 
 		[Fact]
-		public void J21_EveryEnableNodeEditsItsOwnSetting()
+		public void EveryEnableNodeEditsItsOwnSetting()
 		{
 			UiThread.Run(delegate
 			{
@@ -180,7 +180,7 @@ namespace ControlPanel.Tests
 		}
 
 		[Fact]
-		public void J22_CaptureOverlaySendsTheCaptureAction()
+		public void CaptureOverlaySendsTheCaptureAction()
 		{
 			UiThread.Run(delegate
 			{
@@ -195,7 +195,7 @@ namespace ControlPanel.Tests
 		}
 
 		[Fact]
-		public void J23_ClearOverlayClearsAndDisablesIt()
+		public void ClearOverlayClearsAndDisablesIt()
 		{
 			UiThread.Run(delegate
 			{
@@ -215,7 +215,7 @@ namespace ControlPanel.Tests
 		}
 
 		[Fact]
-		public void J24_PrintOverlaySampleSendsTheSampleAction()
+		public void PrintOverlaySampleSendsTheSampleAction()
 		{
 			UiThread.Run(delegate
 			{
@@ -228,7 +228,7 @@ namespace ControlPanel.Tests
 		}
 
 		[Fact]
-		public void J25_OverlayFileIsCapturedByThePrinter()
+		public void OverlayFileIsCapturedByThePrinter()
 		{
 			UiThread.Run(delegate
 			{
@@ -254,7 +254,7 @@ namespace ControlPanel.Tests
 		}
 
 		[Fact]
-		public void J26_PrintOverlayFirstIsSentAndKept()
+		public void PrintOverlayFirstIsSentAndKept()
 		{
 			UiThread.Run(delegate
 			{
@@ -271,7 +271,7 @@ namespace ControlPanel.Tests
 		}
 
 		[Fact]
-		public void J27_CartridgeTypeOfAHeadIsConfigured()
+		public void CartridgeTypeOfAHeadIsConfigured()
 		{
 			UiThread.Run(delegate
 			{

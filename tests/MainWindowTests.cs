@@ -11,8 +11,8 @@ using Xunit;
 namespace ControlPanel.Tests
 {
 	/// <summary>
-	/// Main window jobs through frmMain's own handlers against the printer stand-in: start (J1),
-	/// online/offline (J3), login and logout (J4) and the timer-driven poll (J5).
+	/// Main window jobs through frmMain's own handlers against the printer stand-in: start,
+	/// online/offline, login and logout and the timer-driven poll.
 	/// </summary>
 	public class MainWindowTests : IDisposable
 	{
@@ -139,7 +139,7 @@ namespace ControlPanel.Tests
 					"<Value ValueName=\"COUNT\" Value=\"7\"/><ERROR ErrorCode=\"0\" ErrorText=\"\"/></Response></PCL_DATA>");
 				Assert.Equal("7", model.MaintenanceCount);
 				// Head 1 low on ink in the model; the user chose not to see the warning again, so
-				// the ink check (J6) only records the head.
+				// the ink check only records the head.
 				Apply("<PCL_DATA><Response Cmd=\"Get\" Name=\"CARTRIDGE_STAT\">" +
 					"<Value ValueName=\"CARTRIDGE_MAJORVER_MINORVER\" Value=\"3\"/><ERROR ErrorCode=\"0\" ErrorText=\"\"/></Response></PCL_DATA>");
 				LowInkWarningLink lowInk = (LowInkWarningLink)Field("m_lowInkWarningDlg");

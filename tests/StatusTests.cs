@@ -11,7 +11,7 @@ using Xunit;
 namespace ControlPanel.Tests
 {
 	/// <summary>
-	/// Status tab, address recovery and simple view (J9-J18) through the screens' own handlers
+	/// Status tab, address recovery and simple view through the screens' own handlers
 	/// against the printer stand-in: what the stand-in received and what the screens show.
 	/// </summary>
 	public class StatusTests
@@ -275,7 +275,7 @@ namespace ControlPanel.Tests
 			model.Online = false;
 		}
 
-		/// <summary>The address recovery dialog as J12 leaves it: addresses read, dialog shown.</summary>
+		/// <summary>The address recovery dialog as Recover Addresses leaves it: addresses read, dialog shown.</summary>
 		AddressRecovery OpenAddressRecovery()
 		{
 			Run(delegate { Click(status, "btnRecoverAddress_Click"); }, delegate(Form form)

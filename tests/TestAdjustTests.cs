@@ -11,7 +11,7 @@ using Xunit;
 namespace ControlPanel.Tests
 {
 	/// <summary>
-	/// Test & Adjust tab (jobs J44-J53) through its own click handlers, against the printer
+	/// Test & Adjust tab through its own click handlers, against the printer
 	/// stand-in: what the stand-in received (its log) and what the screen and the model show.
 	/// </summary>
 	public class TestAdjustTests
