@@ -592,8 +592,8 @@ namespace ControlPanel
 			{
 				// Maximum is set before Value because Value must lie between Minimum and Maximum.
 				// Setting Value also raises ValueChanged, which refreshes the group address.
-				numericUpDownAddresses.Maximum=(decimal)MaxRecoverAddr;
-				numericUpDownAddresses.Value=(decimal)MaxRecoverAddr;
+				numericUpDownAddresses.Maximum=MaxRecoverAddr;
+				numericUpDownAddresses.Value=MaxRecoverAddr;
 					txtAddrgroup.Text = m_model.GetAddress(1);
 				numericUpDownAddresses.Enabled=true;
 				btnStartRecovery.Enabled=true;
@@ -648,8 +648,8 @@ namespace ControlPanel
 		{
 			if (MaxRecoverAddr > 0) 
 			{
-				numericUpDownAddresses.Maximum=(decimal)MaxRecoverAddr;
-				numericUpDownAddresses.Value=(decimal)MaxRecoverAddr;
+				numericUpDownAddresses.Maximum=MaxRecoverAddr;
+				numericUpDownAddresses.Value=MaxRecoverAddr;
 				txtAddrgroup.Text = m_model.GetAddress(1);
 			}
 			else 
@@ -819,7 +819,7 @@ namespace ControlPanel
 				MessageBox.Show(errMessage, rm_job.GetString("IncorrectInput.Text"), //"Incorrect input", 
 					MessageBoxButtons.OK, MessageBoxIcon.Error);
 				numAddr = MaxRecoverAddr;
-				numericUpDownAddresses.Value = (decimal)numAddr;
+				numericUpDownAddresses.Value = numAddr;
 			}
 			
 			// Shows the address of the first page of the group, using the same formula as the
@@ -845,7 +845,7 @@ namespace ControlPanel
 				numAddr = MaxRecoverAddr;
 			}
 			// Value is written back even when it is already in range.
-			numericUpDownAddresses.Value = (decimal) numAddr;
+			numericUpDownAddresses.Value = numAddr;
 			txtAddrgroup.Text = m_model.GetAddress(MaxRecoverAddr - numAddr + 1);
 		}
 

@@ -2261,7 +2261,7 @@ namespace ControlPanel
 			this.Cursor = Cursors.WaitCursor;
 
 			// Leaving the combo box always writes the logging level, even when it has not changed.
-			m_model.LoggingLevel = int.Parse(this.cmbStandard.SelectedIndex.ToString());
+			m_model.LoggingLevel = this.cmbStandard.SelectedIndex;
 			this.Cursor = Cursors.Default;
 			UpdateGUI();
 		}

@@ -602,13 +602,13 @@ namespace ControlPanel
 			{
 				case (int)JobControlParemeterType.BB_DELAY:			// Bundle Break Delay value
 					this.Cursor=System.Windows.Forms.Cursors.WaitCursor; 
-					m_model.BundleBreakDelay = convNumber.ToString((IFormatProvider)nfi); 
+					m_model.BundleBreakDelay = convNumber.ToString(nfi); 
 					this.Cursor=System.Windows.Forms.Cursors.Default;
 					UpdateNodeValue(m_model.BundleBreakDelay);
 					break;
 				case (int)JobControlParemeterType.TB_DELAY:			// Tray Break Delay value
 					this.Cursor=System.Windows.Forms.Cursors.WaitCursor; 
-					m_model.TrayBreakDelay = convNumber.ToString((IFormatProvider)nfi); 
+					m_model.TrayBreakDelay = convNumber.ToString(nfi); 
 					this.Cursor=System.Windows.Forms.Cursors.Default;
 					UpdateNodeValue(m_model.TrayBreakDelay);
 					break;

@@ -517,9 +517,7 @@ namespace DordeVel
 			{
 				//this function is for aerodrop printers taking paper thickness as input, and using
 				//different solenoid waveform accordingly
-				string heavyMedia = "";
-				heavyMedia = m_heavyMediaMode.ToString();
-				return heavyMedia;
+				return m_heavyMediaMode.ToString();
 			}
 			set
 			{
@@ -540,9 +538,7 @@ namespace DordeVel
 		{
 			get
 			{
-				string transportPercentage = "";
-				transportPercentage = m_transportPercentage.ToString();
-				return transportPercentage;
+				return m_transportPercentage.ToString();
 			}
 			set
 			{
@@ -568,9 +564,7 @@ namespace DordeVel
 		{
 			get
 			{
-				string feedGapDistance = "";
-				feedGapDistance = m_feedGapDistance.ToString();
-				return feedGapDistance;
+				return m_feedGapDistance.ToString();
 			}
 			set
 			{

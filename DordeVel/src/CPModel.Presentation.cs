@@ -432,8 +432,7 @@ namespace DordeVel
 		/* to get all print qualities in the local language */
 		public string[] GetAllPrintQualities()
 		{
-			string[] allPrintQualities=m_printQuality.GetAllStringPresentations(m_isFixed.ToBoolean());
-			return allPrintQualities;
+			return m_printQuality.GetAllStringPresentations(m_isFixed.ToBoolean());
 		}
 
 		/* to get all supported print drivers */
@@ -519,22 +518,19 @@ namespace DordeVel
 		/* to get all carriage returns termination in local language */
 		public string[] GetAllCarriageReturns()
 		{
-			string[] allCRs=m_cr.GetAllStringPresentations(m_isFixed.ToBoolean());
-			return allCRs;
+			return m_cr.GetAllStringPresentations(m_isFixed.ToBoolean());
 		}
 
 		/* to get all line feeds termination in local language */
 		public string[] GetAllLineFeeds()
 		{
-			string[] allLFs=m_lf.GetAllStringPresentations(m_isFixed.ToBoolean());
-			return allLFs;
+			return m_lf.GetAllStringPresentations(m_isFixed.ToBoolean());
 		}
 
 		/*to get all the bar widths in local language*/
 		public string[] GetAllBarWidths()
 		{
-			string[] allWidths=m_barWidth.GetAllStringPresentations(m_isFixed.ToBoolean());
-			return allWidths;
+			return m_barWidth.GetAllStringPresentations(m_isFixed.ToBoolean());
 		}
 
 		/*to get the enumerated strings for enable/disable */
@@ -643,15 +639,13 @@ namespace DordeVel
 		/* to get all the  valid feeder types*/
 		public string[] GetAllFeederTypes()
 		{
-			string[] arrTypesVals = m_feederType.GetAllStringPresentations(m_isFixed.ToBoolean());
-			return arrTypesVals;
+			return m_feederType.GetAllStringPresentations(m_isFixed.ToBoolean());
 		}
 
 		/* to get all the valid feeder signal types*/
 		public string[] GetAllFeederSignalTypes()
 		{
-			string[] arrTypesVals = m_feederSignalType.GetAllStringPresentations(false);
-			return arrTypesVals;
+			return m_feederSignalType.GetAllStringPresentations(false);
 		}
 
 		/* to get all feeder  activate  polarities */
@@ -677,29 +671,25 @@ namespace DordeVel
 		/* to get valid conveyortypes*/
 		public string[] GetAllConveyerTypes()
 		{
-			string[] arrTypesVals = m_conveyerType.GetAllStringPresentations(m_isFixed.ToBoolean());
-			return arrTypesVals;
+			return m_conveyerType.GetAllStringPresentations(m_isFixed.ToBoolean());
 		}
 		
 		/* to get all break bar locations in the local language*/
 		public string[] GetAllBreakLocations()
 		{
-			string[] arrBreakLoc=m_BBLoc.GetAllStringPresentations(m_isFixed.ToBoolean());
-			return arrBreakLoc;	 
+			return m_BBLoc.GetAllStringPresentations(m_isFixed.ToBoolean());
 		}
 
 		/* get all arrangements in the local language */
 		public string[] GetAllArrangements()
 		{
-			string[] arrArrang=m_BBCharArrange.GetAllStringPresentations(m_isFixed.ToBoolean());
-			return arrArrang;
+			return m_BBCharArrange.GetAllStringPresentations(m_isFixed.ToBoolean());
 		}
 
 		/* to get all unit of measurements in the local language */
 		public string[] GetAllUOMs()
 		{
-			string[] arrUOMs=m_uom.GetAllStringPresentations(m_isFixed.ToBoolean());
-			return arrUOMs;
+			return m_uom.GetAllStringPresentations(m_isFixed.ToBoolean());
 		}
 
 		/* to get the query interval for the ink monitor, printerquery and offline window queries */

@@ -446,8 +446,7 @@ namespace DordeVel
 		{
 			get
 			{
-                string sQuality = m_printQuality.ToString();
-				return sQuality;
+                return m_printQuality.ToString();
 			}
 			set
 			{
