@@ -52,15 +52,15 @@ namespace ControlPanel.Tests
 		{
 			On(delegate
 			{
-				// A poll rebuilds the tree under a selected setting; a wheel turn over the tree then
+				// A poll rebuilds the tree under a selected setting; a mouse press on the tree then
 				// shows no editor for the setting that went with the old tree.
 				TreeView tree = (TreeView)Field("tvPeripheral");
 				tree.SelectedNode = tree.Nodes[1].LastNode;
 				Control pulseTime = (Control)Field("txtPulseTime");
 				Assert.True(pulseTime.Visible);
 				typeof(Configuration).GetMethod("UpdateConfigurationTab", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cfg, null);
-				typeof(Configuration).GetMethod("tvPeripheral_MouseWheel", BindingFlags.NonPublic | BindingFlags.Instance)
-					.Invoke(cfg, new object[] { tree, new MouseEventArgs(MouseButtons.None, 0, 0, 0, 1) });
+				typeof(Configuration).GetMethod("tvPeripheral_MouseButton", BindingFlags.NonPublic | BindingFlags.Instance)
+					.Invoke(cfg, new object[] { tree, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
 				Assert.False(pulseTime.Visible);
 				TreeNode misc = tree.Nodes[tree.Nodes.Count - 1];
 				tree.SelectedNode = misc.Nodes[0];

@@ -101,12 +101,12 @@ namespace ControlPanel.Tests
 			UiThread.Run(delegate
 			{
 				// A poll rebuilds the tree under a selected setting (one further down its group than
-				// the first group holds); a wheel turn over the tree then goes on.
+				// the first group holds); a mouse press on the tree then goes on.
 				TreeView tree = Get<TreeView>("tvJob");
 				tree.SelectedNode = tree.Nodes.Cast<TreeNode>().OrderBy(g => -g.Nodes.Count).First().LastNode;
 				typeof(JobControl).GetMethod("UpdateJobControl", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, null);
-				typeof(JobControl).GetMethod("tvJob_MouseWheel", BindingFlags.NonPublic | BindingFlags.Instance)
-					.Invoke(screen, new object[] { tree, new MouseEventArgs(MouseButtons.None, 0, 0, 0, 1) });
+				typeof(JobControl).GetMethod("tvJob_MouseButton", BindingFlags.NonPublic | BindingFlags.Instance)
+					.Invoke(screen, new object[] { tree, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
 				TreeNode node = SelectNode("LinesPerPage.Text");
 				TextBox editor = Get<TextBox>("txtLinesPerPage");
 				Assert.True(editor.Visible);

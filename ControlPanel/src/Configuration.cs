@@ -112,7 +112,7 @@ namespace ControlPanel
 			this.Click+=new EventHandler(Configuration_Click);
 			// Turning the wheel only hides the editors. Mouse down and up, which are wired in the
 			// designer, also place the editor again for the current node.
-			this.tvPeripheral.MouseWheel+=new MouseEventHandler(tvPeripheral_MouseWheel1);
+			this.tvPeripheral.MouseWheel+=new MouseEventHandler(tvPeripheral_MouseWheel);
 			groupBox1.Click+=new EventHandler(Configuration_Click);
 			groupBox2.Click+=new EventHandler(Configuration_Click);
 			gbSupervisor.Click+=new EventHandler(Configuration_Click);
@@ -210,12 +210,12 @@ namespace ControlPanel
 			this.tvPeripheral.TabIndex = ((int)(resources.GetObject("tvPeripheral.TabIndex")));
 			this.tvPeripheral.Text = resources.GetString("tvPeripheral.Text");
 			this.tvPeripheral.Visible = ((bool)(resources.GetObject("tvPeripheral.Visible")));
-			this.tvPeripheral.MouseDown += new System.Windows.Forms.MouseEventHandler(this.tvPeripheral_MouseWheel);
+			this.tvPeripheral.MouseDown += new System.Windows.Forms.MouseEventHandler(this.tvPeripheral_MouseButton);
 			this.tvPeripheral.AfterExpand += new System.Windows.Forms.TreeViewEventHandler(this.tvPeripheral_AfterExpand);
 			this.tvPeripheral.AfterCollapse += new System.Windows.Forms.TreeViewEventHandler(this.tvPeripheral_AfterCollapse);
 			this.tvPeripheral.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.tvPeripheral_AfterSelect);
 			this.tvPeripheral.Scroll += new EvrivexCustomControls.EvrivexTreeview.ScrollEventHandler(this.tvPeripheral_Scroll);
-			this.tvPeripheral.MouseUp += new System.Windows.Forms.MouseEventHandler(this.tvPeripheral_MouseWheel);
+			this.tvPeripheral.MouseUp += new System.Windows.Forms.MouseEventHandler(this.tvPeripheral_MouseButton);
 			// 
 			// groupBox1
 			// 
@@ -1395,13 +1395,13 @@ namespace ControlPanel
 			UpdateTreeview();
 		}
 
-		private void tvPeripheral_MouseWheel(object sender, MouseEventArgs e)
+		private void tvPeripheral_MouseButton(object sender, MouseEventArgs e)
 		{
 			this.HideAllEditControls();
 			UpdateTreeview();
 		}
 
-		private void tvPeripheral_MouseWheel1(object sender, MouseEventArgs e)
+		private void tvPeripheral_MouseWheel(object sender, MouseEventArgs e)
 		{
 			this.HideAllEditControls();
 		}

@@ -70,16 +70,16 @@ namespace ControlPanel
 		}
 
 		/// <summary>
-		/// A wheel scroll both hides the editors and redraws the tree state, unlike
-		/// tvJob_MouseWheel1, which only hides them.
+		/// A mouse button press or release both hides the editors and redraws the tree state, unlike
+		/// tvJob_MouseWheel, which only hides them.
 		/// </summary>
-		private void tvJob_MouseWheel(object sender, System.Windows.Forms.MouseEventArgs e)
+		private void tvJob_MouseButton(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 			HideAllEditControls();
 			UpdateTreeview();
 		}
 
-		private void tvJob_MouseWheel1(object sender, System.Windows.Forms.MouseEventArgs e)
+		private void tvJob_MouseWheel(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 			HideAllEditControls();
 		}

@@ -94,12 +94,12 @@ this.tvJob.Size = ((System.Drawing.Size)(resources.GetObject ("tvJob.Size")));
 this.tvJob.TabIndex = ((int)(resources.GetObject ("tvJob.TabIndex")));
 this.tvJob.Text = resources.GetString ("tvJob.Text");
 this.tvJob.Visible = ((bool)(resources.GetObject ("tvJob.Visible")));
-this.tvJob.MouseDown += new System.Windows.Forms.MouseEventHandler (this.tvJob_MouseWheel);
+this.tvJob.MouseDown += new System.Windows.Forms.MouseEventHandler (this.tvJob_MouseButton);
 this.tvJob.AfterExpand += new System.Windows.Forms.TreeViewEventHandler (this.tvJob_AfterExpand);
 this.tvJob.AfterCollapse += new System.Windows.Forms.TreeViewEventHandler (this.tvJob_AfterCollapse);
 this.tvJob.AfterSelect += new System.Windows.Forms.TreeViewEventHandler (this.tvJob_AfterSelect);
 this.tvJob.Scroll += new EvrivexCustomControls.EvrivexTreeview.ScrollEventHandler (this.tvJob_Scroll);
-this.tvJob.MouseUp += new System.Windows.Forms.MouseEventHandler (this.tvJob_MouseWheel);
+this.tvJob.MouseUp += new System.Windows.Forms.MouseEventHandler (this.tvJob_MouseButton);
 // 
 // groupBox1
 // 

@@ -55,8 +55,8 @@ namespace ControlPanel
             this.Click += new EventHandler(JobControl_Click);
             // tvJob starts as null, so InitializeComponent or AdjustUI must assign it before this
             // line, or the subscription throws NullReferenceException.
-            tvJob.MouseWheel += new MouseEventHandler(tvJob_MouseWheel1);
-            txtFeedDelay.MouseWheel += new MouseEventHandler(tvJob_MouseWheel1);
+            tvJob.MouseWheel += new MouseEventHandler(tvJob_MouseWheel);
+            txtFeedDelay.MouseWheel += new MouseEventHandler(tvJob_MouseWheel);
             groupBox1.Click += new EventHandler(JobControl_Click);
             groupBox2.Click += new EventHandler(JobControl_Click);
             Overlay.Click += new EventHandler(JobControl_Click);
