@@ -445,64 +445,64 @@ namespace DordeVel
 				return false;
 
 			BinaryWriter writer = new BinaryWriter(tempFilestream);
-			Byte[] sendBytes2 = new Byte[5];
-			sendBytes2[0]=ESC;
-			sendBytes2[1]=PLUS;
-			sendBytes2[2]=t_VALUE;
+			Byte[] escapeSequence = new Byte[5];
+			escapeSequence[0]=ESC;
+			escapeSequence[1]=PLUS;
+			escapeSequence[2]=t_VALUE;
 			// filetype is compared with the characters '1' and '2', not the numbers 1 and 2. Any
 			// other value leaves byte 3 as zero.
 			if(filetype == '1')
-				sendBytes2[3]=BOOT_LOADER;
+				escapeSequence[3]=BOOT_LOADER;
 			else if(filetype=='2')
-				sendBytes2[3]=NK_BIN;
-			sendBytes2[4]=T_VALUE;
-			writer.Write(sendBytes2);
-			sendBytes2=null;
-			sendBytes2 = new Byte[5];
-			sendBytes2[0]=ESC;
-			sendBytes2[1]=PLUS;
-			sendBytes2[2]=t_VALUE;
-			writer.Write(sendBytes2, 0, 3);
+				escapeSequence[3]=NK_BIN;
+			escapeSequence[4]=T_VALUE;
+			writer.Write(escapeSequence);
+			escapeSequence=null;
+			escapeSequence = new Byte[5];
+			escapeSequence[0]=ESC;
+			escapeSequence[1]=PLUS;
+			escapeSequence[2]=t_VALUE;
+			writer.Write(escapeSequence, 0, 3);
 			// The length fields are written as plain ASCII digits.
 			int length = fileLength.ToString().Length;
 			writer.Write(Encoding.ASCII.GetBytes(length.ToString()));
-			sendBytes2[3]=Z_VALUE;
-			writer.Write(sendBytes2[3]);
+			escapeSequence[3]=Z_VALUE;
+			writer.Write(escapeSequence[3]);
 			writer.Write(Encoding.ASCII.GetBytes(fileLength.ToString()));
 
-			Byte[] sendBytes1 = new Byte[1001];
-			sendBytes2=null;
-			sendBytes2 = new Byte[5];
-			sendBytes2[0]=ESC;
-			sendBytes2[1]=PLUS;
-			sendBytes2[2]=t_VALUE;
+			Byte[] block = new Byte[1001];
+			escapeSequence=null;
+			escapeSequence = new Byte[5];
+			escapeSequence[0]=ESC;
+			escapeSequence[1]=PLUS;
+			escapeSequence[2]=t_VALUE;
 			for(int i=0;i<chunkCount;i++)
 			{
-				writer.Write(sendBytes2, 0, 3);
+				writer.Write(escapeSequence, 0, 3);
 				writer.Write(Encoding.ASCII.GetBytes(CHUNK_SIZE.ToString()));
 				writer.Write(F_VALUE);
-				sendBytes1 = reader.ReadBytes(CHUNK_SIZE);
-				writer.Write(sendBytes1);
+				block = reader.ReadBytes(CHUNK_SIZE);
+				writer.Write(block);
 			}
-			sendBytes1=null;
-			sendBytes1 = new Byte[1001];
+			block=null;
+			block = new Byte[1001];
 			if(remainder>0)
 			{
-				writer.Write(sendBytes2, 0, 3);
+				writer.Write(escapeSequence, 0, 3);
 				writer.Write(Encoding.ASCII.GetBytes(remainder.ToString()));
 				writer.Write(F_VALUE);
-				sendBytes1 = reader.ReadBytes(Convert.ToInt32(remainder));
-				writer.Write(sendBytes1);
+				block = reader.ReadBytes(Convert.ToInt32(remainder));
+				writer.Write(block);
 			}
 			/*ESC + t 1 D*/
-			sendBytes2=null;
-			sendBytes2 = new Byte[5];
-			sendBytes2[0]=ESC;
-			sendBytes2[1]=PLUS;
-			sendBytes2[2]=t_VALUE;
-			sendBytes2[3]=ONE_VALUE;
-			sendBytes2[4]=D_VALUE;
-			writer.Write(sendBytes2);
+			escapeSequence=null;
+			escapeSequence = new Byte[5];
+			escapeSequence[0]=ESC;
+			escapeSequence[1]=PLUS;
+			escapeSequence[2]=t_VALUE;
+			escapeSequence[3]=ONE_VALUE;
+			escapeSequence[4]=D_VALUE;
+			writer.Write(escapeSequence);
 			filestream.Close();
 			writer.Close();
 			tempFilestream.Close();
@@ -767,21 +767,21 @@ namespace DordeVel
 			// An empty "<PCL_DATA/>" reply followed by CRLF is replaced with "<Response/>".
 			// Anything else is cut after the closing "</PCL_DATA>" tag, so bytes that come after
 			// the document are not handed to the parser.
-			int token_posn = recvXML.CompareTo("<PCL_DATA/>\r\n");
-			if(token_posn == 0)
+			int emptyReply = recvXML.CompareTo("<PCL_DATA/>\r\n");
+			if(emptyReply == 0)
 			{
 				recvXML = "<Response/>";
 			}
 			else
 			{
 				string endToken = "</PCL_DATA>";
-				int token_posn1 = recvXML.IndexOf(endToken,0,recvXML.Length); // Position of the PCL_DATA string
-				int token_posn2 = token_posn1 + endToken.Length;		// The length of the part of the string we are interested in
-				int token_posn3 = recvXML.Length - token_posn2;		// The length of the rest of the string
-				// If the end tag is missing, token_posn1 is -1 and the reply is left as it is.
-				if(token_posn1 >= 0 && token_posn3 > 0)
+				int endTagStart = recvXML.IndexOf(endToken,0,recvXML.Length); // Position of the PCL_DATA string
+				int endTagEnd = endTagStart + endToken.Length;		// The length of the part of the string we are interested in
+				int trailingLength = recvXML.Length - endTagEnd;		// The length of the rest of the string
+				// If the end tag is missing, endTagStart is -1 and the reply is left as it is.
+				if(endTagStart >= 0 && trailingLength > 0)
 				{
-					recvXML = recvXML.Remove(recvXML.Length-token_posn3,token_posn3);
+					recvXML = recvXML.Remove(recvXML.Length-trailingLength,trailingLength);
 				}
 			}
 			// This keeps only the text from the first '<' to the last '>', which drops leading or
