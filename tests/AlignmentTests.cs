@@ -87,6 +87,10 @@ namespace ControlPanel.Tests
 				TextBox m2 = Field<TextBox>(fh, "txtM2Distance");
 
 				m1.Text = "1.5";
+				KeyPressEventArgs second = new KeyPressEventArgs('.');
+				fh.GetType().GetMethod("txtM1Distance_KeyPress", BindingFlags.NonPublic | BindingFlags.Instance)
+					.Invoke(fh, new object[] { m1, second });
+				Assert.True(second.Handled);
 				Click(fh, "txtM1Distance_Leave");
 				Assert.Equal(1, Count(printer.Since(mark), "Cmd=Set Name=REARSENSORTOPRINTHEAD FRONTREARSENSORTOPRINTHEAD=381000"));
 				Assert.Equal("1.500", m1.Text);
@@ -107,6 +111,38 @@ namespace ControlPanel.Tests
 				Assert.Equal(sets, Count(printer.Since(mark), "Cmd=Set Name=REARSENSORTOPRINTHEAD"));
 				Assert.Equal("0.123", model.Module1DistanceToSensor);
 				Assert.False(Field<Button>(fh, "btnVerifyM1").Enabled);
+			});
+		}
+
+		[Fact]
+		public void MetricModule2DistanceIsStoredInInchesAndShownInMillimetres()
+		{
+			UiThread.Run(delegate
+			{
+				PrinterStandIn printer = PrinterStandIn.Connected();
+				long mark = printer.Mark();
+				CPModel model = CPModel.GetCPModel();
+				string m2Before = model.Module2DistanceToSensor;
+				model.SendSet(ParameterNames.PRINTER_CONFIG.ToString(), ValueName.PRINTER_MODEL.ToString(), "5");
+				model.SendSet(ParameterNames.UNITS_OF_MEASURE.ToString(), ValueName.UOM.ToString(), "1");
+				try
+				{
+					AlignmentFH fh = new AlignmentFH();
+					TextBox m2 = Field<TextBox>(fh, "txtM2Distance");
+
+					m2.Text = "50.8";
+					Click(fh, "txtM2Distance_Leave");
+
+					Assert.Equal(1, Count(printer.Since(mark), "Cmd=Set Name=REARSENSORTOPRINTHEAD MIDDLESENSORTOPRINTHEAD=508000"));
+					Assert.Equal("2.000", model.Module2DistanceToSensor);
+					Assert.Equal("50.8000", m2.Text);
+				}
+				finally
+				{
+					model.SendSet(ParameterNames.UNITS_OF_MEASURE.ToString(), ValueName.UOM.ToString(), "0");
+					model.SendSet(ParameterNames.PRINTER_CONFIG.ToString(), ValueName.PRINTER_MODEL.ToString(), "4");
+					model.Module2DistanceToSensor = m2Before;
+				}
 			});
 		}
 
@@ -143,9 +179,16 @@ namespace ControlPanel.Tests
 					Assert.True(0 <= hp && hp < hv && hv < vp && vp < vv);
 					Assert.Equal(1, Count(printer.Since(mark), "Cmd=Set Name=ALIGN_PRINTHEADS AlignC_Horizontal=12"));
 					Assert.Equal("12", horiz.Text);
+
+					// the fixed-head page has four head groups; six heads fill those and no more
+					model.SendSet(ParameterNames.NUM_OF_HEADS.ToString(), ValueName.HEAD_COUNT.ToString(), "6");
+					AlignmentFH fh = new AlignmentFH();
+					Click(fh, "Alignment_Load");
+					Assert.NotEmpty(Field<ComboBox>(fh, "cbbH4Horiz").Items);
 				}
 				finally
 				{
+					model.SendSet(ParameterNames.NUM_OF_HEADS.ToString(), ValueName.HEAD_COUNT.ToString(), "3");
 					model.SendSet(ParameterNames.PRINTER_CONFIG.ToString(), ValueName.IS_FIXED.ToString(), "1");
 				}
 			});

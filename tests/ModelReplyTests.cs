@@ -44,6 +44,39 @@ namespace ControlPanel.Tests
 			});
 		}
 
+		[Fact]
+		public void JobReplyGivesAFixedHeadTheBarcodePositionsTheBarcodesReplyGives()
+		{
+			UiThread.Run(delegate
+			{
+				CPModel model = CPModel.GetCPModel();
+				Apply(model, PrinterConfig("4"));
+				string enabled = model.PrintBarcodeEnabled;
+				try
+				{
+					// lower right (1) is no place of a fixed head: above the address, barcode off
+					Apply(model, Barcode("BARCODES_TYPES", "1", "1"));
+					string position = model.BarcodePosition, enable = model.PrintBarcodeEnabled;
+					Apply(model, Barcode("JOB", "1", "1"));
+
+					Assert.Equal(position, model.BarcodePosition);
+					Assert.Equal(enable, model.PrintBarcodeEnabled);
+					Assert.NotEqual("", model.BarcodePosition);
+				}
+				finally
+				{
+					Apply(model, Barcode("JOB", enabled, "3"));
+				}
+			});
+		}
+
+		static string Barcode(string name, string enabled, string position)
+		{
+			return "<PCL_DATA><Response Cmd=\"Get\" Name=\"" + name + "\">" +
+				"<Value ValueName=\"BARCODE_TYPES\" Value=\"" + enabled + "\"/><Value ValueName=\"BARCODE_WHERE\" Value=\"" + position + "\"/>" +
+				"<ERROR ErrorCode=\"0\" ErrorText=\"\"/></Response></PCL_DATA>";
+		}
+
 		static string PrinterConfig(string printerModel)
 		{
 			return "<PCL_DATA><Response Cmd=\"Get\" Name=\"PRINTER_CONFIG\">" +

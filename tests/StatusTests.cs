@@ -94,6 +94,22 @@ namespace ControlPanel.Tests
 				Assert.Contains("Cmd=Action Name=RecoverPages FIRSTPAGE=3 LASTPAGE=-1 RecoverIndividual=1\n", sent);
 				Assert.Equal("C. Dyer, 4 Oak Road, Riverton", ((TextBox)Field(dlg, "txtAddrInd")).Text);
 				dlg.Close();
+
+				// a dialog made before the printer reports its pages starts from the newest once they come
+				model.SendSet("ERROR_UI", "RECOVERABLE_PAGE", "0");
+				try
+				{
+					AddressRecovery early = new AddressRecovery();
+					model.SendSet("ERROR_UI", "RECOVERABLE_PAGE", "3");
+					early.GetType().GetMethod("UpdateGUI", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(early, null);
+
+					Assert.Equal("E. Fox, 90 High Street, Lakeside", ((TextBox)Field(early, "txtAddrInd")).Text);
+					Assert.True(((Button)Field(early, "btnRecover")).Enabled);
+				}
+				finally
+				{
+					model.SendSet("ERROR_UI", "RECOVERABLE_PAGE", "3");
+				}
 			});
 		}
 

@@ -587,7 +587,11 @@ namespace ControlPanel
 		void UpdateGUI()
 		{
 			// Umber of recovery pages may have changed during start-up or the last recovery may just have printed a new page
-			MaxRecoverAddr = Convert.ToInt32(m_model.NumberOfRecoverablePages);
+			// A changed page count starts single-page recovery again from the most recent page.
+			int pages = Convert.ToInt32(m_model.NumberOfRecoverablePages);
+			if (pages != MaxRecoverAddr)
+				addrInd = pages;
+			MaxRecoverAddr = pages;
 			if (MaxRecoverAddr > 0) 
 			{
 				// Maximum is set before Value because Value must lie between Minimum and Maximum.

@@ -1289,7 +1289,8 @@ namespace ControlPanel
 				headRegion = 2 * 2;
 			}
 
-			for (int i=0; i<headRegion; i++)
+			// The page has four combo pairs, so no more regions than that are filled.
+			for (int i=0; i<headRegion && i<m_hori.Length; i++)
 			{
 				// Only groups whose head is shown get list items and are enabled. The others stay
 				// empty.
@@ -1343,7 +1344,7 @@ namespace ControlPanel
 				headRegion = headN /2 +1;
 			}
 
-			for (int headNum=0; headNum<headRegion; headNum++)
+			for (int headNum=0; headNum<headRegion && headNum<m_hori.Length; headNum++)
 			{
 				// A value is loaded only when both heads of the pair, n+1 and n+2, are shown.
 				if (m_model.ShowPrintHead(headNum+1) && m_model.ShowPrintHead(headNum+2))
@@ -1550,7 +1551,6 @@ namespace ControlPanel
 			switch ( c )
 			{
 				case (char) Keys.Back:
-				case (char) Keys.Delete:          
 					bVerify = true;
 					break;
 				default:
@@ -1727,6 +1727,9 @@ namespace ControlPanel
                 txtM2Distance.Focus();
                 txtM2Distance.SelectAll();
             }
+
+            // As for module 1, the box is reloaded from the model in the current unit.
+            UpdateGUI();
         }
 
         #endregion

@@ -2513,7 +2513,8 @@ namespace ControlPanel
 		private void SWUpdateUI()
 		{
 			System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.CurrentCulture;
-			this.upSW.ShowDialog(this);
+			// No owner: this control belongs to the UI thread, and the dialog lives on this one.
+			this.upSW.ShowDialog();
 		}
 
 		private void GetFWUpdateStatus()

@@ -264,10 +264,10 @@ namespace DordeVel
 						// routed by the old setting.
 						if (m_isFixed.ToBoolean())
 						{
-							// On a fixed-head printer, position 0 is stored as 2 and the barcode
-							// is turned off. In this JOB branch the remap is keyed on 0, but the
-							// BARCODES_TYPES branch below keys it on 1.
-							if (bcPosition == 0)
+							// On a fixed-head printer, position 0 or 1 (lower right, which this
+							// head does not offer) is stored as 2 and the barcode is turned off,
+							// as the BARCODES_TYPES branch below does for 1.
+							if (bcPosition == 0 || bcPosition == 1)
 							{
 								bcPosition = 2;
 								m_enableBC.SetCurrentValue( "0" );
