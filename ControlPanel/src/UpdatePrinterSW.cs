@@ -60,7 +60,8 @@ namespace ControlPanel
 			this.ControlBox = false;
 			this.FormBorderStyle = FormBorderStyle.FixedDialog;
 			this.ShowInTaskbar = false;
-			this.StartPosition = FormStartPosition.CenterParent;
+			// Shown on its own thread with no owner, so it is centred on the screen.
+			this.StartPosition = FormStartPosition.CenterScreen;
 		}
 
 		/// <summary>
