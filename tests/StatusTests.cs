@@ -124,7 +124,11 @@ namespace ControlPanel.Tests
 					if (!(form is AddressRecovery) || started) return false;
 					started = true;
 					((NumericUpDown)Field(form, "numericUpDownAddresses")).Value = 2;
-					((Button)Field(form, "btnStartRecovery")).PerformClick();
+					// The click opens the progress dialog modally inside this Tick, where this
+					// timer cannot tick again, and the hold went with the query dialog: a Run of
+					// its own holds the pages until the progress dialog is up, or the worker may
+					// finish and Invoke on the dialog before it has a window.
+					Run(delegate { ((Button)Field(form, "btnStartRecovery")).PerformClick(); }, null, true);
 					return true;
 				}, true);
 
@@ -342,6 +346,14 @@ namespace ControlPanel.Tests
 			{
 				timer.Stop();
 				if (hold) model.sendMutex.ReleaseMutex();
+			}
+			// A worker that ended a modal dialog by setting its DialogResult may still wait in its
+			// Invoke for this thread to pump; were the next command set first, the worker's IDLE
+			// would overwrite it.
+			while (MTStates.GetStateMachine().CurrentState != (int)MTStates.StateDefinition.IDLE)
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(10);
 			}
 			return printer.Since(before);
 		}
